@@ -1,0 +1,7 @@
+namespace APP_LORLEVEX_3.DataTemplates {
+    public partial class RegistrationStepEmptyTemplate : global::Microsoft.Maui.Controls.Frame {
+        public RegistrationStepEmptyTemplate() {
+            this.InitializeComponent();
+        }
+    }
+}

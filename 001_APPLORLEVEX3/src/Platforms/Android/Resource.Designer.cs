@@ -1,0 +1,13 @@
+#pragma warning disable 1591
+
+namespace APP_LORLEVEX_3 {
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.99.94")]
+	public partial class Resource {
+		
+		static Resource() {
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+		}
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,7 @@
+namespace galneRix.Com.Models.Interfaces.Common
+{
+    public interface IDtoValidator
+    {
+        void Validate();
+    }
+}

@@ -1,0 +1,11 @@
+using galneRix.Com.Models.DTO.Com;
+using galneRix.Com.Models.DTO.ERP.RegisteredLetters;
+using System.Threading.Tasks;
+
+namespace galneRix.Com.Models.Interfaces.ERP
+{
+    public interface IERPRegisteredMailsManager
+    {
+        Task<ResponseDTOOut<TableResponseDTOOut<RegisteredLetterDTOOut>>> GetRegisteredLetters(RegisteredLetterDTOIn registeredLetterDTOIn);
+    }
+}

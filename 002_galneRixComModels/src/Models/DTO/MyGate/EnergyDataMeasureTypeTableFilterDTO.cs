@@ -1,0 +1,10 @@
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class EnergyDataMeasureTypeTableFilterDTO
+    {
+        public int Page { get; set; }
+        public int PageSize { get; set; }
+        public string SortDirection { get; set; }
+        public string SortLabel { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class EnergyDataReadingTableFilterDTO
+    {
+        public EnergyDataReadingFilterDTO Filter { get; set; }
+        public int Page { get; set; }
+        public int PageSize { get; set; }
+        public string SortDirection { get; set; }
+        public string SortLabel { get; set; }
+    }
+}

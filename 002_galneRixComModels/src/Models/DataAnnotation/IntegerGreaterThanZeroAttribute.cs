@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace galneRix.Com.Models.DataAnnotation
+{
+    /// <summary>
+    /// Validazione di campo integer più grande di zero
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+    public class IntegerGreaterThanZeroAttribute : ValidationAttribute
+    {
+        /// <summary>
+        /// IntegerGreaterThanZeroAttribute
+        /// </summary>
+        public IntegerGreaterThanZeroAttribute() {}
+
+        /// <summary>
+        /// IsValid
+        /// </summary>
+        public override bool IsValid(object value)
+        {
+            int intValue = (int)value;
+            if (intValue <= 0)
+                return false;
+            return true;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class RoleDTOOut
+    {
+        public RoleDTOOut()
+        {
+        }
+
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public bool Enabled { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class SectionDTOOut
+    {
+        public int Id { get; set; }
+
+        [Required(ErrorMessage = "Campo obbligatorio")]
+        public string Description { get; set; }
+    }
+}

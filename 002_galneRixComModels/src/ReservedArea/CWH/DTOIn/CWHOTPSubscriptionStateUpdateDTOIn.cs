@@ -1,0 +1,11 @@
+using galneRix.Com.Models.Enums.Com.Enums;
+
+namespace galneRix.Com.Models.DTO.ReservedArea.CWH.Upsert;
+
+public class CWHOTPSubscriptionStateUpdateDTOIn
+{
+    public ApplicationType AppType { get; set; }
+    public string RequestId { get; set; }
+    public int UserId { get; set; }
+    public byte NewOTPSubscriptionStateId { get; set; }
+}

@@ -1,0 +1,57 @@
+namespace galneRix.Com.Models.XSDMappings.SNC.GAS.A01_0050
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PdrDataDisattivazioneSegnante : PdrMatr
+    {
+        private string data_disattivazioneField;
+
+        private string segn_misField;
+
+        private string segn_convField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string data_disattivazione
+        {
+            get
+            {
+                return this.data_disattivazioneField;
+            }
+            set
+            {
+                this.data_disattivazioneField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string segn_mis
+        {
+            get
+            {
+                return this.segn_misField;
+            }
+            set
+            {
+                this.segn_misField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string segn_conv
+        {
+            get
+            {
+                return this.segn_convField;
+            }
+            set
+            {
+                this.segn_convField = value;
+            }
+        }
+    }
+}

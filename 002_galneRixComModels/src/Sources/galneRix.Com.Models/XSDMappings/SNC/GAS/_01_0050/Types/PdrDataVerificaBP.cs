@@ -1,0 +1,74 @@
+namespace galneRix.Com.Models.XSDMappings.SNC.GAS.A01_0050
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PdrDataVerificaBP : PdrMatr
+    {
+        private string classe_gruppo_misField;
+
+        private Conferma aliment_BPField;
+
+        private string data_ultima_verField;
+
+        private double costoField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string classe_gruppo_mis
+        {
+            get
+            {
+                return this.classe_gruppo_misField;
+            }
+            set
+            {
+                this.classe_gruppo_misField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Conferma aliment_BP
+        {
+            get
+            {
+                return this.aliment_BPField;
+            }
+            set
+            {
+                this.aliment_BPField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string data_ultima_ver
+        {
+            get
+            {
+                return this.data_ultima_verField;
+            }
+            set
+            {
+                this.data_ultima_verField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double costo
+        {
+            get
+            {
+                return this.costoField;
+            }
+            set
+            {
+                this.costoField = value;
+            }
+        }
+    }
+}

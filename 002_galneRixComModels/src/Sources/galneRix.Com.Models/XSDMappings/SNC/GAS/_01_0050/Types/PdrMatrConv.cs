@@ -1,0 +1,26 @@
+namespace galneRix.Com.Models.XSDMappings.SNC.GAS.A01_0050
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PdrMatrConv : PdrMatr
+    {
+        private string matr_convField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string matr_conv
+        {
+            get
+            {
+                return this.matr_convField;
+            }
+            set
+            {
+                this.matr_convField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class RegisteredMailManagementDTO
+    {
+
+        public RegisteredMailManagementDTO()
+        {
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System.CodeDom.Compiler;
+
+namespace galneRix.Com.Models.Constants
+{
+    public static class ClassNameDTO
+    {
+        public const string AdjustmentDTOName = "AdjustmentDTO";
+        public const string ArchivedImportsDTOName = "ArchivedImportsDTO";
+        public const string BillingListDTOName = "BillingListDTO";
+        public const string ContractHolderDataDTOName = "ContractHolderDataDTO";
+        public const string ContractQuotationDTOName = "ContractQuotationDTO";
+        public const string ContractSearchDTOName = "ContractSearchDTO";
+        public const string ContractSheetDataDTOName = "ContractSheetDataDTOOut";
+        public const string ContractVariationsDTOName = "ContractVariationsDTO";
+        public const string ConsumptionPaymentDTOName = "ConsumptionPaymentDTO";
+        public const string CostSummaryDTOName = "CostSummaryDTO";
+        public const string CustomerSearchDTOName = "CustomerSearchDTO";
+        public const string DepositArchiveDTOName = "DepositArchiveDTOOut";
+        public const string DirectDebitArchiveDTOName = "DirectDebitArchiveDTOOut";
+        public const string DistributorNotesDTOName = "DistributorNotesDTO";
+        public const string DocumentPrintDTOName = "DocumentPrintDTO";
+        public const string DocumentRecapDTOName = "DocumentRecapDTO";
+        public const string DocumentViewerDTOName = "DocumentViewerDTO";
+        public const string ERPCostDetailsDTOName = "ERPCostDetailsDTO";
+        public const string ERPCustomerDTOName = "ERPCustomerDTOOut";
+        public const string ERPDelegateDataModelDTOName = "ERPDelegateDataModelDTOIn";
+        public const string ERPOutgoingCustomerSheetDTOName = "ERPOutgoingCustomerSheetDTO";
+        public const string ERPPODDTOName = "ERPPODDTOOut";
+        public const string HeirTypeDTOOutName = "HeirTypeDTOOut";
+        public const string InstallmentsRequestDTOName = "InstallmentsRequestDTO";
+        public const string InvoicePaymentDTOName = "InvoicePaymentDTO";
+        public const string LastBillingDataDTOName = "LastBillingDataDTO";
+        public const string LastReadingDTOName = "LastReadingDTO";
+        public const string LatePaymentExemptionDTOName = "LatePaymentExemptionDTO";
+        public const string NewContractTermsDTOName = "NewContractTermsDTOOut";
+        public const string PodSearchDTOOutName = "PodSearchDTOOut";
+        public const string PrivacyAuthorizationDTOName = "PrivacyAuthorizationDTO";
+        public const string PrivacyAuthorizationSendingDocumentationDTOName = "PrivacyAuthorizationSendingDocumentation";
+        public const string QuotationDTOName = "QuotationDTOOut";
+        public const string QuotationInformationDTOName = "QuotationInformationDTOOut";
+        public const string RefundProcedureDTOName = "RefundProcedureDTO";
+        public const string SDDTransferArchiveDTOName = "SDDTransferArchiveDTOOut";
+        public const string SalesCompanySpaceDTOName = "SalesCompanySpaceDTOOut";
+        public const string SendInvoiceDTOName = "SendInvoiceDTO";
+        public const string SupposedStartingDateDTOName = "SupposedStartingDateDTOOut";
+        public const string TechnicalDataDTOName = "TechnicalDataDTO";
+        public const string PaymentReceiptDTOName = "PaymentReceiptDTO";
+        public const string ContractualChangesTermsDTOName = "ContractualChangesTermsDTO";
+        public const string RegisterCallContractualChangesDTOName = "RegisterCallContractualChangesDTO";
+        public const string RDOGoodPayerNotesDTOName = "RDOGoodPayerNotesDTO";
+        public const string RDOPodManagementDTOName = "RDOPodManagementDTO";
+        public const string RDOSalesManagementValidationDTOName = "RDOSalesManagementValidationDTO";
+        public const string RDONewContractTermsDTOName = "RDONewContractTermsDTO";
+        public const string RDOPriceCalculatorDTOName = "RDOPriceCalculatorDTO";
+        public const string RDOOfferGeneralDataDTOName = "RDOOfferGeneralDataDTO";
+        public const string RDOOfferFileManagementDTOName = "RDOOfferFileManagementDTO";
+        public const string RDOContractFileManagementDTOName = "RDOContractFileManagementDTO";
+        public const string ERPRDOCustomerSheetDTOName = "ERPRDOCustomerSheetDTO";
+        public const string RDOGeneralSetupDTOName = "RDOGeneralSetupDTO";
+        public const string SupplyDataDTOName = "SupplyDataDTO";
+        public const string MeterDisplacementDataDTOName = "MeterDisplacementDataDTO";
+        public const string NewSystemDataDTOName = "NewSystemDataDTO";
+        public const string ServiceRequestInfoDTOName = "ERPServiceRequestInfoDTOOut";
+        public const string UploadImportAdvantageFileDTOName = "UploadImportAdvantageFileDTOIn";
+        public const string CancellationReasonDTOName = "ERPCancellationReasonDTOOut";
+        public const string CustomerDataValidationSheetDTOName = "CustomerDataValidationSheetDTO";
+        public const string ERPBillSearchResultDTOName = "ERPBillSearchResultDTO";
+        public const string LedgerDetailDTOName = "LedgerDetailDTOOut";
+        public const string BoilerMaintenancePaymentConditionsDTOName = "BoilerMaintenancePaymentConditionsDTO";
+        public const string LegalInvoicePaymentDTOName = "LegalInvoicePaymentDTO";
+        public const string ProductsInvoicesSheetDTOName = "ProductsInvoicesSheetDTO";
+        public const string CallCenterFirstFileUploadDTOName = "CallCenterFirstFileUploadDTO";
+        public const string CallCenterSecondFileUploadDTOName = "CallCenterSecondFileUploadDTO";
+        public const string FreebiesInsertionDTOName = "FreebiesInsertionDTO";
+        public const string VerbalOrderDTOName = "VerbalOrderDTO";
+        public const string DocumentPrintLightDTOName = "DocumentPrintLightDTO";
+        public const string ERPCabinConsultationDTOName = "ERPCabinConsultationDTO";
+        public const string RidRevocationHistoryDTOName = "RidRevocationHistoryDTO";
+        public const string ContractualChangesArchiveDTOName = "ContractualChangesArchiveDTO";
+        public const string REMICabinDTOName = "REMICabinDTOOut";
+        public const string SW2RequestDTOName = "SW2StepDTO";
+    }
+}

@@ -1,0 +1,7 @@
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class DocumentViewerDTO
+    {
+        public string Base64Data { get; set; } = null;
+    }
+}

@@ -1,0 +1,23 @@
+using galneRix.Com.Models.DTO.Com;
+
+namespace galneRix.Com.Models.DTO.MyGate.RDO
+{
+    public class RDOETRMIndexWriterConfigurationsFilterDTOIn
+    {
+        public int Page { get; set; }
+        public int PageSize { get; set; }
+
+        public Select2DTO ServiceTypeSelect { get; set; } = new Select2DTO();
+
+        public Select2DTO ZoneCodeSelect { get; set; } = new Select2DTO();
+
+        public Select2DTO RDOSellPriceTypeSelect { get; set; } = new Select2DTO();
+
+        public Select2DTO RDOETRMIndexType { get; set; } = new Select2DTO();
+
+        public string SortDirection { get; set; }
+
+        public string SortLabel { get; set; }
+
+    }
+}

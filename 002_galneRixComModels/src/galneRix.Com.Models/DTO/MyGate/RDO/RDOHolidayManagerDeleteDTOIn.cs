@@ -1,0 +1,7 @@
+namespace galneRix.Com.Models.DTO.MyGate.RDO
+{
+    public class RDOHolidayManagerDeleteDTOIn
+    {
+        public int Id { get; set; }
+    }
+}

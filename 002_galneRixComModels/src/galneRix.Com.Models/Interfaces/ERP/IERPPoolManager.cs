@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using galneRix.Com.Models.DTO.Com;
+using galneRix.Com.Models.DTO.ERP;
+using galneRix.Com.Models.DTO.MyGate;
+using galneRix.Com.Models.Enums.Com.Enums;
+using galneRix.Com.Models.Enums.Com.ERPEnums;
+
+namespace galneRix.Com.Models.Interfaces.ERP
+{
+    /// <summary>
+    /// Dichiarazioni di metodi necessari  all'implemetazione della classe ERPPoolManager che gestise il modulo ERP PoolsManager
+    /// </summary>
+    public interface IERPPoolManager
+    {
+        Task<ResponseDTOOut<List<ERPPoolBatchSellingPriceDTO>>> CalculationExecutionAsync(ERPPoolContractDTO contract, ERPPoolFixingPriceDTO fixing, ERPPoolPriceHistoryDTO price, List<ERPHourlyPUNDTO> hourlyPuns, List<ERP2GConsumptionDTO> consumptions, ERPPoolTariffDTO tariff, bool? PoolUsesMain, PoolRepartitionMethodEnum RepartitionMethod, decimal PercSum);
+        Task<ResponseDTOOut<List<ERPPoolBatchSellingPriceDTO>>> GasCalculationExecutionAsync(ERPPoolContractDTO contract, ERPPoolFixingPriceDTO fixing, ERPPoolPriceHistoryDTO price, List<ERPDetectionHeaderDTO> pcsHistory, List<ERPDailyConsumptionDTO> consumptions, ERPPoolTariffDTO tariff, bool? PoolUsesMain, PoolRepartitionMethodEnum RepartitionMethod, decimal PercSum, DateTime periodStart, DateTime periodEnd, PoolCalculationTypeEnum calculationType, List<IndexPanelDTOOut> indexPanels);
+        Task<ResponseDTOOut<bool>> CalculationRegistrationAsync(string batchCode, string customerCode, string poolCode, string contractCode, string serviceTypeCode, string pointOfDelivery, List<ERPPoolBatchSellingPriceDTO> prices, PoolCalculationTypeEnum calculationType);
+        Task<ResponseDTOOut<Dictionary<decimal, List<ERP2GHourConsumptionDTO>>>> Get2GConsumptionAsync(int monthHeaderId, List<ERP2GDayHeaderDTO> dayHeaders, decimal leak, decimal adjustmentFactor);
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetBatchStatusesAsync();
+        Task<ResponseDTOOut<Dictionary<decimal, List<ERP2GHourConsumptionDTO>>>> GetBC142GConsumptionAsync(int monthHeaderId, List<ERP2GDayHeaderDTO> dayHeaders, decimal leak, decimal adjustmentFactor);
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetConsumptionDivisionsAsync();
+        Task<ResponseDTOOut<decimal>> GetConsumptionFromReading(string contractCode, DateTime periodEnd);
+        Task<ResponseDTOOut<List<ERPPoolDTO>>> GetActivePoolAsync(string ServiceTypeCode, List<string> ListaPool);
+        Task<ResponseDTOOut<List<ERPPoolCustomerDTO>>> GetCustomerActivePoolAsync(string poolCode, DateTime periodStart, DateTime periodEnd, int extendedMonths);
+        Task<ResponseDTOOut<List<Select2DTO>>> GetCustomerPoolsAsync(string customerCode);
+        Task<ResponseDTOOut<List<ERP2GDayHeaderDTO>>> GetDayHeadersAsync(int monthHeaderId, DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<List<ERPHourlyPUNDTO>>> GetHourlyPunsAsync(DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<decimal>> GetBilledMonthlyPunAsync(DateTime periodStart, string CustomerAccountNo_, decimal leaks);
+        Task<ResponseDTOOut<List<ERPPcsHistoryDTO>>> GetDailyPcsAsync(string Remi, DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<ERPDetectionHeaderDTO>> GetDetectionHeaderAsync(string Remi, DateTime periodStart);
+        Task<ResponseDTOOut<List<ERPDetectionHeaderDTO>>> GetDetectionHeaderListAsync(string Remi, DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<string>> GetRemiCabinAsync(string pod, DateTime periodStart);
+        Task<ResponseDTOOut<List<ERPGasConsumptionDTO>>> GetGasConsumptionAsync(string pod, DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<List<ERPGasConsumptionDTO>>> GetGasDailyConsumptionAsync(string CustomerAccountNo_, DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<decimal>> GetLeakPercentageAsync(string voltageLevel);
+        Task<ResponseDTOOut<int>> GetMonthHeaderIdAsync(string pointOfDelivery, DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<List<string>>> GetPoolBatchCustomersCodeAsync(DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<ERPPoolBatchDTODetails>> GetPoolBatchDetailsAsync(string code);
+        Task<ResponseDTOOut<ERPPoolBatchTableDTOOut>> GetPoolBatchListAsync(ERPPoolBatchTableDTOIn filters);
+        Task<ResponseDTOOut<ERPPoolBatchDTOIn>> GetPoolBatchModelAsync(string poolBatchCode, OperationTypeEnum operationType);
+        Task<ResponseDTOOut<ERPPoolBatchOutgoingDTODetails>> GetPoolBatchOutgoingDetailsAsync(int poolBatchOutgoingId);
+        Task<ResponseDTOOut<ERPPoolBatchOutgoingTableDTOOut>> GetPoolBatchOutgoingListAsync(ERPPoolBatchOutgoingTableDTOIn filters, string poolBatchCode);
+        Task<ResponseDTOOut<List<ERPPoolBatchOutgoingDTO>>> GetPoolBatchOutgoingListForPrintSheetAsync(ERPPoolBatchOutgoingTableDTOIn filters, string poolBatchCode);
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetPoolBatchOutgoingMessageTypesAsync();
+        Task<ResponseDTOOut<ERPPoolBatchResultDTODetails>> GetPoolBatchResultDetailsAsync(int poolBatchResultId);
+        Task<ResponseDTOOut<ERPPoolContractHstDTO>> GetPoolBatchContractToAdjustAsync(string contractCode, DateTime periodStart, string tFix1, string tDelta);
+        Task<ResponseDTOOut<ERPPoolBatchResultTableDTOOut>> GetPoolDateResultListAsync(string poolCode, DateTime? periodEnd);
+        Task<ResponseDTOOut<ERPPoolBatchResultTableDTOOut>> GetPoolBatchResultListAsync(ERPPoolBatchResultTableDTOIn filters, string poolBatchCode);
+        Task<ResponseDTOOut<List<ERPPoolBatchResultDTO>>> GetPoolBatchResultListForPrintSheetAsync(ERPPoolBatchResultTableDTOIn filters, string poolBatchCode);
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetPoolBatchResultRowTypesAsync();
+        Task<ResponseDTOOut<ERPPoolTariffDTO>> GetPoolBatchServiceTypeTariffAsync(string serviceTypeCode);
+        Task<ResponseDTOOut<ERPPoolContractTableDTOOut>> GetPoolContractListAsync(ERPPoolContractTableDTOIn filters);
+        Task<ResponseDTOOut<ERPPoolContractDTOIn>> GetPoolContractModelAsync(int poolContractId, ERPPoolContractFilterDTOIn filter, OperationTypeEnum operationType);
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetPoolContractsAsync(string serviceType, string customerCode, string poolCode);
+        Task<ResponseDTOOut<List<ERPPoolContractDTO>>> GetPoolCustomerContractsAsync(string poolCode, List<string> customerList, DateTime periodStart, DateTime periodEnd, int extendetMonths);
+        Task<ResponseDTOOut<List<ERPPoolContractDTO>>> GetPoolContractsAsync(string poolCode, DateTime periodStart, DateTime periodEnd);
+        Task<ResponseDTOOut<ERPPoolCustomerAndServiceTypeDTOOut>> GetPoolServiceTypeSelectAndIsRepartitionContractAsync(string poolCode);
+        Task<ResponseDTOOut<ERPPoolCustomerTableDTOOut>> GetPoolCustomerListAsync(ERPPoolCustomerTableDTOIn filters);
+        Task<ResponseDTOOut<ERPPoolCustomerDTOIn>> GetPoolCustomerModelAsync(int poolCustomerId, OperationTypeEnum operationType);
+        Task<ResponseDTOOut<List<Select2DTO>>> GetPoolCustomersAsync();
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetPoolStatusesAsync();
+        Task<ResponseDTOOut<string>> GetPoolDescriptionFromPoolCode(string poolCode);
+        Task<ResponseDTOOut<ERPPoolFixingHistoryDTODetails>> GetPoolFixingHistoryDetailsAsync(int id);
+        Task<ResponseDTOOut<ERPPoolFixingHistoryTableDTOOut>> GetPoolFixingHistoryListAsync(ERPPoolFixingHistoryTableDTOIn filters);
+        Task<ResponseDTOOut<ERPPoolFixingHistoryDTOIn>> GetPoolFixingHistoryModelAsync(int id, ERPPoolFixingHistoryFilterDTOIn filter, OperationTypeEnum operationType);
+        Task<ResponseDTOOut<ERPPoolFixingPriceDTO>> GetPoolFixingPriceAsync(string poolCode, DateTime periodStart, string servizio);
+        Task<ResponseDTOOut<ERPPoolTableDTOOut>> GetPoolListAsync(ERPPoolTableDTOIn filters);
+        Task<ResponseDTOOut<ERPPoolDTO>> GetPoolByCodeAsync(string poolCode);
+        Task<ResponseDTOOut<ERPPoolDTOIn>> GetPoolModelAsync(string poolCode, OperationTypeEnum operationType);
+        Task<ResponseDTOOut<ERPPoolPriceHistoryDTO>> GetPoolPriceAsync(string poolCode, DateTime periodStart, string servizio);
+        Task<ResponseDTOOut<ERPPoolPriceHistoryDTODetails>> GetPoolPriceHistoryDetailsAsync(int id);
+        Task<ResponseDTOOut<ERPPoolPriceHistoryTableDTOOut>> GetPoolPriceHistoryListAsync(ERPPoolPriceHistoryTableDTOIn filters);
+        Task<ResponseDTOOut<ERPPoolPriceHistoryDTOIn>> GetPoolPriceHistoryModelAsync(int poolPriceHistoryId, ERPPoolPriceHistoryFilterDTOIn filter, OperationTypeEnum operationType);
+        Task<ResponseDTOOut<List<ERPPoolReadingLineDTOOut>>> GetPoolReadingLinesAsync(string contractCode, DateTime readingDate);
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetPoolRepartitionMethodsAsync();
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetPoolsAsync();
+        Task<ResponseDTOOut<ServiceTypeEnum>> GetPoolServiceTypeAsync(string poolCode);
+        Task<ResponseDTOOut<ERPPoolTariffDTODetails>> GetPoolTariffDetailsAsync(string serviceTypeCode);
+        Task<ResponseDTOOut<ERPPoolTariffTableDTOOut>> GetPoolTariffListAsync(ERPPoolTariffTableDTOIn filters);
+        Task<ResponseDTOOut<ERPPoolTariffDTOIn>> GetPoolTariffModificationModelAsync(string serviceTypeCode);
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetPoolTariffsAsync(string serviceTypeCode, TariffNatureEnum tariffNature);
+        Task<ResponseDTOOut<List<ERPPoolBatchDTO>>> GetWaitingBatchesAsync();
+        Task<ResponseDTOOut<bool>> PoolAddAsync(ERPPoolDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolBatchAddAsync(ERPPoolBatchDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolBatchConfirmAsync(ERPPoolBatchConfirmDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolBatchEditAsync(ERPPoolBatchDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolBatchEmptyAsync(ERPPoolBatchEmptyDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolBatchObsoleteAsync(ERPPoolBatchObsoleteDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolBatchOutgoingConfirmLineAsync(ERPPoolOutgoingConfirmationLineDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolContractAddAsync(ERPPoolContractDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolContractDeleteAsync(ERPPoolContractDeleteDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolContractEditAsync(ERPPoolContractDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolCustomerAddAsync(ERPPoolCustomerDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolCustomerEditAsync(ERPPoolCustomerDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolEditAsync(ERPPoolDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolFixingHistoryAddAsync(ERPPoolFixingHistoryDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolFixingHistoryEditAsync(ERPPoolFixingHistoryDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolFixingHistorySetValidAsync(ERPPoolFixingHistoryDTO model);
+        Task<ResponseDTOOut<bool>> PoolFixingHistorySetWrongAsync(ERPPoolFixingHistoryDTO model);
+        Task<ResponseDTOOut<bool>> PoolPriceHistoryAddAsync(ERPPoolPriceHistoryDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolPriceHistoryEditAsync(ERPPoolPriceHistoryDTOIn model);
+        Task<ResponseDTOOut<bool>> PoolPriceHistorySetValidAsync(ERPPoolPriceHistoryDTO model);
+        Task<ResponseDTOOut<bool>> PoolPriceHistorySetWrongAsync(ERPPoolPriceHistoryDTO model);
+        Task<ResponseDTOOut<bool>> PoolTariffEditAsync(ERPPoolTariffDTOIn model);
+        Task<ResponseDTOOut<bool>> SetBatchAsStartedAsync(ERPPoolBatchAsStartedDTOIn model);
+        Task<ResponseDTOOut<bool>> SetBatchAsWaitingAsync(ERPPoolBatchAsWaitingDTOIn model);
+        Task<ResponseDTOOut<bool>> SetBatchEndedAsync(ERPPoolBatchDTO model);
+        Task<ResponseDTOOut<bool>> SetBatchOutcomeAsync(ERPPoolBatchOutcomeDTOIn model);
+        Task<ResponseDTOOut<Dictionary<string, string>>> GetCustomersPoolAsync(string poolCode);
+        Task<ResponseDTOOut<List<Select2DTO>>> GetActivePoolsAsync();
+        Task<ResponseDTOOut<bool>> PoolSetExpirationDateAsync(ERPPoolExpirationDTO model);
+        Task<ResponseDTOOut<List<string>>> GetPoolContractsToCheckAsync(DateTime readingDate);
+        Task<ResponseDTOOut<bool>> IsContractReadingExistingAsync(string customerAccountNumber, DateTime readingDate);
+        Task<ResponseDTOOut<List<ERPPoolSendEmailDTO>>> GetNewContractsAsync();
+    }
+}

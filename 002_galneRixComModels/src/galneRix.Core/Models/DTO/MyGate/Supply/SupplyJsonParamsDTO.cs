@@ -1,0 +1,14 @@
+using galneRix.Com.Models.DataAnnotation;
+using galneRix.Com.Models.DTO.Com;
+using galneRix.Com.Models.Entities.Model;
+using galneRix.Core;
+using Newtonsoft.Json;
+
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class SupplyJsonParamsDTOOut
+    {
+        public short InvoiceTypeManagementId { get; set; }
+        public short InvoiceTypeId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class BoilerMaintenanceRelatedProductsDTOOut
+    {
+        public string? RelatedProductCode { get; set; }
+
+        public bool IsKit { get; set; }
+    }
+}

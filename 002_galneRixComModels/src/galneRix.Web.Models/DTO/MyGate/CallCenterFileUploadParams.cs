@@ -1,0 +1,7 @@
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class CallCenterFileUploadParamsDTO
+    {
+        public CallType? callType { get; set; }
+    }
+}

@@ -1,0 +1,116 @@
+using galneRix.Com.Models.DTO.Com;
+using galneRix.Com.Models.DTO.ERP;
+using galneRix.Com.Models.DTO.MyGate;
+using System.IO;
+using System.Threading.Tasks;
+
+namespace galneRix.Com.Models.Interfaces.MyGate
+{
+    public interface IMyGateDocumentService
+    {
+        MemoryStream GetAde(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath);
+        MemoryStream GetME344(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath, string loggedUserOffice);
+        MemoryStream GetME345(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath);
+        MemoryStream GetME360(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath, string loggedUserOffice);
+        MemoryStream GetME361(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath, string loggedUserOffice);
+        MemoryStream GetME362(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath, string loggedUserOffice);
+        MemoryStream GetME363(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath, string loggedUserOffice);
+        MemoryStream GetME364(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath, string loggedUserOffice);
+        MemoryStream GetME369(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath);
+        MemoryStream GetSiteInspectionForm(ServicesManagementSiteInspectionDataDTO siteInspectionData, string documentTemplatePath, string loggedUserOffice);
+
+        ResponseDTOOut<byte[]> ME01Compiler(ME01DTOIn model);
+        ResponseDTOOut<byte[]> ME115Compiler(ME115DTOIn model);
+        ResponseDTOOut<byte[]> ME01ACompiler(ME01ADTOIn model);
+        ResponseDTOOut<byte[]> ME01BCompiler(ME01BDTOIn model);
+        ResponseDTOOut<byte[]> ME01VCompiler(ME01VDTOIn model);
+        ResponseDTOOut<byte[]> ME373VCompiler(ME01VDTOIn model);
+        ResponseDTOOut<byte[]> ME19Compiler(ME19DTOIn model);
+        ResponseDTOOut<byte[]> ME31Compiler(ME31DTOIn model);
+        ResponseDTOOut<byte[]> ME86Compiler(ME86DTOIn model);
+        ResponseDTOOut<byte[]> ME331Compiler(StaticDocumentDTOIn model);
+        ResponseDTOOut<byte[]> ME119Compiler(ME119DTOIn model);
+        ResponseDTOOut<byte[]> ME109BonusCompiler(ME109BonusDTOIn model);
+        ResponseDTOOut<byte[]> ME273Compiler(ME273DTOIn model);
+        ResponseDTOOut<byte[]> ME274Compiler(ME274DTOIn model);
+        ResponseDTOOut<byte[]> ME275Compiler(ME275DTOIn model);
+        ResponseDTOOut<byte[]> ME328Compiler(ME328DTOIn model);
+        ResponseDTOOut<byte[]> ME329Compiler(ME329DTOIn model);
+        ResponseDTOOut<byte[]> ME330Compiler(ME330DTOIn model);
+        ResponseDTOOut<byte[]> ME315Compiler(ME315DTOIn model);
+        ResponseDTOOut<byte[]> ME320And321Compiler(ME320And321DTOIn model, bool isFirstCall, bool isSecondCall);
+        ResponseDTOOut<byte[]> ME337Compiler(ME337DTOIn model);
+        ResponseDTOOut<byte[]> ME141Compiler(ME141DTOIn model);
+        ResponseDTOOut<byte[]> ME79Compiler(ME79DTOIn model);
+        ResponseDTOOut<byte[]> ME292Compiler(ME292DTOIn model);
+        ResponseDTOOut<byte[]> ME293Compiler(ME293DTOIn model);
+        ResponseDTOOut<byte[]> ME135Compiler(ME135DTOIn model);
+        ResponseDTOOut<byte[]> ME256Compiler(ME256DTOIn model);
+        ResponseDTOOut<byte[]> ME247Compiler(ME247DTOIn model);
+        ResponseDTOOut<byte[]> BustaBPerCompiler(BustaBPerDTOIn model);
+        ResponseDTOOut<byte[]> ME18Compiler(StaticDocumentDTOIn model);
+        ResponseDTOOut<byte[]> ME18BCompiler(StaticDocumentDTOIn model);
+        ResponseDTOOut<byte[]> MEVBCompiler(StaticDocumentDTOIn model);
+        ResponseDTOOut<byte[]> G40Compiler(StaticDocumentDTOIn model);
+        ResponseDTOOut<byte[]> ME01V_AllegatoCompiler(StaticDocumentDTOIn model);
+        ResponseDTOOut<byte[]> ME04GasCompiler(ME04DTOIn model);
+        ResponseDTOOut<byte[]> ME04EECompiler(ME04DTOIn model);
+        ResponseDTOOut<byte[]> ME05Compiler(ME05DTOIn model);
+        Task<ResponseDTOOut<byte[]>> ME42Compiler(ME42DTOIn model, short tenantId);
+        ResponseDTOOut<byte[]> ME235Compiler(ME235DTOIn model);
+        ResponseDTOOut<byte[]> I40Compiler(I40DTOIn model);
+        ResponseDTOOut<byte[]> ME03Compiler(ME03DTOIn model);
+        ResponseDTOOut<byte[]> ME03_1Compiler(ME03_1DTOIn model);
+        ResponseDTOOut<byte[]> ME234Compiler(ME234DTOIn model);
+        ResponseDTOOut<byte[]> ME323Compiler(ME323DTOIn model);
+        ResponseDTOOut<byte[]> ME08Compiler(ME08DTOIn model);
+        ResponseDTOOut<byte[]> ME12Compiler(ME12DTOIn model);
+        ResponseDTOOut<byte[]> MESepaCompiler(MESepaDTOIn model);
+        ResponseDTOOut<byte[]> ScontoBPerCompiler(ScontoBPerDTOIn model);
+        ResponseDTOOut<byte[]> ME09BCompiler(ME09BDTOIn model);
+        ResponseDTOOut<byte[]> ME281Compiler(ME281DTOIn model);
+        ResponseDTOOut<byte[]> ME214Compiler(ME214DTOIn model);
+        ResponseDTOOut<byte[]> ME322Compiler(ME322DTOIn model);
+        ResponseDTOOut<byte[]> ME39Compiler(ME39DTOIn model);
+
+        ResponseDTOOut<byte[]> H40Compiler(H40DTOIn model);
+        ResponseDTOOut<byte[]> ME09Compiler(ME09DTOIn model);
+        ResponseDTOOut<byte[]> ME213Compiler(ME213DTOIn model);
+        ResponseDTOOut<byte[]> ME217Compiler(ME217DTOIn model);
+        ResponseDTOOut<byte[]> ME216Compiler(ME216DTOIn model);
+        ResponseDTOOut<byte[]> ME212Compiler(ME212DTOIn model);
+        ResponseDTOOut<byte[]> ME74Compiler(ME74DTOIn model);
+        ResponseDTOOut<byte[]> ME22Compiler(ME22DTOIn model);
+        ResponseDTOOut<byte[]> ME78Compiler(ME78DTOIn model);
+        ResponseDTOOut<byte[]> ME218Compiler(ME218DTOIn model);
+        ResponseDTOOut<byte[]> ME24Compiler(ME24DTOIn model);
+        ResponseDTOOut<byte[]> ME20CCompiler(ME20CDTOIn model);
+        ResponseDTOOut<byte[]> ME20ACompiler(ME20ADTOIn model);
+        ResponseDTOOut<byte[]> ME318Compiler(VerbalOrderDTO verbalOrderDTO);
+        ResponseDTOOut<byte[]> RDOCommercialConditionsCompiler(RDOCommercialConditionsDTOIn model);
+        ResponseDTOOut<byte[]> RDOGeneralConditionsCompiler(RDOGeneralConditionsEEDTOIn model);
+        ResponseDTOOut<byte[]> RDOSubscriptionContractRegistrationCompiler(RDOSubscriptionContractRegistrationEEDTOIn model);
+        ResponseDTOOut<byte[]> RDOOfferEECompiler(RDOOfferEEDTOIn model);
+        ResponseDTOOut<byte[]> RDOOfferGasCompiler(RDOOfferGasDTOIn model);
+        ResponseDTOOut<System.Collections.Generic.List<byte[]>> RDOAttachment1GasCompiler(RDOGasAttachment1DTOIn model);
+        ResponseDTOOut<System.Collections.Generic.List<byte[]>> RDOAttachment1EECompiler(RDOEEAttachment1DTOIn model);
+        ResponseDTOOut<byte[]> RDOAddendumCompiler(RDOAddendumDTOIn model);
+        ResponseDTOOut<System.Collections.Generic.List<byte[]>> RDOAttachmentEECompiler(RDOAttachmentEEDTOIn model);
+        ResponseDTOOut<System.Collections.Generic.List<byte[]>> RDOAttachmentGasCompiler(RDOAttachmentGasDTOIn model);
+        ResponseDTOOut<byte[]> VleME39Compiler(VleME39DTOIn model);
+        ResponseDTOOut<byte[]> RDOAttachment2Compiler(RDOAttachment2DTOIn model);
+        ResponseDTOOut<byte[]> ME251Compiler(ME251DTOIn model);
+        MemoryStream GetME352(ERPSearchServiceDTOOut serviceDetail, string documentTemplatePath);
+        ResponseDTOOut<byte[]> CallCenterVerbalOderCompiler(MECallCenterVerbalOderDTOIn model);
+        ResponseDTOOut<byte[]> CallCenterVerbalOderContractChangeCompiler(MECallCenterVerbalOderContractChangeDTOIn model, string user);
+        ResponseDTOOut<byte[]> ME374Compiler(ME374DTOIn model);
+        Task<ResponseDTOOut<byte[]>> ME513CompilerAsync(string filePath, string contractSignatureDate);
+        Task<ResponseDTOOut<byte[]>> ME512CompilerAsync(string filePath, string contractSignatureDate);
+        Task<ResponseDTOOut<byte[]>> ME511CompilerAsync(ME511DTOIn model);
+        Task<ResponseDTOOut<byte[]>> ME510CompilerAsync(ME510DTOIn model);
+        Task<ResponseDTOOut<byte[]>> GenerateRemiCabinDocumentationAsync(REMICabinModelForDocumentDTOIn model, string documentFolderPath);
+        Task<ResponseDTOOut<byte[]>> GetCILegalRepresentative(string documentFolderPath);
+
+        ResponseDTOOut<byte[]> EnercoachContractCompiler(EnercoachContractDTOIn model, byte[] uncompiledContractBytes);
+    }
+}

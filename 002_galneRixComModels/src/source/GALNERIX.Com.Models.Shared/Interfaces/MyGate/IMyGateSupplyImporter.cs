@@ -1,0 +1,8 @@
+using System.Threading.Tasks;
+
+namespace galneRix.Com.Models.Interfaces.MyGate;
+
+public interface IMyGateSupplyImporter
+{
+    Task ImportNewPassiveInvoicesAsync();
+}
