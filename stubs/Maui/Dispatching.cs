@@ -1,0 +1,194 @@
+// Stand-in for Microsoft.Maui.Dispatching and MainThread (.NET MAUI), written from the app's calls.
+//
+// The phone's UI thread is one SynchronizationContext, UiContext. Everything the stand-in raises as a user or
+// the phone would (the start, page appearing, navigation, taps, clicks, typing, toggles) runs inside it, so the
+// app's `async void` handlers capture it: their continuations are queued there, in order, and run only when a
+// test (or AppHost) waits for them with
+//
+//     await MainThread.WaitForIdleAsync();   // runs queued UI work until no handler or navigation is pending
+//
+// WaitForIdleAsync runs the queue on the calling thread until the queue is empty and no async void handler
+// started in the context is still running (HTTP calls it awaits complete on their own threads and queue their
+// continuation). An exception thrown in an async void handler would crash the app on a phone; here it is
+// recorded and rethrown by WaitForIdleAsync to the test that waits. Timers (Device.StartTimer) are not run:
+// the app uses them only to animate.
+using System.Runtime.ExceptionServices;
+
+namespace Microsoft.Maui.Dispatching
+{
+    internal sealed class UiContext : SynchronizationContext
+    {
+        public static readonly UiContext Instance = new();
+
+        readonly object gate = new();
+        readonly Queue<(SendOrPostCallback Callback, object State)> queue = new();
+        readonly List<Exception> errors = new();
+        int operations;
+        [ThreadStatic] static int pumping;
+
+        public static bool IsCurrent => Current == Instance || pumping > 0;
+
+        public override SynchronizationContext CreateCopy() => this;
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            lock (gate)
+            {
+                queue.Enqueue((d, state));
+                Monitor.PulseAll(gate);
+            }
+        }
+
+        public override void Send(SendOrPostCallback d, object state) => Run(() => d(state));
+
+        public override void OperationStarted() => Interlocked.Increment(ref operations);
+
+        public override void OperationCompleted()
+        {
+            Interlocked.Decrement(ref operations);
+            lock (gate) Monitor.PulseAll(gate);
+        }
+
+        // Runs an action as the UI thread would: inside this context.
+        public static void Run(Action action)
+        {
+            var previous = Current;
+            SetSynchronizationContext(Instance);
+            try { action(); }
+            finally { SetSynchronizationContext(previous); }
+        }
+
+        public void RunUntilIdle(TimeSpan timeout)
+        {
+            var deadline = DateTime.UtcNow + timeout;
+            pumping++;
+            try
+            {
+                while (true)
+                {
+                    (SendOrPostCallback Callback, object State) item;
+                    lock (gate)
+                    {
+                        while (queue.Count == 0)
+                        {
+                            if (Volatile.Read(ref operations) <= 0) goto done;
+                            var left = deadline - DateTime.UtcNow;
+                            if (left <= TimeSpan.Zero)
+                                throw new TimeoutException($"UI work still pending after {timeout.TotalSeconds:0}s ({operations} handler(s) running).");
+                            Monitor.Wait(gate, left);
+                        }
+                        item = queue.Dequeue();
+                    }
+                    try { Run(() => item.Callback(item.State)); }
+                    catch (Exception e) { lock (gate) errors.Add(e); }
+                }
+            done:;
+            }
+            finally { pumping--; }
+            Exception first = null;
+            lock (gate)
+            {
+                if (errors.Count > 0)
+                {
+                    first = errors[0];
+                    errors.Clear();
+                }
+            }
+            if (first != null) ExceptionDispatchInfo.Capture(first).Throw();
+        }
+    }
+
+    public interface IDispatcher
+    {
+        bool IsDispatchRequired { get; }
+        bool Dispatch(Action action);
+        bool DispatchDelayed(TimeSpan delay, Action action);
+    }
+
+    public sealed class Dispatcher : IDispatcher
+    {
+        static readonly Dispatcher Ui = new();
+
+        public static IDispatcher GetForCurrentThread() => Ui;
+
+        public bool IsDispatchRequired => !UiContext.IsCurrent;
+
+        public bool Dispatch(Action action)
+        {
+            UiContext.Instance.Post(_ => action(), null);
+            return true;
+        }
+
+        public bool DispatchDelayed(TimeSpan delay, Action action)
+        {
+            UiContext.Instance.OperationStarted();
+            Task.Delay(delay).ContinueWith(_ => UiContext.Instance.Post(__ =>
+            {
+                try { action(); }
+                finally { UiContext.Instance.OperationCompleted(); }
+            }, null));
+            return true;
+        }
+    }
+
+    public static class DispatcherExtensions
+    {
+        public static Task DispatchAsync(this IDispatcher dispatcher, Action action)
+            => ApplicationModel.MainThread.InvokeOnMainThreadAsync(action);
+
+        public static Task DispatchAsync(this IDispatcher dispatcher, Func<Task> func)
+            => ApplicationModel.MainThread.InvokeOnMainThreadAsync(func);
+    }
+}
+
+namespace Microsoft.Maui.ApplicationModel
+{
+    using Microsoft.Maui.Dispatching;
+
+    public static class MainThread
+    {
+        public static bool IsMainThread => UiContext.IsCurrent;
+
+        public static void BeginInvokeOnMainThread(Action action) => UiContext.Instance.Post(_ => action(), null);
+
+        public static Task InvokeOnMainThreadAsync(Action action) => InvokeOnMainThreadAsync(() =>
+        {
+            action();
+            return Task.FromResult(true);
+        });
+
+        public static Task InvokeOnMainThreadAsync(Func<Task> func) => InvokeOnMainThreadAsync(async () =>
+        {
+            await func();
+            return true;
+        });
+
+        public static Task<T> InvokeOnMainThreadAsync<T>(Func<T> func) => InvokeOnMainThreadAsync(() => Task.FromResult(func()));
+
+        public static Task<T> InvokeOnMainThreadAsync<T>(Func<Task<T>> func)
+        {
+            if (IsMainThread) return func();
+            var tcs = new TaskCompletionSource<T>();
+            UiContext.Instance.OperationStarted();
+            UiContext.Instance.Post(async _ =>
+            {
+                try { tcs.SetResult(await func()); }
+                catch (Exception e) { tcs.SetException(e); }
+                finally { UiContext.Instance.OperationCompleted(); }
+            }, null);
+            return tcs.Task;
+        }
+
+        // Test hook: runs the queued UI work until nothing is pending; rethrows an exception that an async void
+        // handler threw. The default timeout is 30 seconds.
+        public static Task WaitForIdleAsync(TimeSpan? timeout = null)
+        {
+            try
+            {
+                UiContext.Instance.RunUntilIdle(timeout ?? TimeSpan.FromSeconds(30));
+                return Task.CompletedTask;
+            }
+            catch (Exception e) { return Task.FromException(e); }
+        }
+    }
+}
