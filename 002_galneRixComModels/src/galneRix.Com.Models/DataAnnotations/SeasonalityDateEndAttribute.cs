@@ -1,5 +1,4 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Entities.Com.RO;
 using galneRix.Com.Models.Enums.Com;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 using System;
 using System.ComponentModel.DataAnnotations;
 

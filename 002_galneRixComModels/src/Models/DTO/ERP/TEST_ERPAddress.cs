@@ -1,5 +1,5 @@
 using galneRix.Com.Models.DTO.ERP;
-using galneRix.Com.Models.Enums.Com.Enums;
+using static galneRix.Com.Models.Enums.Com.Enums;
 
 namespace galneRix.Com.Models.DTO.ERP
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using galneRix.Com.Models.DataAnnotation;
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 
 namespace galneRix.Com.Models.DTO.MyGate
 {

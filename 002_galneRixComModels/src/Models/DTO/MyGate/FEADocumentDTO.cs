@@ -1,6 +1,6 @@
 using System;
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Enums.ReservedArea.ReservedAreaEnums;
+using static galneRix.Com.Models.Enums.ReservedArea.ReservedAreaEnums;
 
 namespace galneRix.Com.Models.DTO.MyGate
 {

@@ -1,4 +1,4 @@
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 using System.ComponentModel.DataAnnotations;
 
 namespace galneRix.Com.Models.DTO.MyGate

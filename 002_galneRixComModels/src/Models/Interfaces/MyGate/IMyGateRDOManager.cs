@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.MyGate;
 using galneRix.Com.Models.DTO.MyGate.ETRM;
-using galneRix.Com.Models.DTO.MyGate.News;
 using galneRix.Com.Models.DTO.MyGate.RDO;
 using galneRix.Com.Models.Enums.MyGate;
 

@@ -1,5 +1,5 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 using galneRix.Com.Models.Enums.ERP;
 using System;
 using System.Collections.Generic;

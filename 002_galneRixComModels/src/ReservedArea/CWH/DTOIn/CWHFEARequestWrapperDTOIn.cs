@@ -1,5 +1,5 @@
 using System;
-using galneRix.Com.Models.Enums.Com.Enums;
+using static galneRix.Com.Models.Enums.Com.Enums;
 
 namespace galneRix.Com.Models.DTO.ReservedArea.CWH;
 

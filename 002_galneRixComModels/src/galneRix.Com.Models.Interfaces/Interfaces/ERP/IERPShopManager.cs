@@ -1,5 +1,6 @@
 using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP;
+using galneRix.Com.Models.DTO.MyGate;
 using galneRix.Com.Models.DTO.ReservedArea;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,7 @@
+using galneRix.Com.Models.DTO.Com;
 using System;
 using galneRix.Com.Models.DTO.ERP.Lorlevex;
+using galneRix.Com.Models.Enums.Com;
 using ERPSubjectType = galneRix.Com.Models.Enums.ERP.ERPEnums.ERPSubjectType;
 using ERPSexType = galneRix.Com.Models.Enums.ERP.ERPEnums.ERPSexType;
 using ERPIdentityDocumentType = galneRix.Com.Models.Enums.ERP.ERPEnums.ERPIdentityDocumentType;
@@ -110,5 +112,48 @@ namespace galneRix.Com.Models.DTO.ERP
         public string SecondaryEmail { get; set; }
 
         public string CupCode { get; set; }
+    }
+
+    public class ERPCustomerDTOOut
+    {
+        public string CustomerCode { get; set; }
+        public int ERPSubjectType { get; set; }
+        public ERPEnums.SubjectTypeEnum SubjectType { get; set; }
+        public Select2DTO SubjectTypeSelect { get; set; }
+        public int ERPGenderType { get; set; }
+        public ERPEnums.SexTypeEnum GenderType { get; set; }
+        public Select2DTO GenderTypeSelect { get; set; }
+        public string LastName { get; set; }
+        public string FirstName { get; set; }
+        public string BusinessName { get; set; }
+        public string FormRecognizerAddress { get; set; }
+        public int AddressNumber { get; set; }
+        public ERPAddress ResidentialAddress { get; set; }
+        public string ResidentialPhoneNumber { get; set; }
+        public Select2DTO InternationalPrefixSelect { get; set; }
+        public string CellphoneNumber { get; set; }
+        public ERPPhoneNumber ResidentialCellphoneNumber { get; set; }
+        public string ResidentialFaxNumber { get; set; }
+        public string ResidentialPrimaryEmail { get; set; }
+        public string ResidentialSecondaryEmail { get; set; }
+        public string VatCode { get; set; }
+        public string TaxCode { get; set; }
+        public DateTime? BirthDate { get; set; }
+        public string BirthCountry { get; set; }
+        public Select2DTO BirthCountrySelect { get; set; }
+        public string BirthProvince { get; set; }
+        public Select2DTO BirthProvinceSelect { get; set; }
+        public string BirthCity { get; set; }
+        public string VatRegistrationCode { get; set; }
+        public int ERPIdentityDocumentType { get; set; }
+        public ERPEnums.IdentityDocumentTypeEnum IdentityDocumentType { get; set; }
+        public Select2DTO IdentityDocumentTypeSelect { get; set; }
+        public string IdentityDocumentNumber { get; set; }
+        public string IdentityDocumentReleasedBy { get; set; }
+        public DateTime? IdentityDocumentReleaseDate { get; set; }
+        public DateTime? IdentityDocumentExpirationDate { get; set; }
+        public bool IsInBlackList { get; set; }
+        public bool IsOnlyDocumentsUpdated { get; set; }
+        public bool IsCustomerModified { get; set; }
     }
 }

@@ -1,8 +1,8 @@
 using galneRix.Com.Models.DataAnnotation;
 using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
-using galneRix.Com.Models.Enums.MyGate.MyGateEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.MyGate.MyGateEnums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

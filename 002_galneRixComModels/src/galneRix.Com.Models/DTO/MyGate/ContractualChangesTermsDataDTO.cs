@@ -1,7 +1,7 @@
 using galneRix.Com.Models.DataAnnotation;
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
-using galneRix.Com.Models.Enums.MyGate.MyGateEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.MyGate.MyGateEnums;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,3 +1,4 @@
+using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.Enums.Com;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

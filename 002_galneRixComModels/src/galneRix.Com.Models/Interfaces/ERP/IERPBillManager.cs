@@ -2,7 +2,7 @@ using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.MyGate;
 using galneRix.Com.Models.DTO.ReservedArea.Bills;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -3,7 +3,7 @@ using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.Com;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using galneRix.Com.Models.DTO.ERP.VasServicesSalesDTO;
+using static galneRix.Com.Models.DTO.ERP.VasServicesSalesDTO;
 using galneRix.Com.Models.DTO.ERP.CrmCurit1AIntegrationDTO;
 
 namespace galneRix.Com.Models.Interfaces.ERP

@@ -4,8 +4,8 @@ using System.Threading.Tasks;
 using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.MyGate;
-using galneRix.Com.Models.Enums.Com.Enums;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.Enums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 
 namespace galneRix.Com.Models.Interfaces.ERP
 {

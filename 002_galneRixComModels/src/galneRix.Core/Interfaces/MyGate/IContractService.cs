@@ -1,7 +1,7 @@
 using galneRix.Com.Models.DTO;
 using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP;
-using galneRix.Com.Models.DTO.ERP.AdditionalDataDTO;
+using static galneRix.Com.Models.DTO.ERP.AdditionalDataDTO;
 using galneRix.Com.Models.DTO.ERP.Customers;
 using galneRix.Com.Models.DTO.ERP.Offer;
 using galneRix.Com.Models.DTO.MyGate;

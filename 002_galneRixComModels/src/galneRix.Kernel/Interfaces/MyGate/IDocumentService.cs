@@ -2,7 +2,6 @@ using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.ERP.Archives;
 using galneRix.Com.Models.DTO.MyGate;
-using galneRix.Com.Models.DTO.MyGate.Archive;
 using galneRix.Com.Models.DTO.MyGate.CRMDocument;
 using galneRix.Com.Models.Enums.Com;
 using galneRix.Com.Models.Enums.MyGate;

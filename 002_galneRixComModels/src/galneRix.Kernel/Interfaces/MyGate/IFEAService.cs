@@ -1,7 +1,4 @@
-using galneRix.Com.Models.DTO.Com.DataBase;
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.DTO.ERP.Accounting;
-using galneRix.Com.Models.DTO.MyGate.Billing;
 using galneRix.Com.Models.DTO.MyGate;
 using galneRix.Com.Models.DTO.MyGate.IndirectNetwork;
 using galneRix.Com.Models.Enums.Com;

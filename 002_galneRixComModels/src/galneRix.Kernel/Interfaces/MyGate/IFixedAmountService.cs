@@ -11,7 +11,7 @@ public interface IFixedAmountService
 {
     Task<ResponseDTOOut<BaseMudTableDTOOut<FixedAmountConfigurationDTO>>> GetListAsync(FixedAmountConfigurationFilterDTOIn filter);
 
-    Task<ResponseDTOOut<FixedAmountConfigurationModelDTOIn>> GetModelAsync(short id, OperationTypeEnum operationType);
+    Task<ResponseDTOOut<FixedAmountConfigurationModelDTOIn>> GetModelAsync(short id, Enums.Com.Enums.OperationTypeEnum operationType);
 
     Task<ResponseDTOOut<short>> AddAsync(FixedAmountConfigurationModelDTOIn model);
 

@@ -1,5 +1,5 @@
-using galneRix.Com.Models.Enums.Com.ERPEnums;
-using galneRix.Com.Models.Enums.iPrint.iPrintEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.iPrint.iPrintEnums;
 namespace galneRix.Com.Models.DTO.MyGate
 {
     public class CallCenterXlsxDTO

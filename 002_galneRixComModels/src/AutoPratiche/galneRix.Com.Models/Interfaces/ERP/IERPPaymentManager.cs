@@ -90,7 +90,7 @@ namespace galneRix.Com.Models.Interfaces.ERP
 
         Task<ResponseDTOOut<bool>> RegisterBankTransferPaymentAsync(PaymentCreationDTOIn payment);
 
-        Task<ResponseDTOOut<bool>> InsertDropPointPaymentAsync(Enums.ERP.ERPEnums.ERPPaymentTypeDropPoint standardPaymentType, string performanceType, string operationId, decimal amount, decimal commissionAmount, string userCode, string officeCode);
+        Task<ResponseDTOOut<bool>> InsertDropPointPaymentAsync(galneRix.Com.Models.Enums.ERP.ERPEnums.ERPPaymentTypeDropPoint standardPaymentType, string performanceType, string operationId, decimal amount, decimal commissionAmount, string userCode, string officeCode);
 
         Task<ResponseDTOOut<bool>> RegisterPaymentStandardVersionAsync(string customerCode, string contractCode, DateTime documentDate, DateTime documentExpirationDate, decimal transactionAmount, decimal amountToPay, string paymentListNumber, string documentCode, int transactionId, int paymentType, int invoiceType, string bookCode, string userCode, string shopCode);
 

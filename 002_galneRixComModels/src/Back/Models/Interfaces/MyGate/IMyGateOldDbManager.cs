@@ -16,9 +16,8 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using galneRix.Com.Models.DTO.MyGate.CRMDocument;
-using galneRix.Com.Models.Models.MyGate;
 using galneRix.Com.Models.DTO.Mailer;
-using galneRix.Com.Models.DTO.MyGate.ContractualChangesArchiveDTO;
+using static galneRix.Com.Models.DTO.MyGate.ContractualChangesArchiveDTO;
 using static galneRix.Com.Models.Enums.MyGate.MyGateEnums;
 using static galneRix.Com.Models.Enums.ReservedArea.ReservedAreaEnums;
 

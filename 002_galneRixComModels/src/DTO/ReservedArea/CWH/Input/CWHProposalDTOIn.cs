@@ -1,4 +1,4 @@
-using galneRix.Com.Models.Enums.Com.Enums;
+using static galneRix.Com.Models.Enums.Com.Enums;
 using galneRix.Com.Models.Enums.ReservedArea;
 
 namespace galneRix.Com.Models.DTO.ReservedArea.CWH

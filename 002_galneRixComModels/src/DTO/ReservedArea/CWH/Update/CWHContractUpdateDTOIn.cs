@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using galneRix.Com.Models.Enums.Com.Enums;
+using static galneRix.Com.Models.Enums.Com.Enums;
 using galneRix.Com.Models.Enums.ReservedArea;
 
 namespace galneRix.Com.Models.DTO.ReservedArea.CWH.Update;

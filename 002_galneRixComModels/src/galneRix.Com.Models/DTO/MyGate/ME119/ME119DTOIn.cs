@@ -1,6 +1,6 @@
 using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.ReservedArea.Offer;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 using System.Collections.Generic;
 
 namespace galneRix.Com.Models.DTO.MyGate

@@ -1,4 +1,4 @@
-using galneRix.Com.Models.Enums.MyGate.MyGateEnums;
+using static galneRix.Com.Models.Enums.MyGate.MyGateEnums;
 
 namespace galneRix.Com.Models.DTO.MyGate
 {

@@ -1,4 +1,4 @@
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 
 namespace galneRix.Com.Models.DTO.MyGate
 {

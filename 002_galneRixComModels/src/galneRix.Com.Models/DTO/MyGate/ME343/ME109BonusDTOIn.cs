@@ -1,5 +1,5 @@
 using galneRix.Com.Models.DTO.ERP;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 
 namespace galneRix.Com.Models.DTO.MyGate
 {

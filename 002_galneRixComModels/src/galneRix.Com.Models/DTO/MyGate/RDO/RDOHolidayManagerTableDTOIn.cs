@@ -1,6 +1,6 @@
 using galneRix.Com.Models.DataAnnotation;
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
 using System.ComponentModel.DataAnnotations;
 
 namespace galneRix.Com.Models.DTO.MyGate.RDO

@@ -1,5 +1,5 @@
 using galneRix.Com.Models.DTO.ERP.Customers;
-using galneRix.Com.Models.Enums.Com.Enums;
+using static galneRix.Com.Models.Enums.Com.Enums;
 using galneRix.Com.Models.Enums.ReservedArea;
 
 namespace galneRix.Com.Models.DTO.ReservedArea.CWH;

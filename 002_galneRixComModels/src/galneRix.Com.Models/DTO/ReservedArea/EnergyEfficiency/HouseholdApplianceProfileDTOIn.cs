@@ -1,4 +1,3 @@
-using galneRix.Com.Models.Entities;
 
 namespace galneRix.Com.Models.DTO.ReservedArea.EnergyEfficiency;
 

@@ -1,4 +1,3 @@
-using galneRix.Com.Models.Entities.SqlServer;
 
 using System;
 

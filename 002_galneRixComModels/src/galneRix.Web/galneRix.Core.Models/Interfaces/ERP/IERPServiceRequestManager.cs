@@ -6,9 +6,9 @@ using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.ERP.Customers;
 using galneRix.Com.Models.DTO.MyGate;
-using galneRix.Com.Models.Enums.Com.ERPEnums;
-using galneRix.Com.Models.Enums.ERP.ERPEnums;
-using galneRix.Com.Models.Enums.MyGate.MyGateEnums;
+using static galneRix.Com.Models.Enums.Com.ERPEnums;
+using static galneRix.Com.Models.Enums.ERP.ERPEnums;
+using static galneRix.Com.Models.Enums.MyGate.MyGateEnums;
 
 namespace galneRix.Com.Models.Interfaces.ERP
 {

@@ -2,7 +2,7 @@ using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.ERP.Offer;
 using galneRix.Com.Models.DTO.MyGate;
-using galneRix.Com.Models.DTO.MyGate.Tariff;
+using static galneRix.Com.Models.DTO.MyGate.Tariff;
 using galneRix.Com.Models.Enums.Com;
 using galneRix.Com.Models.Enums.ERP.Lorlevex;
 using galneRix.Com.Models.Enums.MyGate;

@@ -1,6 +1,6 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.DTO.ERP.Tariff;
-using galneRix.Com.Models.DTO.MyGate.Tariff;
+using static galneRix.Com.Models.DTO.ERP.Tariff;
+using static galneRix.Com.Models.DTO.MyGate.Tariff;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

@@ -1,5 +1,4 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.DTO.ERP.Occurrences;
 using galneRix.Com.Models.DTO.MyGate.ETRM;
 using galneRix.Com.Models.DTO.MyGate.RDO;
 using galneRix.Com.Models.Enums.Com;

@@ -1,5 +1,4 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.DTO.ERP.Occurrences;
 using galneRix.Com.Models.DTO.ERP.RegisteredLetters;
 using System.Threading.Tasks;
 

@@ -1,5 +1,4 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.DTO.ERP.Tickets;
 using System.Threading.Tasks;
 
 namespace galneRix.Com.Models.Interfaces.Com.BL.MyGate

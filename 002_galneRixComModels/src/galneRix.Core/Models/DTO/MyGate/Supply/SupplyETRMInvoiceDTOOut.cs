@@ -1,5 +1,4 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Entities.Model;
 using System;
 using System.Numerics;
 

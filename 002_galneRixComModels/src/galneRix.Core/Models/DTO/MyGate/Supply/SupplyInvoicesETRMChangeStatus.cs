@@ -1,6 +1,4 @@
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Entities.Model;
-using galneRix.Core;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,5 @@
 using galneRix.Com.Models.DataAnnotation;
 using galneRix.Com.Models.DTO.Com;
-using galneRix.Com.Models.Entities.Model;
-using galneRix.Core;
 using Newtonsoft.Json;
 
 namespace galneRix.Com.Models.DTO.MyGate

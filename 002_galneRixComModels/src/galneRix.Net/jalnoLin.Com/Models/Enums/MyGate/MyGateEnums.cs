@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
-using galneRix.Core;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Net.Http.Headers;
 using System.Text.Json;
 using System.Dynamic;
 using Microsoft.AspNetCore.Components.Forms;
-using galneRix.Core.Helpers;
 
 namespace galneRix.Com.Models.Enums.MyGate
 {

@@ -1,0 +1,6 @@
+namespace galneRix.Com.Models.DTO.ERP.Archives
+{
+    public class ArchiveRenewsExcelDTOOut
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace galneRix.Com.Models.DTO.ERP.CrmCurit1AIntegrationDTO
+{
+    public class CrmCurit1AListResponseDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace galneRix.Com.Models.DTO.ERP.CrmCurit1AIntegrationDTO
+{
+    public class CrmCuritUpdate1AStatusRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace galneRix.Com.Models.DTO.MyGate
+{
+    public class LastReadingDTO
+    {
+    }
+}

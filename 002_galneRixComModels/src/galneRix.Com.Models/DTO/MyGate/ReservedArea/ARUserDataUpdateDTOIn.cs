@@ -1,0 +1,6 @@
+namespace galneRix.Com.Models.DTO.MyGate.ReservedArea
+{
+    public class ARUserDataUpdateDTOIn
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace galneRix.Com.Models.DTO.ReservedArea.Contract
+{
+    public class ContractModelDataDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace galneRix.Com.Models.Interfaces.MyGate
+{
+    public class KitProductDTO
+    {
+    }
+}

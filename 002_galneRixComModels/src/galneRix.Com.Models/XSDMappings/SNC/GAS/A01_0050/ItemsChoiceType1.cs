@@ -1,0 +1,9 @@
+namespace galneRix.Com.Models.XSDMappings.SNC.GAS.A01_0050
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema = false)]
+    public enum ItemsChoiceType1
+    {
+        Items,
+    }
+}

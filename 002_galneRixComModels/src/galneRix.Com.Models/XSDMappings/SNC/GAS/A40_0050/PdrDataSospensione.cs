@@ -1,0 +1,18 @@
+namespace galneRix.Com.Models.XSDMappings.SNC.GAS.A40_0050
+{
+    [System.SerializableAttribute()]
+    public partial class PdrDataSospensione : PdrMatr
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string data_sospensione { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string segn_mis { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string segn_conv { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public StatoContatoreSosp stato_mis { get; set; }
+    }
+}

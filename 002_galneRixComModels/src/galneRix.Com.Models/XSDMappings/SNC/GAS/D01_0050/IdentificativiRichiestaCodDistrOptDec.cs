@@ -1,0 +1,10 @@
+namespace galneRix.Com.Models.XSDMappings.SNC.GAS.D01_0050
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IdentificativiRichiestaCA4))]
+    public partial class IdentificativiRichiestaCodDistrOptDec : IdentificativiRichiestaCodDistrOpt
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string decorrenza { get; set; }
+    }
+}
