@@ -1,7 +1,12 @@
 namespace galneRix.Com.Models.XSDMappings.SNC.GAS.A01_0050
 {
+    /// <summary>
+    /// Tipo semplice dello schema SNC: ne porta il valore come testo dell'elemento
+    /// </summary>
     [System.SerializableAttribute()]
-    public enum TipologiaPdR
+    public partial class TipologiaPdR
     {
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
 }
