@@ -1,6 +1,0 @@
-namespace galneRix.Com.Models.DTO.ERP
-{
-    public class ShopDTOOut
-    {
-    }
-}

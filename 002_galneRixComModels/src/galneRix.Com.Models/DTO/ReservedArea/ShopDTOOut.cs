@@ -1,0 +1,6 @@
+namespace galneRix.Com.Models.DTO.ReservedArea
+{
+    public class ShopDTOOut
+    {
+    }
+}
