@@ -15,15 +15,6 @@ namespace APP_LORLEVEX_3.Controls;
 
 public partial class CardConsumi : Grid
 {
-    public static readonly BindableProperty LarghezzaProperty =
-            BindableProperty.Create(nameof(Larghezza), typeof(double), typeof(CardConsumi));
-
-    public static readonly BindableProperty ListaConsumiProperty =
-        BindableProperty.Create(nameof(ListaConsumi), typeof(ObservableRangeCollection<Consumo>), typeof(CardConsumi), propertyChanged: ListaConsumiPropertyChanged);
-
-    public static readonly BindableProperty ListaConsumiPerChartEEProperty =
-        BindableProperty.Create(nameof(ListaConsumiPerChartEE), typeof(ObservableCollection<ISeries>), typeof(CardConsumi));
-
     public CardConsumi()
 	{
 		InitializeComponent();
@@ -101,7 +92,7 @@ public partial class CardConsumi : Grid
                             Fill = new SolidColorPaint(new SKColor(129, 148, 221)),
                             DataLabelsSize = 18,
                             DataLabelsPosition=DataLabelsPosition.Left,
-                            TooltipLabelFormatter = (chartPoint) => $"{chartPoint.Context.Series.Name}: {chartPoint.PrimaryValue}"
+                            YToolTipLabelFormatter = (chartPoint) => $"{chartPoint.Context.Series.Name}: {chartPoint.Coordinate.PrimaryValue}"
                         },
                     new StackedColumnSeries<int>
                         {
@@ -112,7 +103,7 @@ public partial class CardConsumi : Grid
                             Fill = new SolidColorPaint(new SKColor(168, 184, 247)),
                             DataLabelsSize = 18,
                             DataLabelsPosition=DataLabelsPosition.Left,
-                            TooltipLabelFormatter = (chartPoint) => $"{chartPoint.Context.Series.Name}: {chartPoint.PrimaryValue}"
+                            YToolTipLabelFormatter = (chartPoint) => $"{chartPoint.Context.Series.Name}: {chartPoint.Coordinate.PrimaryValue}"
                         },
                     new StackedColumnSeries<int>
                         {
@@ -123,7 +114,7 @@ public partial class CardConsumi : Grid
                             Fill = new SolidColorPaint(new SKColor(202, 213, 255)),
                             DataLabelsSize = 18,
                             DataLabelsPosition=DataLabelsPosition.Left,
-                            TooltipLabelFormatter = (chartPoint) => $"{chartPoint.Context.Series.Name}: {chartPoint.PrimaryValue}"
+                            YToolTipLabelFormatter = (chartPoint) => $"{chartPoint.Context.Series.Name}: {chartPoint.Coordinate.PrimaryValue}"
                         },
                 };
 
@@ -161,20 +152,9 @@ public partial class CardConsumi : Grid
         }
     }
 
-    public ObservableCollection<ISeries> ListaConsumiPerChartGAS { get; set; }
-
-    public ObservableCollection<Axis> AsseXGAS { get; set; }
-    public ObservableCollection<Axis> AsseXEE { get; set; }
-    public ObservableCollection<Axis> AsseY { get; set; }
-
     public ObservableCollection<ISeries> ListaConsumiPerChartEE
     {
         get { return (ObservableCollection<ISeries>)GetValue(ListaConsumiPerChartEEProperty); }
         set { SetValue(ListaConsumiPerChartEEProperty, value); }
     }
-
-    public bool ChartGASVisibile { get; set; }
-    public bool ChartEEVisibile { get; set; }
-
-    public bool DatiDisponibili { get; set; } = false;
 }

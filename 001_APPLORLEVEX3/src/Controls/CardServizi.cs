@@ -2,17 +2,11 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using System.Windows.Input;
 using APP_LORLEVEX_3.Models;
-using APP_LORLEVEX_3.Resources.Languages;
 
 namespace APP_LORLEVEX_3.Controls;
 
 public partial class CardServizi : Grid
 {
-    public CardServizi()
-    {
-        InitializeComponent();
-    }
-
 
     public double Larghezza
     {

@@ -6,7 +6,7 @@ namespace APP_LORLEVEX_3.Converters
     using Microsoft.Maui.Controls;
     using System.Globalization;
 
-    public class InvertedBoolConverter : IValueConverter
+    public class InvertBooleanConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {

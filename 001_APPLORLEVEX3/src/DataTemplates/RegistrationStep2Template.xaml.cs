@@ -1,5 +1,4 @@
 using APP_LORLEVEX_3.Helpers;
-using APP_LORLEVEX_3.Themes;
 using APP_LORLEVEX_3.ViewModels;
 
 namespace APP_LORLEVEX_3.DataTemplates;

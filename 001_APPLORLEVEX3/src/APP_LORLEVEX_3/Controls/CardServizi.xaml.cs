@@ -139,7 +139,7 @@ namespace APP_LORLEVEX_3.Controls
 			{
 				WidthRequest = 10,
 				HeightRequest = 10,
-				Fill = (Brush)TrovaRisorsa("GreenCardScoreColor")
+				Fill = new SolidColorBrush((Color)TrovaRisorsa("GreenCardScoreColor"))
 			};
 			indicatore.Triggers.Add(CreaTriggerStato(typeof(Ellipse), percorsoStato, StatoServizio.Attivo, Shape.FillProperty, "GreenCardScoreColor"));
 			indicatore.Triggers.Add(CreaTriggerStato(typeof(Ellipse), percorsoStato, StatoServizio.NonAttivo, Shape.FillProperty, "EntryLabelColorError"));

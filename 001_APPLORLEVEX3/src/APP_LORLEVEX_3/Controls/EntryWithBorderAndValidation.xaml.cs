@@ -163,7 +163,7 @@ public partial class EntryWithBorderAndValidation : ContentView
             HorizontalOptions = LayoutOptions.FillAndExpand
         };
         passwordValidationBox.SetBinding(VisualElement.IsVisibleProperty, SelfBinding("EnablePasswordCreationValidation"));
-        passwordValidationBox.Stroke = (Brush)FindResource("ValidationBoxBorderColorWarn");
+        passwordValidationBox.Stroke = new SolidColorBrush((Color)FindResource("ValidationBoxBorderColorWarn"));
         passwordValidationBox.StrokeThickness = 2;
         passwordValidationBox.VerticalOptions = LayoutOptions.Start;
         passwordValidationBox.StrokeShape = new RoundRectangle { CornerRadius = new CornerRadius(10, 10, 10, 10) };

@@ -1,7 +1,5 @@
 using System.Drawing;
 using APP_LORLEVEX_3.Converters;
-using APP_LORLEVEX_3.Enums;
-using APP_LORLEVEX_3.Factories;
 using APP_LORLEVEX_3.Helpers;
 using APP_LORLEVEX_3.Messages;
 using APP_LORLEVEX_3.ViewModels;

@@ -1,0 +1,20 @@
+using System.Globalization;
+using static galneRix.Com.Models.Enums.ReservedArea.ReservedAreaEnums;
+
+namespace APP_LORLEVEX_3.Converters;
+
+/// <summary>
+/// Vero se la domanda dell'onboarding Pelrora si risponde scegliendo più oggetti.
+/// </summary>
+public class MultipleSelectionConverter : IValueConverter
+{
+    public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        return value is EnergyEfficiencyFieldTypeEnum.MultipleObjectSelection;
+    }
+
+    public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        throw new NotSupportedException();
+    }
+}

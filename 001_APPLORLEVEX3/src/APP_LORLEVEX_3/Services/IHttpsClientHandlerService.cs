@@ -1,0 +1,6 @@
+namespace APP_LORLEVEX_3.Services;
+
+public interface IHttpsClientHandlerService
+{
+    HttpMessageHandler GetPlatformMessageHandler();
+}

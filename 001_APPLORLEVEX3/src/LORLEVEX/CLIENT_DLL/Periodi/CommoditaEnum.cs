@@ -1,0 +1,7 @@
+namespace LORLEVEX.CLIENT_DLL.Periodi;
+
+public enum CommoditaEnum
+{
+    EE,
+    Gas
+}
