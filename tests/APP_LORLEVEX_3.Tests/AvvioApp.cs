@@ -5,8 +5,11 @@ using APP_LORLEVEX_3.Helpers;
 namespace APP_LORLEVEX_3.Tests;
 
 /// <summary>
-/// L'archivio del dispositivo di questa esecuzione dei test sta in una cartella temporanea, fissata prima
-/// del primo uso, su un dispositivo dove l'app è già stata aperta (il primo avvio svuoterebbe l'archivio).
+/// Avvia l'app come fa il telefono: MainApplication.OnCreate (MauiProgram.CreateMauiApp, App creata dal
+/// service provider), poi la comparsa di AppShell, e aspetta che navigazione e inizializzazione delle pagine
+/// siano finite. L'archivio del dispositivo di questa esecuzione dei test sta in una cartella temporanea,
+/// fissata prima del primo uso, su un dispositivo dove l'app è già stata aperta (il primo avvio svuoterebbe
+/// l'archivio).
 /// </summary>
 public static class AvvioApp
 {
@@ -26,5 +29,20 @@ public static class AvvioApp
     public static void SvuotaArchivio()
     {
         LocalStorage.DeleteAll();
+    }
+
+    /// <summary>
+    /// Avvia l'app e restituisce la sua Shell, a navigazione finita.
+    /// </summary>
+    public static async Task<AppShell> Avvia()
+    {
+        var main = new MainApplication(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+        main.OnCreate();
+
+        var shell = (AppShell)Application.Current.MainPage;
+        shell.SendAppearing();
+        await MainThread.WaitForIdleAsync();
+
+        return shell;
     }
 }

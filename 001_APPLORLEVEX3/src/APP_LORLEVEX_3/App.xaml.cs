@@ -1,6 +1,4 @@
 using System.Threading.Tasks;
-using APP_LORLEVEX_3.BusinessLogic;
-using APP_LORLEVEX_3.BusinessLogic.Pelrora;
 using APP_LORLEVEX_3.Helpers;
 using APP_LORLEVEX_3.Models;
 using APP_LORLEVEX_3.Services;
@@ -9,10 +7,6 @@ using CommunityToolkit.Maui.Views;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
-using APP_LORLEVEX_3.ViewModels.Popups;
-using APP_LORLEVEX_3.Views.Popups;
-using APP_LORLEVEX_3.BusinessLogic.Search;
-using APP_LORLEVEX_3.Services.Search;
 
 namespace APP_LORLEVEX_3;
 

@@ -1,5 +1,4 @@
 using APP_LORLEVEX_3.Models;
-using APP_LORLEVEX_3.Resources.Languages;
 using CommunityToolkit.Mvvm.Collections;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;

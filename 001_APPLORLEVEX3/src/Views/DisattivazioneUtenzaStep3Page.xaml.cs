@@ -10,9 +10,9 @@ using MvvmHelpers;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class DisattivazioneUtenzaStep3Page : BasePage
 {
-	public DisattivazioneUtenzaStep3Page()
+	public DisattivazioneUtenzaStep3Page(DisattivazioneUtenzaStep3PageViewModel vm)
 	{
-		ViewModels.DisattivazioneUtenzaStep3PageViewModel? bindingContext = (ViewModels.DisattivazioneUtenzaStep3PageViewModel)this.BindingContext;
+		ViewModels.DisattivazioneUtenzaStep3PageViewModel? bindingContext = (ViewModels.DisattivazioneUtenzaStep3PageViewModel)(this.BindingContext = vm);
 
 		if (bindingContext == null)
 		{
@@ -23,43 +23,6 @@ public partial class DisattivazioneUtenzaStep3Page : BasePage
 		{
 
 			InitializeComponent();
-
-			if (ht!=null)
-			{
-				bindingContext.BillOwner		 			   = ht["ContractOwner"].ToString();
-				bindingContext.CorrelativeTextChanging             = ht["CorrelativeText"].ToString();
-				bindingContext.NpodEntry                           = ht["Npod"].ToString();
-				bindingContext.SelectedTopic   = ht["SelectedTopic"].ToString();
-				bindingContext.MainMenu         = ht["MainMenu"].ToString();
-				bindingContext.CodiceTzK        = ht["CodiceTzK"].ToString();
-				bindingContext.DescrizioneTzK   = ht["DescrizioneTzK"].ToString();
-				bindingContext.SelectedOfferta  = ht["SelectedOfferta"] as System.Collections.Generic.Dictionary<string, string>;
-				bindingContext.CNaseEntry		= ht["CNaseEntry"] as System.Collections.Generic.Dictionary<string, string>;
-				bindingContext.OfferteList		= ht["OfferteList"].ToString();
-				bindingContext.SelectedOffer    = ht["SelectedOffer"].ToString();
-				bindingContext.CP_Type          = ht["CP_Type"].ToString();
-				bindingContext.CP_Type_Desc     = ht["CP_Type_Desc"].ToString();
-				bindingContext.OperatoreUscente = ht["OperatoreUscente"].ToString();
-
-
-
-				bindingContext.PodEntry = CurrentSession.SelectedSupplyPlace.PODPDR;
-				bindingContext.CodiceUtenza = CurrentSession.SelectedSupplyPlace.ServicePointCode;
-				bindingContext.Address = CurrentSession.SelectedSupplyPlace.ToponymAndCivicFormatted;
-				bindingContext.City = CurrentSession.SelectedSupplyPlace.City;
-				bindingContext.Province = CurrentSession.SelectedSupplyPlace.Province;
-				bindingContext.Cap = CurrentSession.SelectedSupplyPlace.Zipcode;
-
-			}
-			else
-			{
-				bindingContext.PodEntry = CurrentSession.SelectedSupplyPlace.PODPDR;			
-				bindingContext.CodiceUtenza = CurrentSession.SelectedSupplyPlace.ServicePointCode;
-				bindingContext.Address = CurrentSession.SelectedSupplyPlace.ToponymAndCivicFormatted;
-				bindingContext.City = CurrentSession.SelectedSupplyPlace.City;
-				bindingContext.Province = CurrentSession.SelectedSupplyPlace.Province;
-				bindingContext.Cap = CurrentSession.SelectedSupplyPlace.Zipcode;
-			}
 		}
 	}
 

@@ -1,12 +1,9 @@
 using APP_LORLEVEX_3.Models;
 using Microsoft.Maui.Controls;
 using APP_LORLEVEX_3.ViewModels;
-using APP_LORLEVEX_3.AppResources;
 using CommunityToolkit.Maui.Views;
 using Microsoft.Maui.Layouts;
-using APP_LORLEVEX_3.Models.OdooModels;
 using Microsoft.Maui.Controls.Shapes;
-using APP_LORLEVEX_3.ViewModels.base_classes;
 using galneRix.Com.Models;
 
 

@@ -51,3 +51,21 @@ public class FilterChipDeactivatedMessage : ValueChangedMessage<string>
 {
     public FilterChipDeactivatedMessage(string value) : base(value) { }
 }
+
+/// <summary>L'elenco delle bollette è stato filtrato.</summary>
+public class BolletteFiltraggioEseguitoMessage : ValueChangedMessage<bool>
+{
+    public BolletteFiltraggioEseguitoMessage(bool value) : base(value) { }
+}
+
+/// <summary>Lo scaricamento dei negozi è finito.</summary>
+public class ScaricamentoNegoziCompletatoMessage : ValueChangedMessage<bool>
+{
+    public ScaricamentoNegoziCompletatoMessage(bool value) : base(value) { }
+}
+
+/// <summary>I dati del contatore Pelrora sono pronti da disegnare (valore: vero).</summary>
+public class CanvasReadyMessage : ValueChangedMessage<bool>
+{
+    public CanvasReadyMessage(bool value) : base(value) { }
+}

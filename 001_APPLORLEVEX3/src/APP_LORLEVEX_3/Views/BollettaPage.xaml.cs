@@ -23,7 +23,7 @@ namespace APP_LORLEVEX_3.Views
             var statoBorder = new Border
             {
                 Padding = new Thickness(10, 0, 10, 0),
-                Background = (Brush)GetTemplateResource("StatusChipRedBackground"),
+                Background = new SolidColorBrush((Color)GetTemplateResource("StatusChipRedBackground")),
                 HeightRequest = 35,
                 HorizontalOptions = LayoutOptions.EndAndExpand,
                 StrokeShape = new RoundRectangle { CornerRadius = new CornerRadius(16) },
@@ -35,7 +35,7 @@ namespace APP_LORLEVEX_3.Views
 
             var indicatoreEllipse = new Ellipse
             {
-                Fill = (Brush)GetTemplateResource("EntryLabelColorError"),
+                Fill = new SolidColorBrush((Color)GetTemplateResource("EntryLabelColorError")),
                 HeightRequest = 10,
                 WidthRequest = 10
             };

@@ -1,6 +1,4 @@
-using APP_LORLEVEX_3.Resources.Languages;
 using APP_LORLEVEX_3.Services; 
-using APP_LORLEVEX_3.Services.Api;
 using APP_LORLEVEX_3.ViewModels;
 using CommunityToolkit.Maui.Views;
 
@@ -8,9 +6,9 @@ namespace APP_LORLEVEX_3.Views;
 
 public partial class ProfiloPage : BasePage
 {
-    public ProfiloPage(ProfiloPageViewModel viewModel, GenericModalViewModel genericModalVM)
-          : base(viewModel, genericModalVM) // Chiama il costruttore corretto di BasePage
+    public ProfiloPage(ProfiloPageViewModel viewModel)
     {
         InitializeComponent();
+        BindingContext = viewModel;
     }
 }

@@ -1,7 +1,5 @@
 using APP_LORLEVEX_3;
-using APP_LORLEVEX_3.Resources.Strings;
 using APP_LORLEVEX_3.Services;
-using APP_LORLEVEX_3.Services.Implementation;
 using CommunityToolkit.Maui.Views;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;

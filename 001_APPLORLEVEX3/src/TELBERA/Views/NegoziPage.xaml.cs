@@ -3,8 +3,6 @@ using APP_LORLEVEX_3.Messages;
 using APP_LORLEVEX_3.Models;
 using APP_LORLEVEX_3.Services;
 using APP_LORLEVEX_3.Services.PartialMethods;
-using APP_LORLEVEX_3.Utility.SyncGenerics;
-using APP_LORLEVEX_3.Utility.SyncGenerics.Language;
 using APP_LORLEVEX_3.ViewModels;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.DependencyInjection;

@@ -193,7 +193,7 @@ public partial class TicketPage : BasePage
 		var statusChip = new Border
 		{
 			Padding = new Thickness(10, 0, 10, 0),
-			Background = (Brush)GetStaticResource("StatusChipRedBackground"),
+			Background = new SolidColorBrush((Color)GetStaticResource("StatusChipRedBackground")),
 			HeightRequest = 35,
 			HorizontalOptions = LayoutOptions.Start,
 			StrokeShape = new RoundRectangle { CornerRadius = new CornerRadius(16, 16, 16, 16) },
@@ -216,7 +216,7 @@ public partial class TicketPage : BasePage
 		var statusDotContainer = new Grid();
 		var statusDot = new Ellipse
 		{
-			Fill = (Brush)GetStaticResource("EntryLabelColorError"),
+			Fill = new SolidColorBrush((Color)GetStaticResource("EntryLabelColorError")),
 			HeightRequest = 10,
 			WidthRequest = 10
 		};

@@ -1,9 +1,7 @@
 using APP_LORLEVEX_3.ViewModels;
-using APP_LORLEVEX_3.Views.Controls;
 using CommunityToolkit.Maui.Markup;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Layouts;
-using Provider.Domains.MySQl.BdsContractApp.Insert;
 
 
 namespace APP_LORLEVEX_3.Views;

@@ -1,4 +1,3 @@
-using APP_LORLEVEX_3.Codice.Util;
 using APP_LORLEVEX_3.ViewModels;
 using Microsoft.Maui;
 

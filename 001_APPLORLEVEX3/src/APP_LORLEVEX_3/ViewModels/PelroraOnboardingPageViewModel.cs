@@ -1,0 +1,9 @@
+namespace APP_LORLEVEX_3.ViewModels;
+
+public partial class PelroraOnboardingPageViewModel : BaseViewModel
+{
+    /// <summary>
+    /// Risposte date dall'utente, per nome della variabile.
+    /// </summary>
+    public Dictionary<string, int> RisposteUtente { get; } = new();
+}

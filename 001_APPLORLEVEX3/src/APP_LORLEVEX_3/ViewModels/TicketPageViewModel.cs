@@ -1,0 +1,5 @@
+namespace APP_LORLEVEX_3.ViewModels;
+
+public partial class TicketPageViewModel : BaseViewModel
+{
+}
