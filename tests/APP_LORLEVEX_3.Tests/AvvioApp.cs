@@ -8,15 +8,17 @@ namespace APP_LORLEVEX_3.Tests;
 /// Avvia l'app come fa il telefono: MainApplication.OnCreate (MauiProgram.CreateMauiApp, App creata dal
 /// service provider), poi la comparsa di AppShell, e aspetta che navigazione e inizializzazione delle pagine
 /// siano finite. L'archivio del dispositivo di questa esecuzione dei test sta in una cartella temporanea,
-/// fissata prima del primo uso, su un dispositivo dove l'app è già stata aperta (il primo avvio svuoterebbe
+/// fissata al caricamento dei test, prima di ogni uso, su un dispositivo dove l'app è già stata aperta (il primo avvio svuoterebbe
 /// l'archivio).
 /// </summary>
 public static class AvvioApp
 {
-    static AvvioApp()
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void PreparaDispositivo()
     {
         var cartella = Path.Combine(Path.GetTempPath(), "APP_LORLEVEX_3.Tests", Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(cartella);
+        AppDomain.CurrentDomain.ProcessExit += (sender, e) => Directory.Delete(cartella, true);
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", cartella);
         Environment.SetEnvironmentVariable("HOME", cartella);
 
