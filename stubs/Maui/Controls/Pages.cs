@@ -87,11 +87,11 @@ namespace Microsoft.Maui.Controls
             Disappearing?.Invoke(this, EventArgs.Empty);
         });
 
-        // The phone's back button: true when the page handled it.
+        // The phone's back button: true when the page or the Shell handled it.
         public bool SendBackButtonPressed()
         {
             var handled = false;
-            UiContext.Run(() => handled = OnBackButtonPressed());
+            UiContext.Run(() => handled = OnBackButtonPressed() || (Shell.Current is { } shell && shell.CurrentPage == this && shell.BackButtonPressed(this)));
             return handled;
         }
 

@@ -168,7 +168,8 @@ namespace Microsoft.Maui.Controls
         public static readonly BindableProperty NavBarIsVisibleProperty = BindableProperty.CreateAttached("NavBarIsVisible", typeof(bool), typeof(Shell), true);
         public static readonly BindableProperty TabBarIsVisibleProperty = BindableProperty.CreateAttached("TabBarIsVisible", typeof(bool), typeof(Shell), true);
         public static readonly BindableProperty FlyoutBehaviorProperty = BindableProperty.CreateAttached("FlyoutBehavior", typeof(FlyoutBehavior), typeof(Shell), FlyoutBehavior.Flyout);
-        public static readonly BindableProperty BackButtonBehaviorProperty = BindableProperty.CreateAttached("BackButtonBehavior", typeof(BackButtonBehavior), typeof(Shell));
+        public static readonly BindableProperty BackButtonBehaviorProperty = BindableProperty.CreateAttached("BackButtonBehavior", typeof(BackButtonBehavior), typeof(Shell),
+            propertyChanged: (b, o, n) => SetInheritedBindingContext((BindableObject)n, b.BindingContext));
         public static readonly BindableProperty ForegroundColorProperty = BindableProperty.CreateAttached("ForegroundColor", typeof(Color), typeof(Shell));
         public static readonly BindableProperty TitleColorProperty = BindableProperty.CreateAttached("TitleColor", typeof(Color), typeof(Shell));
         public static readonly BindableProperty TabBarTitleColorProperty = BindableProperty.CreateAttached("TabBarTitleColor", typeof(Color), typeof(Shell));
@@ -214,17 +215,32 @@ namespace Microsoft.Maui.Controls
             var first = !shown;
             shown = true;
             if (CurrentItem == null) Select(Items.FirstOrDefault(i => i.IsVisible), null, null);
-            base.SendAppearing();
             var page = CurrentPage;
-            if (page == null) return;
+            var state = currentState;
+            base.SendAppearing();
+            if (page == null || page != CurrentPage || state != currentState) return;
             page.SendAppearing();
             if (first)
             {
-                var previous = currentState;
                 currentState = new ShellNavigationState(Location());
-                RaiseNavigated(new ShellNavigatedEventArgs(previous, currentState, ShellNavigationSource.ShellItemChanged));
+                RaiseNavigated(new ShellNavigatedEventArgs(state, currentState, ShellNavigationSource.ShellItemChanged));
             }
         });
+
+        // The phone's back button: the page may handle it; else the page's BackButtonBehavior command runs,
+        // else the last page pushed is popped.
+        internal bool BackButtonPressed(Page page)
+        {
+            var section = CurrentItem?.CurrentItem;
+            if (GetBackButtonBehavior(page)?.Command is { } command)
+            {
+                if (command.CanExecute(null)) command.Execute(null);
+                return true;
+            }
+            if (section == null || section.stack.Count == 0) return false;
+            _ = GoToAsync("..");
+            return true;
+        }
 
         public Task GoToAsync(ShellNavigationState state) => GoToAsync(state, true, null);
         public Task GoToAsync(ShellNavigationState state, bool animate) => GoToAsync(state, animate, null);
@@ -290,6 +306,7 @@ namespace Microsoft.Maui.Controls
                 {
                     var matched = Match(segments, out var item, out var section, out var content);
                     if (matched == 0) throw new ArgumentException($"unable to figure out route for: {location}", nameof(location));
+                    foreach (var pushed in section.stack.ToList()) section.RemoveLogicalChild(pushed);
                     section.stack.Clear();
                     Select(item, section, content);
                     rest = segments.Skip(matched);

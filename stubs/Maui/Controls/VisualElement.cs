@@ -94,7 +94,8 @@ namespace Microsoft.Maui.Controls
         public IList<TriggerBase> Triggers => triggers ??= new List<TriggerBase>();
         public IList<Behavior> Behaviors => behaviors ??= new BehaviorList(this);
 
-        internal override IEnumerable<BindableObject> InheritingObjects() => behaviors ?? Enumerable.Empty<BindableObject>();
+        internal override IEnumerable<BindableObject> InheritingObjects()
+            => (behaviors ?? Enumerable.Empty<BindableObject>()).Append(GetValue(Shell.BackButtonBehaviorProperty) as BindableObject).Where(o => o != null);
 
         public bool Focus()
         {

@@ -326,7 +326,9 @@ namespace Microsoft.Maui.Controls.Xaml
                 var m = Markup.Parse(raw);
                 if (m.Name == "Binding")
                 {
-                    if (obj is BindableObject b && BindableProperty.Find(type, name) is { } bp) Bind(b, bp, m, el);
+                    if (FindProperty(type, name) is { } prop && typeof(BindingBase).IsAssignableFrom(prop.PropertyType))
+                        prop.SetValue(obj, new Binding(m.Get("Path") ?? m.Positional ?? "."));
+                    else if (obj is BindableObject b && BindableProperty.Find(type, name) is { } bp) Bind(b, bp, m, el);
                     return;
                 }
                 Provide(m, el, value => Assign(obj, type, name, value));
