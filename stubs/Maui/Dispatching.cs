@@ -165,18 +165,13 @@ namespace Microsoft.Maui.ApplicationModel
 
         public static Task<T> InvokeOnMainThreadAsync<T>(Func<T> func) => InvokeOnMainThreadAsync(() => Task.FromResult(func()));
 
+        // Off the UI thread the function runs at once on the UI context (nothing else would run it in a test).
         public static Task<T> InvokeOnMainThreadAsync<T>(Func<Task<T>> func)
         {
             if (IsMainThread) return func();
-            var tcs = new TaskCompletionSource<T>();
-            UiContext.Instance.OperationStarted();
-            UiContext.Instance.Post(async _ =>
-            {
-                try { tcs.SetResult(await func()); }
-                catch (Exception e) { tcs.SetException(e); }
-                finally { UiContext.Instance.OperationCompleted(); }
-            }, null);
-            return tcs.Task;
+            Task<T> task = null;
+            UiContext.Run(() => task = func());
+            return task;
         }
 
         // Test hook: runs the queued UI work until nothing is pending; rethrows an exception that an async void

@@ -141,8 +141,14 @@ public abstract class BindableObject : INotifyPropertyChanged
         property.Changing?.Invoke(this, old, value);
         OnPropertyChanging(property.PropertyName);
         values[property] = value;
+        // A TwoWay binding writes back first; if the source answered with another value, that change was
+        // already announced.
+        if (!fromBinding && bindings.TryGetValue(property, out var expr))
+        {
+            expr.TargetChanged(value);
+            if (!Equals(values[property], value)) return;
+        }
         if (!Equals(old, value) || !wasSet) Notify(property, old, value);
-        if (!fromBinding && bindings.TryGetValue(property, out var expr)) expr.TargetChanged(value);
     }
 
     void Notify(BindableProperty property, object old, object now)
