@@ -549,3 +549,119 @@ namespace Microsoft.Maui.Authentication
     // The Android activity that receives the sign-in callback: nothing to do off a phone.
     public abstract class WebAuthenticatorCallbackActivity { }
 }
+
+namespace Microsoft.Maui.ApplicationModel
+{
+    public static class AppInfo
+    {
+        public static string Name => "APP_LORLEVEX_3";
+        public static string PackageName => "it.lorlevex.app";
+        public static string VersionString => VersionTracking.CurrentVersion;
+        public static string BuildString => VersionTracking.CurrentBuild;
+    }
+
+    public enum PermissionStatus { Unknown, Denied, Disabled, Granted, Restricted, Limited }
+
+    // The phone's user has granted every permission the app asks for.
+    public static class Permissions
+    {
+        public abstract class BasePermission { }
+        public class LocationWhenInUse : BasePermission { }
+        public class LocationAlways : BasePermission { }
+        public class Camera : BasePermission { }
+        public class Photos : BasePermission { }
+        public class StorageRead : BasePermission { }
+        public class StorageWrite : BasePermission { }
+        public class PostNotifications : BasePermission { }
+
+        public static Task<PermissionStatus> CheckStatusAsync<TPermission>() where TPermission : BasePermission => Task.FromResult(PermissionStatus.Granted);
+        public static Task<PermissionStatus> RequestAsync<TPermission>() where TPermission : BasePermission => Task.FromResult(PermissionStatus.Granted);
+    }
+}
+
+namespace Microsoft.Maui.ApplicationModel.Communication
+{
+    // Calls and e-mails are recorded in Launcher.Opened as tel: and mailto: addresses.
+    public interface IPhoneDialer
+    {
+        bool IsSupported { get; }
+        void Open(string number);
+    }
+
+    public static class PhoneDialer
+    {
+        public static IPhoneDialer Default { get; } = new Dialer();
+        public static void Open(string number) => Default.Open(number);
+
+        sealed class Dialer : IPhoneDialer
+        {
+            public bool IsSupported => true;
+            public void Open(string number) => Launcher.Opened.Add("tel:" + number);
+        }
+    }
+
+    public class EmailMessage
+    {
+        public EmailMessage() { }
+        public EmailMessage(string subject, string body, params string[] to)
+        {
+            Subject = subject;
+            Body = body;
+            To = to.ToList();
+        }
+        public string Subject { get; set; }
+        public string Body { get; set; }
+        public List<string> To { get; set; } = new();
+    }
+
+    public interface IEmail
+    {
+        bool IsComposeSupported { get; }
+        Task ComposeAsync(EmailMessage message);
+    }
+
+    public static class Email
+    {
+        public static IEmail Default { get; } = new Mail();
+        public static Task ComposeAsync(EmailMessage message) => Default.ComposeAsync(message);
+
+        sealed class Mail : IEmail
+        {
+            public bool IsComposeSupported => true;
+            public Task ComposeAsync(EmailMessage message)
+            {
+                Launcher.Opened.Add($"mailto:{string.Join(",", message.To)}?subject={Uri.EscapeDataString(message.Subject ?? "")}");
+                return Task.CompletedTask;
+            }
+        }
+    }
+}
+
+namespace Microsoft.Maui.ApplicationModel.DataTransfer
+{
+    public interface IClipboard
+    {
+        bool HasText { get; }
+        Task SetTextAsync(string text);
+        Task<string> GetTextAsync();
+    }
+
+    public static class Clipboard
+    {
+        public static IClipboard Default { get; } = new Board();
+        public static Task SetTextAsync(string text) => Default.SetTextAsync(text);
+        public static Task<string> GetTextAsync() => Default.GetTextAsync();
+
+        sealed class Board : IClipboard
+        {
+            string text;
+            public bool HasText => !string.IsNullOrEmpty(text);
+            public Task SetTextAsync(string value)
+            {
+                text = value;
+                return Task.CompletedTask;
+            }
+            public Task<string> GetTextAsync() => Task.FromResult(text);
+        }
+    }
+}

@@ -262,14 +262,16 @@ namespace Microsoft.Maui.Controls.Xaml
             if (p == null) return;
             var current = p.CanRead ? p.GetValue(obj) : null;
             var itemType = ItemType(p.PropertyType);
-            if (itemType != null && !p.PropertyType.IsInstanceOfType(value) && current != null)
+            var add = current != null && itemType != null
+                && (itemType.IsInstanceOfType(value) || !(p.SetMethod?.IsPublic == true && p.PropertyType.IsInstanceOfType(value)));
+            if (!add)
             {
-                if (!ValueConversion.TryTo(value, itemType, out var item)) return;
-                if (current is IList list) list.Add(item);
-                else current.GetType().GetMethod("Add", new[] { itemType })?.Invoke(current, new[] { item });
+                Assign(obj, type, prop, value);
                 return;
             }
-            Assign(obj, type, prop, value);
+            if (!ValueConversion.TryTo(value, itemType, out var item)) return;
+            if (current is IList list) list.Add(item);
+            else current.GetType().GetMethod("Add", new[] { itemType })?.Invoke(current, new[] { item });
         }
 
         static Type ItemType(Type t)
