@@ -1,4 +1,5 @@
 using APP_LORLEVEX_3.Helpers;
+using ReservedAreaApi;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -46,5 +47,32 @@ public static class AvvioApp
         await MainThread.WaitForIdleAsync();
 
         return shell;
+    }
+
+    /// <summary>
+    /// Avvia il server dell'area riservata su una porta libera di 127.0.0.1 e vi punta l'app.
+    /// </summary>
+    public static async Task<ReservedAreaServer> AvviaServer()
+    {
+        var server = await ReservedAreaServer.StartAsync("http://127.0.0.1:0");
+        Environment.SetEnvironmentVariable("LORLEVEX_API_URL", server.BaseAddress);
+        return server;
+    }
+
+    /// <summary>
+    /// Archivio del dispositivo di un cliente che rientra nell'app: i token emessi dal server e i dati salvati
+    /// al login (senza accesso biometrico).
+    /// </summary>
+    public static async Task SalvaSessione(ReservedAreaServer server, string codiceCliente)
+    {
+        SvuotaArchivio();
+        var cliente = server.Store.FindCustomer(codiceCliente);
+        var (token, refreshToken) = server.Store.IssueTokens(cliente);
+        await LocalStorage.Set("token", token);
+        await LocalStorage.Set("refresh_token", refreshToken);
+        await LocalStorage.Set("KEY_SECSTORAGE_USERNAME", cliente.Email);
+        await LocalStorage.Set("KEY_SECSTORAGE_NOMECOMPLETO_UTENTE", cliente.CompleteName);
+        await LocalStorage.Set("KEY_SECSTORAGE_FORNITURE_PRESENTI", server.Store.SuppliesOf(cliente).Any().ToString());
+        await LocalStorage.Set("KEY_SECSTORAGE_IS_BIOMETRIA_EFFETTUATA", "false");
     }
 }
