@@ -2,5 +2,11 @@ namespace galneRix.Com.Models.DTO.ERP
 {
     public class ERPServicesStatus
     {
+        public string ContractId { get; set; }
+        /// <summary>"ATTIVO", "NON_ATTIVO" or "IN_ATTIVAZIONE", for each service.</summary>
+        public string EmailBillStatus { get; set; }
+        public string SmsStatus { get; set; }
+        public string BankDomiciliationStatus { get; set; }
+        public bool ServicesEditable { get; set; }
     }
 }

@@ -2,5 +2,6 @@ namespace galneRix.Com.Models.DTO.ReservedArea.Contract
 {
     public class PodPdrDTOIn
     {
+        public string PodPdr { get; set; }
     }
 }
