@@ -16,6 +16,22 @@ public class Supply
 
     public string Address { get; set; }
     public string Status { get; set; }
+
+    /// <summary>The name the customer sees, e.g. "Luce Casa".</summary>
+    public string Name { get; set; }
+
+    public string OfferCode { get; set; }
+    public string OfferName { get; set; }
+    public DateTime? ActivationDate { get; set; }
+
+    /// <summary>How the bills are sent ("Email", "Posta") and where.</summary>
+    public string BillSendingType { get; set; }
+    public string BillSendingAddress { get; set; }
+
+    public string PaymentStatus { get; set; }
+    public string PaymentMethod { get; set; }
+
+    public bool IsActive => Status == "Attiva";
 }
 
 public partial class Store
@@ -23,4 +39,7 @@ public partial class Store
     public List<Supply> Supplies { get; set; } = new();
 
     public IEnumerable<Supply> SuppliesOf(Customer customer) => Supplies.Where(s => s.CustomerCode == customer.Code);
+
+    /// <summary>The customer's supply with that contract id, else null.</summary>
+    public Supply FindSupply(Customer customer, string contractId) => SuppliesOf(customer).FirstOrDefault(s => s.ContractId == contractId);
 }

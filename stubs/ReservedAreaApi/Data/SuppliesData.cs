@@ -1,0 +1,145 @@
+// Stand-in for the supplier's reserved-area web API: what the app shows of a supply besides its contract (the
+// dashboard's banners, notifications, services, products, last bills, billed consumptions, green score and Pelrora
+// figures), the customers' privacy consents and the requests made on each supply; kept per contract id.
+namespace ReservedAreaApi.Data;
+
+public class SuppliesData
+{
+    public List<SupplyBanner> Banners { get; set; } = new();
+    public List<SupplyNotification> Notifications { get; set; } = new();
+    public List<SupplyServices> Services { get; set; } = new();
+    public List<SupplyProduct> Products { get; set; } = new();
+    public List<SupplyBill> LastBills { get; set; } = new();
+    public List<SupplyConsumption> Consumptions { get; set; } = new();
+    public List<SupplyGreenScore> GreenScores { get; set; } = new();
+    public List<SupplyEnergyFigures> EnergyFigures { get; set; } = new();
+    public List<PrivacyConsent> PrivacyConsents { get; set; } = new();
+    public List<SupplyRequest> Requests { get; set; } = new();
+}
+
+/// <summary>A banner; one with no contract id is shown to every customer.</summary>
+public class SupplyBanner
+{
+    public string ContractId { get; set; }
+    public string Title { get; set; }
+    public string Text { get; set; }
+    public string SubText { get; set; }
+    public string Link { get; set; }
+    public string InternalLink { get; set; }
+    public string TextColor { get; set; }
+    public bool IsLilac { get; set; }
+    public bool ShowLogo { get; set; }
+
+    /// <summary>"TOP" or "BOTTOM" of the dashboard.</summary>
+    public string Position { get; set; }
+}
+
+public class SupplyNotification
+{
+    public int Id { get; set; }
+    public string ContractId { get; set; }
+    public string Title { get; set; }
+    public string Text { get; set; }
+    public DateTime Date { get; set; }
+}
+
+/// <summary>The state of a supply's services: "ATTIVO", "NON_ATTIVO" or "IN_ATTIVAZIONE".</summary>
+public class SupplyServices
+{
+    public string ContractId { get; set; }
+    public string EmailBill { get; set; }
+    public string Sms { get; set; }
+    public string BankDomiciliation { get; set; }
+}
+
+public class SupplyProduct
+{
+    public string ProductId { get; set; }
+    public string ContractId { get; set; }
+    public string Name { get; set; }
+
+    /// <summary>"CALDAIA", "BICI" or "MONOPATTINO".</summary>
+    public string Type { get; set; }
+
+    public decimal MonthlyInstallment { get; set; }
+    public DateTime? NextMaintenanceDate { get; set; }
+}
+
+public class SupplyBill
+{
+    public string BillId { get; set; }
+    public string ContractId { get; set; }
+    public DateTime PeriodFrom { get; set; }
+    public DateTime PeriodTo { get; set; }
+    public DateTime ExpiringDate { get; set; }
+    public decimal Amount { get; set; }
+    public bool Paid { get; set; }
+}
+
+/// <summary>The consumption billed for a period: Smc for gas, kWh by time band for electricity.</summary>
+public class SupplyConsumption
+{
+    public string ContractId { get; set; }
+    public DateTime PeriodFrom { get; set; }
+    public DateTime PeriodTo { get; set; }
+    public decimal Smc { get; set; }
+    public decimal F1 { get; set; }
+    public decimal F2 { get; set; }
+    public decimal F3 { get; set; }
+}
+
+/// <summary>Green points; a leaf every 100 points, up to five.</summary>
+public class SupplyGreenScore
+{
+    public string ContractId { get; set; }
+    public int Score { get; set; }
+    public string Title { get; set; }
+    public string Text { get; set; }
+
+    public int Leaves => Math.Min(5, Score / 100);
+}
+
+/// <summary>The month's figures of a supply in the energy assistant (kWh), from which the dashboard's banners are made.</summary>
+public class SupplyEnergyFigures
+{
+    public string ContractId { get; set; }
+    public string Month { get; set; }
+    public decimal CurrentConsumption { get; set; }
+    public decimal TargetConsumption { get; set; }
+    public decimal ExpectedConsumption { get; set; }
+    public decimal SimilarUsersConsumption { get; set; }
+    public decimal VirtuousUsersConsumption { get; set; }
+    public string TopActivityName { get; set; }
+    public string TopActivityDescription { get; set; }
+    public decimal TopActivityConsumption { get; set; }
+}
+
+/// <summary>A customer's privacy answers; null while not given.</summary>
+public class PrivacyConsent
+{
+    public string CustomerCode { get; set; }
+    public bool? Marketing { get; set; }
+    public bool? ThirdPartyMarketing { get; set; }
+    public bool? Profiling { get; set; }
+}
+
+/// <summary>A request made on a supply, with the documents the customer sent for it.</summary>
+public class SupplyRequest
+{
+    public string RequestId { get; set; }
+    public string ContractId { get; set; }
+    public DateTime Date { get; set; }
+    public string Type { get; set; }
+    public string Status { get; set; }
+    public string FormUrl { get; set; }
+    public bool DocumentsRequired { get; set; }
+    public string IdentityDocument { get; set; }
+    public string IdentityDocumentExtension { get; set; }
+    public string SignedForm { get; set; }
+    public string SignedFormExtension { get; set; }
+}
+
+public partial class Store
+{
+    public SuppliesData SuppliesData { get; set; } = new();
+}
