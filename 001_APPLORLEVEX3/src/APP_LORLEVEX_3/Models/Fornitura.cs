@@ -2,6 +2,8 @@ using System.Windows.Input;
 using APP_LORLEVEX_3.Helpers;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using galneRix.Com.Models.DTO.ERP;
+using galneRix.Com.Models.DTO.ReservedArea.Contract;
 
 namespace APP_LORLEVEX_3.Models;
 
@@ -34,4 +36,45 @@ public partial class Fornitura : ObservableObject
     private bool selezionataComeDefault;
 
     public ICommand OnApriPaginaFornitureCommand { get; }
+
+    public string Stato { get; set; }
+
+    public string CodiceOfferta { get; set; }
+
+    public string MetodoRicezioneBolletta { get; set; }
+
+    public string IndirizzoRicezioneBolletta { get; set; }
+
+    public string DataAttiviazione { get; set; }
+
+    public string StatoPagamento { get; set; }
+
+    public string MetodoPagamento { get; set; }
+
+    public static Fornitura Da(ContractBasicInfoDTOOut contratto) => new()
+    {
+        ContractId = contratto.ContractId,
+        Nome = contratto.ContractName,
+        Indirizzo = contratto.SupplyAddress,
+        PodPdr = contratto.PodPdr,
+        NomeOfferta = contratto.OfferName,
+        Stato = contratto.ContractStatus,
+        StatoAsEnum = contratto.IsActive ? StatoFornitura.Attivo : StatoFornitura.NonAttivo,
+        TipoAsEnum = contratto.ContractType == "GAS" ? TipoFornitura.Gas : TipoFornitura.EE
+    };
+
+    /// <summary>
+    /// La fornitura con i dettagli del contratto.
+    /// </summary>
+    public static Fornitura Da(ContractAppDetailsDTOOut dettagli)
+    {
+        var fornitura = Da(dettagli.Contract);
+        fornitura.CodiceOfferta = dettagli.OfferCode;
+        fornitura.DataAttiviazione = dettagli.ActivationDate?.ToString("dd/MM/yyyy");
+        fornitura.MetodoRicezioneBolletta = dettagli.BillSendingType;
+        fornitura.IndirizzoRicezioneBolletta = dettagli.BillSendingAddress;
+        fornitura.StatoPagamento = dettagli.PaymentStatus;
+        fornitura.MetodoPagamento = dettagli.PaymentMethod;
+        return fornitura;
+    }
 }
