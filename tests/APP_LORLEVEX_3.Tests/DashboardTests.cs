@@ -106,6 +106,8 @@ public class DashboardTests : IAsyncLifetime
         Assert.False(vm.WidgetConsumiEEAttivo);
         Assert.Equal("Caldaia Comfort 24", Assert.Single(vm.ListaProdotti).Nome);
         Assert.Equal("Gas Casa", Vista<Label>(pagina, x => x.Text == "Gas Casa").Text);
+        await Tocca(BottoneAccanto(pagina, "Esegui Autolettura"));
+        Assert.IsType<AutoletturaGasPage>(Shell.Current.CurrentPage);
 
         // Al prossimo avvio la predefinita resta quella scelta.
         (_, vm) = await AvviaDashboard("C001", svuota: false);

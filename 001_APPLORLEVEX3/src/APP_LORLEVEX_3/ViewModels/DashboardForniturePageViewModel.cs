@@ -4,8 +4,8 @@ using APP_LORLEVEX_3.Models;
 using APP_LORLEVEX_3.Services.ReservedArea;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.MyGate;
+using galneRix.Com.Models.DTO.ReservedArea.Contract;
 using galneRix.Com.Models.DTO.ReservedArea.EnergyEfficiency;
 using galneRix.Com.Models.Enums.ReservedArea;
 using LORLEVEX.CLIENT_DLL.Periodi;
@@ -393,7 +393,7 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
         LogoVisibile = banner.ShowLogo
     };
 
-    private static GreenCard DaGreenScore(galneRix.Com.Models.DTO.ReservedArea.Contract.ContractGreenScoreInfoDTOOut green) => new()
+    private static GreenCard DaGreenScore(ContractGreenScoreInfoDTOOut green) => new()
     {
         Titolo = green.Title,
         Testo = green.Text,
