@@ -93,6 +93,9 @@ namespace galneRix.Com.Models.Enums.Com
 
         public enum ERPTimeSlotTypeEnum
         {
+            F1 = 1,
+            F2 = 2,
+            F3 = 3
         }
 
         public enum ERPVulnerableTypeEnum
