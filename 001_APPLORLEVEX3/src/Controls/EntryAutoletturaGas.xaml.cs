@@ -13,7 +13,7 @@ public partial class EntryAutoletturaGas : ContentView
 		nameof(TextEntry),
 		typeof(string),
 		typeof(Entry),
-        defaultValue: ""
+        defaultValue: "", defaultBindingMode: BindingMode.TwoWay
 	);
 
     public string TextEntry
@@ -128,7 +128,7 @@ public partial class EntryAutoletturaGas : ContentView
 
     void entryControl_TextChanged(System.Object sender, Microsoft.Maui.Controls.TextChangedEventArgs e)
     {
-        if (!regex.IsMatch(TextEntry))
+        if (!regex.IsMatch(TextEntry ?? ""))
         {
             TextEntry = "";
             return;
