@@ -149,17 +149,21 @@ namespace Microsoft.Maui.Controls
         public object Content { get; set; }
         public DataTemplate ContentTemplate { get; set; }
 
-        // The page made for this content, kept for the next visits; AppShell clears it by reflection.
-        Page ContentCache { get; set; }
+        Page cache;
 
-        internal Page GetOrCreatePage()
+        // The page made for this content, kept for the next visits; AppShell clears it by reflection.
+        Page ContentCache
         {
-            if (ContentCache != null) return ContentCache;
-            var page = Content as Page ?? ContentTemplate?.CreateContent() as Page;
-            if (page != null) AddLogicalChild(page);
-            ContentCache = page;
-            return page;
+            get => cache;
+            set
+            {
+                if (cache != null && cache != value) RemoveLogicalChild(cache);
+                cache = value;
+                if (value != null) AddLogicalChild(value);
+            }
         }
+
+        internal Page GetOrCreatePage() => ContentCache ??= Content as Page ?? ContentTemplate?.CreateContent() as Page;
     }
 
     [ContentProperty(nameof(Items))]

@@ -50,7 +50,8 @@ namespace Microsoft.Maui.Controls.Xaml
             ["Object"] = typeof(object), ["Single"] = typeof(float), ["Int64"] = typeof(long), ["Decimal"] = typeof(decimal)
         };
         static readonly ConcurrentDictionary<Assembly, Dictionary<string, string>> classes = new();
-        static readonly ConcurrentDictionary<(string, string), Type> types = new();
+        static readonly ConcurrentDictionary<(string, string, Assembly), Type> types = new();
+        static readonly ConcurrentDictionary<(Assembly, string), XElement> documents = new();
 
         readonly Assembly assembly;
         readonly object root;
@@ -93,11 +94,12 @@ namespace Microsoft.Maui.Controls.Xaml
             return map;
         }
 
-        static XElement Read(Assembly asm, string name)
+        // Each .xaml is parsed once; the trees built from it share the parsed document, which is only read.
+        static XElement Read(Assembly asm, string name) => documents.GetOrAdd((asm, name), k =>
         {
-            using var stream = asm.GetManifestResourceStream(name) ?? throw new FileNotFoundException($"No embedded resource {name} in {asm.GetName().Name}.");
+            using var stream = k.Item1.GetManifestResourceStream(k.Item2) ?? throw new FileNotFoundException($"No embedded resource {k.Item2} in {k.Item1.GetName().Name}.");
             return XDocument.Load(stream).Root!;
-        }
+        });
 
         void RunDeferred()
         {
@@ -510,7 +512,7 @@ namespace Microsoft.Maui.Controls.Xaml
             return ns == null ? null : Resolve(ns, colon < 0 ? qualified : qualified[(colon + 1)..]);
         }
 
-        Type Resolve(string ns, string name) => types.GetOrAdd((ns, name), k => Find(k.Item1, k.Item2, assembly));
+        Type Resolve(string ns, string name) => types.GetOrAdd((ns, name, assembly), k => Find(k.Item1, k.Item2, k.Item3));
 
         static Type Find(string ns, string name, Assembly app)
         {
