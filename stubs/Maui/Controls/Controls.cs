@@ -27,7 +27,7 @@ namespace Microsoft.Maui.Controls
         public static readonly BindableProperty PaddingProperty = BP.Of<Label, Thickness>(nameof(Padding));
         public static readonly BindableProperty TextDecorationsProperty = BP.Of<Label, TextDecorations>(nameof(TextDecorations));
         public static readonly BindableProperty TextTypeProperty = BP.Of<Label, TextType>(nameof(TextType));
-        public static readonly BindableProperty FormattedTextProperty = BP.Of<Label, FormattedString>(nameof(FormattedText));
+        public static readonly BindableProperty FormattedTextProperty = BP.Of<Label, FormattedString>(nameof(FormattedText), changed: (b, o, n) => ((Element)b).SwapChild(o, n));
 
         public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
         public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }

@@ -307,7 +307,10 @@ namespace Microsoft.Maui.Controls.Xaml
             if (ev != null)
             {
                 var method = Handler(root.GetType(), a.Value);
-                if (method != null) ev.AddEventHandler(obj, Delegate.CreateDelegate(ev.EventHandlerType!, root, method));
+                if (method == null) return;
+                var handler = Delegate.CreateDelegate(ev.EventHandlerType!, root, method, throwOnBindFailure: false)
+                    ?? throw new InvalidOperationException($"{root.GetType().Name}.{method.Name} does not fit the event {type.Name}.{local} ({path}).");
+                ev.AddEventHandler(obj, handler);
                 return;
             }
             Member(obj, type, local, a.Value, el);
