@@ -9,9 +9,10 @@
 //
 // WaitForIdleAsync runs the queue on the calling thread until the queue is empty and no async void handler
 // started in the context is still running (HTTP calls it awaits complete on their own threads and queue their
-// continuation). An exception thrown in an async void handler would crash the app on a phone; here it is
-// recorded and rethrown by WaitForIdleAsync to the test that waits. Timers (Device.StartTimer) are not run:
-// the app uses them only to animate.
+// continuation). MainThread.BeginInvokeOnMainThread and Dispatcher.Dispatch queue the action when called on the
+// UI context and run it at once from any other thread. An exception thrown in an async void handler would crash
+// the app on a phone; here it is recorded and rethrown by WaitForIdleAsync to the test that waits.
+// Timers (Device.StartTimer) are not run: the app uses them only to animate.
 using System.Runtime.ExceptionServices;
 
 namespace Microsoft.Maui.Dispatching
@@ -115,7 +116,7 @@ namespace Microsoft.Maui.Dispatching
 
         public bool Dispatch(Action action)
         {
-            UiContext.Instance.Post(_ => action(), null);
+            ApplicationModel.MainThread.BeginInvokeOnMainThread(action);
             return true;
         }
 
@@ -149,7 +150,13 @@ namespace Microsoft.Maui.ApplicationModel
     {
         public static bool IsMainThread => UiContext.IsCurrent;
 
-        public static void BeginInvokeOnMainThread(Action action) => UiContext.Instance.Post(_ => action(), null);
+        // On the UI thread the action is queued (it runs after the current work); from any other thread it runs
+        // at once on the UI context.
+        public static void BeginInvokeOnMainThread(Action action)
+        {
+            if (IsMainThread) UiContext.Instance.Post(_ => action(), null);
+            else UiContext.Run(action);
+        }
 
         public static Task InvokeOnMainThreadAsync(Action action) => InvokeOnMainThreadAsync(() =>
         {
