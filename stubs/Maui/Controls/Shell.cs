@@ -5,7 +5,8 @@
 // routes), "//route/registeredRoute", relative "registeredRoute", ".." (pop; "../other" pops then pushes),
 // "?a=b" query strings and a parameter dictionary, applied to the destination page and its BindingContext through
 // [QueryProperty] and IQueryAttributable. Pages are made through the app's service provider, as MAUI does; a
-// ShellContent keeps its page in the non-public ContentCache property until that is cleared. Navigating raises
+// ShellContent keeps its page in the non-public ContentCache property until that is cleared (the page shown stays
+// shown until the shell selects its content again). Navigating raises
 // OnNavigating (cancellable), disappearing of the page left, appearing of the page shown, then OnNavigated.
 // A navigation asked while another is running is queued on the UI context and runs after it.
 //
@@ -126,6 +127,10 @@ namespace Microsoft.Maui.Controls
     {
         internal readonly List<Page> stack = new();
 
+        // The content page shown, kept while the shell stays on this content (as the phone keeps showing it after
+        // its cache is cleared); choosing the content again shows its cached page, or a new one.
+        internal Page shownPage;
+
         public ShellSection() => Items = new ElementList<ShellContent>(this);
         public IList<ShellContent> Items { get; }
         public ShellContent CurrentItem { get; set; }
@@ -192,7 +197,7 @@ namespace Microsoft.Maui.Controls
             {
                 var section = CurrentItem?.CurrentItem;
                 if (section == null) return null;
-                return section.stack.Count > 0 ? section.stack[^1] : section.CurrentItem?.GetOrCreatePage();
+                return section.stack.Count > 0 ? section.stack[^1] : section.shownPage ??= section.CurrentItem?.GetOrCreatePage();
             }
         }
 
@@ -357,7 +362,7 @@ namespace Microsoft.Maui.Controls
             content ??= section?.CurrentItem ?? section?.Items.FirstOrDefault();
             CurrentItem = item;
             item.CurrentItem = section;
-            if (section != null) section.CurrentItem = content;
+            if (section != null) (section.CurrentItem, section.shownPage) = (content, null);
             OnPropertyChanged(nameof(CurrentItem));
         }
 
