@@ -8,6 +8,7 @@ public class ReservedAreaUserDTOOut
     public int Id { get; set; }
     public int ProfileType { get; set; }
     public string Username { get; set; }
+    public string Password { get; set; }
     public string HashPassword { get; set; }
     public string SaltPassword { get; set; }
     public string GuidAuth { get; set; }
@@ -26,6 +27,7 @@ public class ReservedAreaUserDTOOut
     }
     public string FiscalCode { get; set; }
     public string VAT { get; set; }
+    public string MobilePhone { get; set; }
     public bool PrivacyFlag { get; set; }
     public bool CompanyPrivacyFlag { get; set; }
     public bool ThirdPartyPrivacyFlag { get; set; }

@@ -17,4 +17,10 @@ public class SocialAuthenticationDTOOut
 	public bool ActiveUser { get; set; }
 
 	public string? CompleteName { get; set; }
+
+	public bool HasSupplies { get; set; }
+
+	public string? ReservedAreaUrl { get; set; }
+
+	public string? OffersUrl { get; set; }
 }
