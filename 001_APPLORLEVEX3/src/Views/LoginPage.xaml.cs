@@ -102,7 +102,7 @@ public partial class LoginPage : BasePage
                 authResult = await WebAuthenticator.Default.AuthenticateAsync(
                                                    new WebAuthenticatorOptions
                                                    {
-                                                       Url = new Uri($"https://api.customer-portal.example/api/socialauth/{social_network_name}"),
+                                                       Url = new Uri($"{ApiSettings.BaseAddress}socialauth/{social_network_name}"),
                                                        CallbackUrl = new Uri("lorlevex://"),
                                                        PrefersEphemeralWebBrowserSession = true
                                                    });
