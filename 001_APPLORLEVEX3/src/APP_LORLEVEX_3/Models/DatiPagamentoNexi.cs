@@ -5,5 +5,9 @@ namespace APP_LORLEVEX_3.Models;
 /// </summary>
 public class DatiPagamentoNexi
 {
+    public string TransactionId { get; set; }
+
+    public string UrlPagamento { get; set; }
+
     public string ReturnUrl { get; set; }
 }

@@ -5,4 +5,7 @@ namespace APP_LORLEVEX_3.Models;
 /// </summary>
 public class DatiPagamentoPagoPa
 {
+    public string TransactionId { get; set; }
+
+    public string UrlPagamento { get; set; }
 }

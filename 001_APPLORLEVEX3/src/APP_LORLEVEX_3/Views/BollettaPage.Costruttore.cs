@@ -7,6 +7,7 @@ public partial class BollettaPage
     public BollettaPage(BollettaPageViewModel vm)
     {
         InitializeComponent();
+        listaMovimenti.ItemTemplate = new DataTemplate(CreateBollettaItemView);
         BindingContext = vm;
     }
 }

@@ -133,7 +133,7 @@ public partial class PagamentoPage : BasePage
         if (string.IsNullOrWhiteSpace(url))
             return string.Empty;
 
-        var split = url.Split('&');
+        var split = url.Split('?', '&');
         foreach (var item in split)
         {
             if (!string.IsNullOrWhiteSpace(item))
