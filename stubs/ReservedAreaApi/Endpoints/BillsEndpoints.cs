@@ -118,7 +118,7 @@ public static class BillsEndpoints
                 "text/html");
         });
 
-        api.MapGet("payments/return", (string esito) => Results.Content($"<html><body>Esito: {esito}</body></html>", "text/html"));
+        api.MapGet("payments/return", (string esito) => Results.Content($"<html><body>Esito: {System.Net.WebUtility.HtmlEncode(esito)}</body></html>", "text/html"));
     }
 
     private static BillBasicInfoDTOOut ToDto(Store store, Bill bill) => new()
