@@ -20,6 +20,9 @@ public partial class Fornitura : ObservableObject
 
     public string PodPdr { get; set; }
 
+    /// <summary>Come la fornitura si presenta in un elenco a scelta.</summary>
+    public string Text => $"{Nome} ({PodPdr})";
+
     public string NomeOfferta { get; set; }
 
     public StatoFornitura StatoAsEnum { get; set; }

@@ -1,0 +1,28 @@
+using galneRix.Com.Models.DTO.Com;
+using galneRix.Com.Models.DTO.ERP;
+using galneRix.Com.Models.DTO.ReservedArea;
+using galneRix.Com.Models.DTO.ReservedArea.Contract;
+using galneRix.Com.Models.DTO.ReservedArea.Notifications;
+
+namespace APP_LORLEVEX_3.Services.ReservedArea;
+
+/// <summary>
+/// Client of the reserved area's tickets and FAQs (ITicketService), and of the customer's supplies a ticket
+/// can be opened on.
+/// </summary>
+public class TicketService : ReservedAreaService
+{
+    public Task<ResponseDTOOut<List<TicketDTOOut>>> GetTicketsAsync() => Get<List<TicketDTOOut>>("support/tickets");
+
+    public Task<ResponseDTOOut<string>> CreateTicketAsync(ERPTicketDTOIn ticketRequest) => Post<string>("support/tickets", ticketRequest);
+
+    public Task<ResponseDTOOut<List<SelectOptionResponseDTOOut>>> GetTicketTopicsAsync() => Get<List<SelectOptionResponseDTOOut>>("support/ticket-topics");
+
+    public Task<ResponseDTOOut<List<SelectOptionResponseDTOOut>>> GetRequestTypeAsync() => Get<List<SelectOptionResponseDTOOut>>("support/request-types");
+
+    /// <summary>The FAQs visible in the app, <paramref name="limit"/> of them (0: all).</summary>
+    public Task<ResponseDTOOut<List<FaqDTOOut>>> GetReservedAreaFaqsAsync(int limit) =>
+        Get<List<FaqDTOOut>>($"support/faqs?visibleInApp=true&visibleInWeb=false&limit={limit}&page=0");
+
+    public Task<ResponseDTOOut<List<ContractVeryBasicInfoDTOOut>>> GetContractsAsync() => Get<List<ContractVeryBasicInfoDTOOut>>("support/contracts");
+}
