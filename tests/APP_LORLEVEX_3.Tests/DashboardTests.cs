@@ -377,6 +377,7 @@ public class DashboardTests : IAsyncLifetime
     [Fact]
     public async Task La_fornitura_predefinita_e_quella_scelta_da_ciascun_utente_altrimenti_la_prima_attiva()
     {
+        AvvioApp.SvuotaArchivio();
         await AvvioApp.Avvia();
         var app = (App)Application.Current;
         Fornitura Nuova(string id, StatoFornitura stato) => new() { ContractId = id, StatoAsEnum = stato };
