@@ -14,16 +14,8 @@ public partial class DisattivazioneUtenzaStep3Page : BasePage
 	{
 		ViewModels.DisattivazioneUtenzaStep3PageViewModel? bindingContext = (ViewModels.DisattivazioneUtenzaStep3PageViewModel)(this.BindingContext = vm);
 
-		if (bindingContext == null)
-		{
-			Debug.WriteLine("ERRORE CRITICO: BindingContext è null in BollettaEElettricaPhotoModal.xaml.cs");
-			Toast.Make("Errore interno modale").Show();
-		}
-		else
-		{
-
-			InitializeComponent();
-		}
+		InitializeComponent();
+		contenitoreDatiErede.Children.Add(CreaSezioneDatiErede());
 	}
 
 	// Sezione dati anagrafici e indirizzo dell'erede

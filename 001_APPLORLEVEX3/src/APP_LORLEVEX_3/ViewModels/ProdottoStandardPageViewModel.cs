@@ -1,5 +1,8 @@
 namespace APP_LORLEVEX_3.ViewModels;
 
-public partial class ProdottoStandardPageViewModel : BaseViewModel
+/// <summary>
+/// Dettaglio di un prodotto senza manutenzioni (bici, monopattino): nome, tipo e rata mensile.
+/// </summary>
+public partial class ProdottoStandardPageViewModel : ProdottoCaldaiaPageViewModel
 {
 }
