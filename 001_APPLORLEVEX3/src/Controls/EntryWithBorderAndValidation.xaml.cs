@@ -12,13 +12,13 @@ public partial class EntryWithBorderAndValidation : ContentView
         BindableProperty.Create(nameof(ReadOnly), typeof(bool), typeof(Entry), false);
 
     public static readonly BindableProperty IsValidProperty =
-        BindableProperty.Create(nameof(IsValid), typeof(bool), typeof(Entry), false);
+        BindableProperty.Create(nameof(IsValid), typeof(bool), typeof(Entry), false, BindingMode.TwoWay);
 
     public static readonly BindableProperty TextLabelProperty =
         BindableProperty.Create(nameof(TextLabel), typeof(string), typeof(Label), "", BindingMode.TwoWay);
 
     public static readonly BindableProperty TextEntryProperty =
-    BindableProperty.Create(nameof(TextEntry), typeof(string), typeof(Entry), "");
+    BindableProperty.Create(nameof(TextEntry), typeof(string), typeof(Entry), "", BindingMode.TwoWay);
 
     public static readonly BindableProperty TextPlaceholderProperty =
         BindableProperty.Create(nameof(TextPlaceholder), typeof(string), typeof(Entry), "");
