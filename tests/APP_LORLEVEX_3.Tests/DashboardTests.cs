@@ -41,7 +41,9 @@ public class DashboardTests : IAsyncLifetime
         Assert.Equal(new[] { typeof(BannerDataTemplate), typeof(BannerDataTemplate), typeof(GreenCardDataTemplate), typeof(NotificationDataTemplate), typeof(NotificationDataTemplate),
             typeof(BannerPelroraTargetDataTemplate), typeof(BannerPelroraActivityDataTemplate), typeof(BannerPelroraEfficiencyDataTemplate) },
             carosello.LogicalChildren.Select(x => x.GetType()));
-        Assert.Equal(320, vm.TopCards.OfType<GreenCard>().Single().PunteggioGreenCard);
+        var green = vm.TopCards.OfType<GreenCard>().Single();
+        Assert.Equal(70, green.PunteggioGreenCard);
+        Assert.True(green.FogliaTreAccesa && !green.FogliaQuattroAccesa);
         Assert.Equal(0.93, vm.TopCards.OfType<BannerPelroraTarget>().Single().ProgressBarValue, 2);
 
         var bollette = Vista<CardBollette>(pagina);
@@ -55,12 +57,12 @@ public class DashboardTests : IAsyncLifetime
         Assert.Equal(new[] { 104, 91, 88, 99, 134, 125 }, (IEnumerable<int>)consumi.ListaConsumiPerChartEE[0].Values);
 
         Assert.Equal(StatoServizio.Attivo, Vista<CardServizi>(pagina).Servizio.StatoEmailAsEnum);
-        Assert.Equal("Bici elettrica City", Assert.Single(vm.ListaProdotti).Nome);
+        Assert.Equal(new[] { "Caldaia Comfort 24", "Bici elettrica City" }, vm.ListaProdotti.Select(x => x.Nome));
         Assert.Equal("Caldaia a rate", Assert.Single(vm.ListaBannerBottom).Titolo);
         Assert.False(vm.CaricamentoTopCardsVisibile || vm.CaricamentoBolletteVisibile || vm.CaricamentoConsumiVisibile || vm.CaricamentoServiziVisibile);
 
         // Una nuova bolletta sul server compare tirando giù la pagina.
-        server.Store.SuppliesData.LastBills.Add(new SupplyBill { BillId = "EE-2509", ContractId = "CTR-EE-001", PeriodFrom = new(2025, 9, 1), PeriodTo = new(2025, 9, 30), Amount = 70.5m });
+        server.Store.Bills.Add(new Bill { BillId = "EE-2506", ContractId = "CTR-EE-001", PeriodFrom = new(2025, 6, 1), PeriodTo = new(2025, 6, 30), Movements = { new BillMovement { Amount = 70.5m } } });
         Vista<RefreshView>(pagina).IsRefreshing = true;
         await MainThread.WaitForIdleAsync();
 
@@ -104,7 +106,6 @@ public class DashboardTests : IAsyncLifetime
         Assert.Equal("CTR-GAS-001", await FornitureHelper.GetFornituraIDPerUtenteLoggato());
         Assert.True(Vista<CardConsumi>(pagina).ChartGASVisibile);
         Assert.False(vm.WidgetConsumiEEAttivo);
-        Assert.Equal("Caldaia Comfort 24", Assert.Single(vm.ListaProdotti).Nome);
         Assert.Equal("Gas Casa", Vista<Label>(pagina, x => x.Text == "Gas Casa").Text);
         await Tocca(BottoneAccanto(pagina, "Esegui Autolettura"));
         Assert.IsType<AutoletturaGasPage>(Shell.Current.CurrentPage);
@@ -132,7 +133,12 @@ public class DashboardTests : IAsyncLifetime
         await ApreEChiude<LettureConsumiElencoPage>(BottoneAccanto(pagina, "Letture e Consumi"));
         await ApreEChiude<GraficoConsumiEEPage>(BottoneAccanto(pagina, "Grafico Consumi"));
         await ApreEChiude<GreenDetailPage>(Vista<ImageButton>(Vista<GreenCardDataTemplate>(pagina)));
-        await ApreEChiude<ProdottoStandardPage>(Vista<ImageButton>(Vista<ProdottoDataTemplate>(pagina)));
+        await Tocca(Vista<ImageButton>(Vista<ProdottoDataTemplate>(pagina)));
+        var prodotto = Assert.IsType<ProdottoCaldaiaPage>(Shell.Current.CurrentPage);
+        Assert.Equal("Caldaia Comfort 24", ((ProdottoCaldaiaPageViewModel)prodotto.BindingContext).ProdottoDettaglio.Nome);
+        await Shell.Current.GoToAsync("..");
+        await MainThread.WaitForIdleAsync();
+        await ApreEChiude<ProdottoStandardPage>(Vista<ImageButton>(pagina.GetVisualTreeDescendants().OfType<ProdottoDataTemplate>().Last()));
         await ApreEChiude<PelroraConsumiPage>(Vista<ImageButton>(Vista<BannerPelroraActivityDataTemplate>(pagina)));
 
         // Servizi modificabili: SMS non attivo si attiva, email attiva si modifica.
@@ -166,7 +172,7 @@ public class DashboardTests : IAsyncLifetime
         await MainThread.WaitForIdleAsync();
 
         Assert.False(vm.ServiziFornitura.ServiziModificabili);
-        Assert.Equal(StatoServizio.InAttivazione, vm.ServiziFornitura.StatoSmsAsEnum);
+        Assert.Equal(StatoServizio.InAttivazione, vm.ServiziFornitura.StatoBankAsEnum);
         await Tocca(Vista<Border>(Vista<CardServizi>(pagina), x => Contiene(x, "Notifiche SMS") && x.GestureRecognizers.Count > 0));
 
         Assert.Same(pagina, Shell.Current.CurrentPage);

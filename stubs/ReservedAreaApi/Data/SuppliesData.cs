@@ -1,6 +1,6 @@
-// Stand-in for the supplier's reserved-area web API: what the app shows of a supply besides its contract (the
-// dashboard's banners, notifications, services, products, last bills, billed consumptions, green score and Pelrora
-// figures), the customers' privacy consents and the requests made on each supply; kept per contract id.
+// Stand-in for the supplier's reserved-area web API: what the app shows of a supply besides its contract and what
+// the other areas keep (the dashboard's banners, notifications, bank domiciliation, billed consumptions and
+// Pelrora figures), the customers' privacy consents and the requests made on each supply; kept per contract id.
 namespace ReservedAreaApi.Data;
 
 public class SuppliesData
@@ -8,10 +8,7 @@ public class SuppliesData
     public List<SupplyBanner> Banners { get; set; } = new();
     public List<SupplyNotification> Notifications { get; set; } = new();
     public List<SupplyServices> Services { get; set; } = new();
-    public List<SupplyProduct> Products { get; set; } = new();
-    public List<SupplyBill> LastBills { get; set; } = new();
     public List<SupplyConsumption> Consumptions { get; set; } = new();
-    public List<SupplyGreenScore> GreenScores { get; set; } = new();
     public List<SupplyEnergyFigures> EnergyFigures { get; set; } = new();
     public List<PrivacyConsent> PrivacyConsents { get; set; } = new();
     public List<SupplyRequest> Requests { get; set; } = new();
@@ -43,37 +40,12 @@ public class SupplyNotification
     public DateTime Date { get; set; }
 }
 
-/// <summary>The state of a supply's services: "ATTIVO", "NON_ATTIVO" or "IN_ATTIVAZIONE".</summary>
+/// <summary>The bank domiciliation of a supply: "Attivo", "NonAttivo" or "InAttivazione" (the SMS and e-mail
+/// services are the profile area's, <see cref="Store.ServiceStateOf"/>).</summary>
 public class SupplyServices
 {
     public string ContractId { get; set; }
-    public string EmailBill { get; set; }
-    public string Sms { get; set; }
     public string BankDomiciliation { get; set; }
-}
-
-public class SupplyProduct
-{
-    public string ProductId { get; set; }
-    public string ContractId { get; set; }
-    public string Name { get; set; }
-
-    /// <summary>"CALDAIA", "BICI" or "MONOPATTINO".</summary>
-    public string Type { get; set; }
-
-    public decimal MonthlyInstallment { get; set; }
-    public DateTime? NextMaintenanceDate { get; set; }
-}
-
-public class SupplyBill
-{
-    public string BillId { get; set; }
-    public string ContractId { get; set; }
-    public DateTime PeriodFrom { get; set; }
-    public DateTime PeriodTo { get; set; }
-    public DateTime ExpiringDate { get; set; }
-    public decimal Amount { get; set; }
-    public bool Paid { get; set; }
 }
 
 /// <summary>The consumption billed for a period: Smc for gas, kWh by time band for electricity.</summary>
@@ -86,17 +58,6 @@ public class SupplyConsumption
     public decimal F1 { get; set; }
     public decimal F2 { get; set; }
     public decimal F3 { get; set; }
-}
-
-/// <summary>Green points; a leaf every 100 points, up to five.</summary>
-public class SupplyGreenScore
-{
-    public string ContractId { get; set; }
-    public int Score { get; set; }
-    public string Title { get; set; }
-    public string Text { get; set; }
-
-    public int Leaves => Math.Min(5, Score / 100);
 }
 
 /// <summary>The month's figures of a supply in the energy assistant (kWh), from which the dashboard's banners are made.</summary>

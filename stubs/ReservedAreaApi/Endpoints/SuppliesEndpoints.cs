@@ -1,8 +1,7 @@
 // Stand-in for the supplier's reserved-area web API: the endpoints of this area. The customer's supplies, linking
-// a supply by its POD/PDR, a supply's details with the requests made on it (and the documents they await), whether
-// it can be deactivated, the dashboard's summaries of a supply (services, last bills, billed consumptions,
-// products, green score, notifications, the energy assistant's figures), the banners and the privacy consent.
-using galneRix.Com.Models.DTO.Com;
+// a supply by its POD/PDR, a supply's details with the requests made on it (and the documents they await; the
+// deactivation requests are the profile area's), the dashboard's summaries of a supply (services, last bills,
+// billed consumptions, notifications, the energy assistant's figures), the banners and the privacy consent.
 using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.ERP.Customers;
 using galneRix.Com.Models.DTO.MyGate;
@@ -64,7 +63,7 @@ public static class SuppliesEndpoints
                     BillSendingAddress = supply.BillSendingAddress,
                     PaymentStatus = supply.PaymentStatus,
                     PaymentMethod = supply.PaymentMethod,
-                    Requests = store.SuppliesData.Requests.Where(r => r.ContractId == contractId).OrderByDescending(r => r.Date).Select(r => new ContractRequestDTOOut
+                    Requests = store.SuppliesData.Requests.Where(r => r.ContractId == contractId).Select(r => new ContractRequestDTOOut
                     {
                         RequestId = r.RequestId,
                         ContractId = r.ContractId,
@@ -73,20 +72,15 @@ public static class SuppliesEndpoints
                         RequestStatus = r.Status,
                         FormUrl = r.FormUrl,
                         DocumentsRequired = r.DocumentsRequired
-                    }).ToList()
+                    }).Concat(store.DeactivationRequestsOf(contractId).Select(r => new ContractRequestDTOOut
+                    {
+                        RequestId = $"DIS-{r.Id}",
+                        ContractId = r.ContractId,
+                        RequestDate = r.Date,
+                        RequestType = r.Type,
+                        RequestStatus = r.Status
+                    })).OrderByDescending(r => r.RequestDate).ToList()
                 });
-            }
-        });
-
-        // An active supply with no deactivation request still open can be deactivated.
-        secured.MapGet("supplies/{contractId}/deactivable", (HttpContext http, Store store, string contractId) =>
-        {
-            lock (store.Sync)
-            {
-                if (store.FindSupply(http.Customer(), contractId) is not { } supply)
-                    return Api.Fail<bool>(FornituraNonTrovata);
-                var deactivationOpen = store.SuppliesData.Requests.Any(r => r.ContractId == contractId && r.Type == "Disattivazione" && r.Status != "Chiusa");
-                return Api.Ok(supply.IsActive && !deactivationOpen);
             }
         });
 
@@ -113,34 +107,36 @@ public static class SuppliesEndpoints
             }
         });
 
-        // The services can be changed on an active supply while none of them is being activated.
+        // The SMS and e-mail services (the profile area's) and the bank domiciliation; they can be changed on an
+        // active supply while none of them is being activated.
         secured.MapGet("supplies/{contractId}/services", (HttpContext http, Store store, string contractId) =>
         {
             lock (store.Sync)
             {
                 if (store.FindSupply(http.Customer(), contractId) is not { } supply)
                     return Api.Fail<ERPServicesStatus>(FornituraNonTrovata);
-                var services = store.SuppliesData.Services.FirstOrDefault(s => s.ContractId == contractId)
-                    ?? new SupplyServices { ContractId = contractId, EmailBill = "NON_ATTIVO", Sms = "NON_ATTIVO", BankDomiciliation = "NON_ATTIVO" };
-                var states = new[] { services.EmailBill, services.Sms, services.BankDomiciliation };
+                var services = store.ServiceStateOf(contractId);
+                var bank = store.SuppliesData.Services.FirstOrDefault(s => s.ContractId == contractId)?.BankDomiciliation ?? "NonAttivo";
+                var states = new[] { services.Email.Status, services.Sms.Status, bank };
                 return Api.Ok(new ERPServicesStatus
                 {
                     ContractId = contractId,
-                    EmailBillStatus = services.EmailBill,
-                    SmsStatus = services.Sms,
-                    BankDomiciliationStatus = services.BankDomiciliation,
-                    ServicesEditable = supply.IsActive && !states.Contains("IN_ATTIVAZIONE")
+                    EmailBillStatus = services.Email.Status,
+                    SmsStatus = services.Sms.Status,
+                    BankDomiciliationStatus = bank,
+                    ServicesEditable = supply.IsActive && !states.Contains("InAttivazione")
                 });
             }
         });
 
+        // The supply's last bills (the bills area's), latest period first.
         secured.MapGet("supplies/{contractId}/bills", (HttpContext http, Store store, string contractId, int? limit) =>
         {
             lock (store.Sync)
             {
                 if (store.FindSupply(http.Customer(), contractId) is null)
                     return Api.Fail<IEnumerable<BillVeryBasicInfoDTOOut>>(FornituraNonTrovata);
-                return Api.Ok<IEnumerable<BillVeryBasicInfoDTOOut>>(store.SuppliesData.LastBills
+                return Api.Ok<IEnumerable<BillVeryBasicInfoDTOOut>>(store.Bills
                     .Where(b => b.ContractId == contractId)
                     .OrderByDescending(b => b.PeriodTo)
                     .Take(limit ?? 3)
@@ -176,36 +172,6 @@ public static class SuppliesEndpoints
                         .Select(c => new ConsumptionPeriodDTOOut { PeriodFrom = c.PeriodFrom, PeriodTo = c.PeriodTo, Smc = c.Smc, F1 = c.F1, F2 = c.F2, F3 = c.F3 })
                         .ToList()
                 });
-            }
-        });
-
-        secured.MapGet("supplies/{contractId}/products", (HttpContext http, Store store, string contractId) =>
-        {
-            lock (store.Sync)
-            {
-                if (store.FindSupply(http.Customer(), contractId) is null)
-                    return Api.Fail<IEnumerable<ProductDTOOut>>(FornituraNonTrovata);
-                return Api.Ok<IEnumerable<ProductDTOOut>>(store.SuppliesData.Products.Where(p => p.ContractId == contractId).Select(p => new ProductDTOOut
-                {
-                    ProductId = p.ProductId,
-                    ContractId = p.ContractId,
-                    Name = p.Name,
-                    ProductType = p.Type,
-                    MonthlyInstallment = p.MonthlyInstallment,
-                    NextMaintenanceDate = p.NextMaintenanceDate
-                }).ToList());
-            }
-        });
-
-        secured.MapGet("supplies/{contractId}/green-score", (HttpContext http, Store store, string contractId) =>
-        {
-            lock (store.Sync)
-            {
-                var green = store.FindSupply(http.Customer(), contractId) is null ? null
-                    : store.SuppliesData.GreenScores.FirstOrDefault(g => g.ContractId == contractId);
-                if (green is null)
-                    return Api.Fail<ContractGreenScoreInfoDTOOut>("Punteggio green non disponibile");
-                return Api.Ok(new ContractGreenScoreInfoDTOOut { ContractId = contractId, Score = green.Score, Leaves = green.Leaves, Title = green.Title, Text = green.Text });
             }
         });
 

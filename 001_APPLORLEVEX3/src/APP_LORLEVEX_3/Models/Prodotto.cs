@@ -22,14 +22,9 @@ public class Prodotto
 
     public static Prodotto Da(ProductDTOOut prodotto) => new()
     {
-        GuidId = prodotto.ProductId,
+        GuidId = prodotto.Id,
         Nome = prodotto.Name,
-        TipoProdottoAsEnum = prodotto.ProductType switch
-        {
-            "CALDAIA" => TipoProdotto.Caldaia,
-            "MONOPATTINO" => TipoProdotto.Monopattino,
-            _ => TipoProdotto.Bici
-        },
+        TipoProdottoAsEnum = Enum.TryParse<TipoProdotto>(prodotto.Type, out var tipo) ? tipo : TipoProdotto.Bici,
         RataMensile = prodotto.MonthlyInstallment,
         DataManutenzione = prodotto.NextMaintenanceDate?.ToString("dd/MM/yyyy")
     };

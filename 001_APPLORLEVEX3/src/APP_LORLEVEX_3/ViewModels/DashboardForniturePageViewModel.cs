@@ -23,6 +23,8 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
     private static readonly CultureInfo Italiano = new("it-IT");
 
     private readonly ContractService contractService = new();
+    private readonly ContractServicesService contractServicesService = new();
+    private readonly ProductService productService = new();
     private readonly OfferService offerService = new();
     private readonly CustomerService customerService = new();
 
@@ -282,7 +284,7 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
         var contractId = FornituraSelezionataComeDefault.ContractId;
 
         var banner = offerService.GetReservedAreaBannersByContractIdAsync(contractId);
-        var green = contractService.GetContractGreenScoreInfoAsync(contractId);
+        var green = contractServicesService.GetContractGreenScoreInfoAsync(contractId);
         var notifiche = contractService.GetNotificationsAsync(contractId);
         var obiettivo = contractService.GetMonthlyObjectiveAsync(contractId);
         var attivita = contractService.GetTopActivityAsync(contractId);
@@ -368,17 +370,13 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
 
     private async Task CaricaProdotti()
     {
-        var risposta = await contractService.GetProductsAsync(FornituraSelezionataComeDefault.ContractId);
+        var risposta = await productService.GetProductsAsync();
         prodotti = risposta.Success ? risposta.Data.Select(Prodotto.Da).ToList() : new List<Prodotto>();
         AggiornaWidgetPerFornitura();
     }
 
-    private static StatoServizio DaStatoServizio(string stato) => stato switch
-    {
-        "ATTIVO" => StatoServizio.Attivo,
-        "IN_ATTIVAZIONE" => StatoServizio.InAttivazione,
-        _ => StatoServizio.NonAttivo
-    };
+    private static StatoServizio DaStatoServizio(string stato) =>
+        Enum.TryParse<StatoServizio>(stato, out var statoServizio) ? statoServizio : StatoServizio.NonAttivo;
 
     private static Banner DaBanner(AdvertisingBannerDTOOut banner) => new()
     {
@@ -469,7 +467,7 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
         return Shell.Current.GoToAsync(prodotto.IsCaldaia ? "ProdottoCaldaiaPage" : "ProdottoStandardPage", new Dictionary<string, object>
         {
             { "Fornitura", FornituraSelezionataComeDefault },
-            { "IdProdotto", prodotto.GuidId }
+            { "GuidId", prodotto.GuidId }
         });
     }
 

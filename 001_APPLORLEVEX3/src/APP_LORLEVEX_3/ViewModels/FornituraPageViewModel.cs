@@ -18,6 +18,7 @@ namespace APP_LORLEVEX_3.ViewModels;
 public partial class FornituraPageViewModel : BaseViewModel
 {
     private readonly ContractService contractService = new();
+    private readonly ContractServicesService contractServicesService = new();
 
     public FornituraPageViewModel()
     {
@@ -121,7 +122,7 @@ public partial class FornituraPageViewModel : BaseViewModel
     private async Task DisattivaFornitura()
     {
         SetIsBusy(true);
-        var risposta = await contractService.ContractCanBeDeactivatedAsync(Fornitura.ContractId);
+        var risposta = await contractServicesService.ContractCanBeDeactivatedAsync(Fornitura.ContractId);
         SetIsBusy(false);
 
         if (!risposta.Success)
@@ -130,7 +131,7 @@ public partial class FornituraPageViewModel : BaseViewModel
             return;
         }
 
-        if (!risposta.Data)
+        if (risposta.Data != true)
         {
             ShowModalPopup(new PopupModalViewModel
             {

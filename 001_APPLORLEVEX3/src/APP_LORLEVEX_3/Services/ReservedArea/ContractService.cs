@@ -10,7 +10,7 @@ namespace APP_LORLEVEX_3.Services.ReservedArea;
 
 /// <summary>
 /// Forniture del cliente (IContractService del server): elenco, collegamento di un POD/PDR, dettagli con lo storico
-/// delle richieste, disattivabilità, e i riepiloghi di una fornitura che mostra la dashboard.
+/// delle richieste e i riepiloghi di una fornitura che mostra la dashboard.
 /// </summary>
 public class ContractService : ReservedAreaService
 {
@@ -26,9 +26,6 @@ public class ContractService : ReservedAreaService
     public Task<ResponseDTOOut<ContractAppDetailsDTOOut>> GetContractDetailsForAppAsync(string contractId) =>
         Get<ContractAppDetailsDTOOut>($"supplies/{Uri.EscapeDataString(contractId)}");
 
-    public Task<ResponseDTOOut<bool>> ContractCanBeDeactivatedAsync(string contractId) =>
-        Get<bool>($"supplies/{Uri.EscapeDataString(contractId)}/deactivable");
-
     /// <summary>
     /// Invia il documento di identità e il modulo firmato di una richiesta.
     /// </summary>
@@ -43,12 +40,6 @@ public class ContractService : ReservedAreaService
 
     public Task<ResponseDTOOut<ConsumptionDataDTOOut>> GetConsumptionDataAsync(string contractId) =>
         Get<ConsumptionDataDTOOut>($"supplies/{Uri.EscapeDataString(contractId)}/consumptions");
-
-    public Task<ResponseDTOOut<IEnumerable<ProductDTOOut>>> GetProductsAsync(string contractId) =>
-        Get<IEnumerable<ProductDTOOut>>($"supplies/{Uri.EscapeDataString(contractId)}/products");
-
-    public Task<ResponseDTOOut<ContractGreenScoreInfoDTOOut>> GetContractGreenScoreInfoAsync(string contractId) =>
-        Get<ContractGreenScoreInfoDTOOut>($"supplies/{Uri.EscapeDataString(contractId)}/green-score");
 
     public Task<ResponseDTOOut<IEnumerable<NotificationBasicInfoDTOOut>>> GetNotificationsAsync(string contractId) =>
         Get<IEnumerable<NotificationBasicInfoDTOOut>>($"supplies/{Uri.EscapeDataString(contractId)}/notifications");

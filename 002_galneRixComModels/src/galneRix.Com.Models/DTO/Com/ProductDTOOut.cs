@@ -4,11 +4,10 @@ namespace galneRix.Com.Models.DTO.Com
 {
     public class ProductDTOOut
     {
-        public string ProductId { get; set; }
-        public string ContractId { get; set; }
+        public string Id { get; set; }
         public string Name { get; set; }
-        /// <summary>"CALDAIA", "BICI" or "MONOPATTINO".</summary>
-        public string ProductType { get; set; }
+        /// <summary>"Caldaia", "Bici" or "Monopattino".</summary>
+        public string Type { get; set; }
         public decimal MonthlyInstallment { get; set; }
         public DateTime? NextMaintenanceDate { get; set; }
     }

@@ -3,7 +3,7 @@ namespace galneRix.Com.Models.DTO.ERP
     public class ERPServicesStatus
     {
         public string ContractId { get; set; }
-        /// <summary>"ATTIVO", "NON_ATTIVO" or "IN_ATTIVAZIONE", for each service.</summary>
+        /// <summary>"Attivo", "NonAttivo" or "InAttivazione", for each service.</summary>
         public string EmailBillStatus { get; set; }
         public string SmsStatus { get; set; }
         public string BankDomiciliationStatus { get; set; }
