@@ -185,12 +185,13 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
     }
 
     /// <summary>
-    /// Se il cliente non ha ancora espresso i consensi privacy, mostra il popup per darli.
+    /// Se il cliente non ha ancora espresso i consensi privacy, mostra il popup per darli (salvo che la pagina stia
+    /// già mostrando un altro messaggio).
     /// </summary>
     public async Task CheckStatoPrivacy()
     {
         var risposta = await customerService.GetCustomerPrivacyStatusAsync();
-        if (!risposta.Success)
+        if (!risposta.Success || ModalData.ShowModal)
             return;
 
         var stato = risposta.Data;
