@@ -44,6 +44,25 @@ namespace Android.Content
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
     }
+
+    // The application's context: its location service is the LocationManager below.
+    public class Context
+    {
+        public const string LocationService = "location";
+
+        public object GetSystemService(string name) => name == LocationService ? new Android.Locations.LocationManager() : null;
+    }
+}
+
+namespace Android.Locations
+{
+    // The GPS is on when the phone knows where it is (Geolocation.Answer).
+    public class LocationManager
+    {
+        public const string GpsProvider = "gps";
+
+        public bool IsProviderEnabled(string provider) => provider == GpsProvider && Microsoft.Maui.Devices.Sensors.Geolocation.Answer != null;
+    }
 }
 
 namespace Android.Content.PM

@@ -560,6 +560,12 @@ namespace Microsoft.Maui.ApplicationModel
         public static string BuildString => VersionTracking.CurrentBuild;
     }
 
+    // The Android side of the app: its context.
+    public static class Platform
+    {
+        public static Android.Content.Context AppContext { get; } = new();
+    }
+
     public enum PermissionStatus { Unknown, Denied, Disabled, Granted, Restricted, Limited }
 
     // The phone's user has granted every permission the app asks for.
