@@ -51,6 +51,9 @@ public partial class NegoziPage : BasePage
 
     private void InizializzaMappa()
     {
+        if (map != null)
+            return;
+
         map = new Map(MapSpan.FromCenterAndRadius(new Location(41.7035189, 14.188594570351706), Distance.FromKilometers(800)))
         {
             IsShowingUser = true,

@@ -86,7 +86,8 @@ public static class Generics
 
         DateTime firstMondayOfYear;
 
-        firstMondayOfYear = firstDayWeek1.AddDays((int)dayOfWeek - (int)jan1.DayOfWeek);
+        DayOfWeek firstDayOfWeek = DateTimeFormatInfo.CurrentInfo.FirstDayOfWeek;
+        firstMondayOfYear = firstDayWeek1.AddDays(((int)firstDayOfWeek - (int)jan1.DayOfWeek + 7) % 7 + ((int)dayOfWeek - (int)firstDayOfWeek + 7) % 7);
 
         return firstMondayOfYear;
     }
