@@ -1,6 +1,9 @@
 namespace galneRix.Com.Models.DTO.ReservedArea.EnergyEfficiency
 {
-    public class EnergyEfficiencyHouseholdApplianceDetailsDTOOut
+    public class EnergyEfficiencyHouseholdApplianceDetailsDTOOut : EnergyEfficiencyHouseholdApplianceDTOOut
     {
+        public string EfficiencyText { get; set; }
+
+        public string TipText { get; set; }
     }
 }
