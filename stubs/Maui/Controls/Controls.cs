@@ -308,21 +308,22 @@ namespace Microsoft.Maui.Controls
         public BindingBase ItemDisplayBinding { get; set; }
         public IList<string> Items { get; } = new List<string>();
 
-        // Picking an item: setting SelectedItem or SelectedIndex raises SelectedIndexChanged.
+        // Picking an item: setting SelectedItem or SelectedIndex raises SelectedIndexChanged when the index changes.
         public event EventHandler SelectedIndexChanged;
 
         IList Source => ItemsSource ?? (IList)Items;
 
         void ItemChanged(object item)
         {
-            SelectedIndex = item == null ? -1 : Source.IndexOf(item);
-            Touch.Raise(() => SelectedIndexChanged?.Invoke(this, EventArgs.Empty));
+            var index = item == null ? -1 : Source.IndexOf(item);
+            if (index != SelectedIndex) SelectedIndex = index;
         }
 
         void IndexChanged(int index)
         {
             var source = Source;
             SelectedItem = index >= 0 && index < source.Count ? source[index] : null;
+            Touch.Raise(() => SelectedIndexChanged?.Invoke(this, EventArgs.Empty));
         }
     }
 
