@@ -166,7 +166,7 @@ public partial class Store
         var contract = Pelrora.Contracts.FirstOrDefault(c => c.ContractCode == house.ContractCode);
         int? Value(string name) => house.KeyValues.TryGetValue(name, out var v) ? v : null;
         var houseType = Value("HouseType");
-        var items = house.Appliances.Select(a => (Appliance: Pelrora.Appliances.First(x => x.Id == a.Key), Amount: a.Value)).ToList();
+        var items = house.Appliances.OrderBy(a => a.Key).Select(a => (Appliance: Pelrora.Appliances.First(x => x.Id == a.Key), Amount: a.Value)).ToList();
         List<HouseSettingsElectricItemDTOOut> Items(bool vehicles) => items.Where(i => i.Appliance.IsVehicle == vehicles)
             .Select(i => new HouseSettingsElectricItemDTOOut { Id = i.Appliance.Id, Name = i.Appliance.Name, Amount = i.Amount }).ToList();
         return new HouseSettingsDataDTOOut
