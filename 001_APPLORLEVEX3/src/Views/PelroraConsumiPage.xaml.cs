@@ -57,7 +57,7 @@ public partial class PelroraConsumiPage : BasePage
 			appliancesCollection.SelectionMode = SelectionMode.None;
 			appliancesCollection.InputTransparent = true;
 			appliancesCollection.VerticalScrollBarVisibility = ScrollBarVisibility.Never;
-			var applianceTemplate = new ApplianceItemTemplate { root = root };
+			var applianceTemplate = new ApplianceListTemplates.ApplianceActivityTemplate { root = root };
 			appliancesCollection.ItemTemplate = new DataTemplate(applianceTemplate.LoadDataTemplate);
 			detailsGrid.Children.Add(appliancesCollection);
 

@@ -1,6 +1,5 @@
 using APP_LORLEVEX_3.ViewModels;
 using galneRix.Com.Models.DTO.ReservedArea.EnergyEfficiency;
-using EnergyEfficiencyApplianceAnswerDTOOut = galneRix.Com.Models.DTO.ERP.EnergyEfficiency.ERPEnergyEfficiencyApplianceAnswerDTOOut;
 using System.ComponentModel;
 using System;
 using System.Net.Mail;

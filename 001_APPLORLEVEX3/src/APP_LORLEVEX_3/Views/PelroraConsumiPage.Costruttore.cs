@@ -7,24 +7,13 @@ public partial class PelroraConsumiPage
     public PelroraConsumiPage(PelroraConsumiPageViewModel vm)
     {
         InitializeComponent();
+        collection_attivita_casa.ItemTemplate = new DataTemplate(new ActivityItemTemplate { root = this }.LoadDataTemplate);
+        collection_elettrodomestici.ItemTemplate = new DataTemplate(LoadElettrodomesticoConsumiTemplate);
         BindingContext = vm;
     }
 
     private sealed partial class ActivityItemTemplate
     {
         internal PelroraConsumiPage root;
-    }
-
-    /// <summary>
-    /// Elettrodomestici di un'attività: lo stesso modello di ApplianceListTemplates.ApplianceActivityTemplate.
-    /// </summary>
-    private sealed class ApplianceItemTemplate
-    {
-        internal PelroraConsumiPage root;
-
-        internal object LoadDataTemplate()
-        {
-            return new ApplianceListTemplates.ApplianceActivityTemplate { root = root }.LoadDataTemplate();
-        }
     }
 }

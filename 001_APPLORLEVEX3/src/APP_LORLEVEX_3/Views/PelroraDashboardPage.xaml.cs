@@ -11,6 +11,7 @@ public partial class PelroraDashboardPage : BasePage
 	public PelroraDashboardPage(PelroraDashboardPageViewModel vm)
 	{
 		InitializeComponent();
+		collection_avvisi.ItemTemplate = new DataTemplate(LoadAlertCardTemplate);
 		BindingContext = vm;
 		viewModel = vm;
 	}
