@@ -72,6 +72,7 @@ public class PelroraTests : IAsyncLifetime
         Assert.Equal(("Passo 2 di 5", true), (vm.IndicatoreStep, vm.TornaIndietro));
         await Premi(pagina, "Indietro");
         Assert.Equal("Abitazione", vm.StepCorrente.StepTitle);
+        Assert.Equal("90", Trova<EntryWithBorderAndValidation>(pagina).First(e => Campo(e)?.VariableName == "HouseSquareMeters").TextEntry);
         await Premi(pagina, "Continua");
 
         Scrivi(pagina, "HouseAdultsAmount", "2");
@@ -248,7 +249,9 @@ public class PelroraTests : IAsyncLifetime
     public async Task Senza_il_contratto_accettato_l_attivazione_non_invia_nulla()
     {
         var pagina = await Vai<PelroraAttivazionePage>("PelroraAttivazionePage");
+        var vm = (PelroraAttivazionePageViewModel)pagina.BindingContext;
 
+        await Tocca(Trova<Label>(pagina).First(l => TapCommand(l) == vm.ApriPrivacyCommand));
         Trova<Switch>(pagina).ElementAt(1).IsToggled = true;
         await Tocca(pagina.FindByName<Border>("AttivaButton"));
 
