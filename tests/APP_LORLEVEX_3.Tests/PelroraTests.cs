@@ -37,7 +37,8 @@ public class PelroraTests : IAsyncLifetime
     [Fact]
     public async Task Attivazione_apre_i_collegamenti_del_server_e_con_il_contratto_accettato_invia_le_accettazioni()
     {
-        var pagina = await Vai<PelroraAttivazionePage>("PelroraAttivazionePage");
+        var invito = Assert.IsType<Banner>(Assert.Single(await new EnergyEfficiencyService().GetBannerPelroraAsync()));
+        var pagina = await Vai<PelroraAttivazionePage>(invito.LinkInterno);
         var vm = (PelroraAttivazionePageViewModel)pagina.BindingContext;
         Browser.Opened.Clear();
 
@@ -223,8 +224,6 @@ public class PelroraTests : IAsyncLifetime
     public async Task Banner_della_dashboard_mostrano_le_cifre_del_mese_e_aprono_le_pagine_Pelrora()
     {
         var servizio = new EnergyEfficiencyService();
-        Assert.Empty(await servizio.GetBannerPelroraAsync());
-
         CasaIscritta();
         var banner = await servizio.GetBannerPelroraAsync();
 
@@ -298,6 +297,7 @@ public class PelroraTests : IAsyncLifetime
         Assert.IsType<DashboardForniturePage>(Shell.Current.CurrentPage);
         var stato = Assert.Single((await new EnergyEfficiencyService().GetContractsRegistrationStatusesAsync()).Data);
         Assert.Equal((EnergyEfficiencyRegistrationStatusEnum.NotRegistered, (int?)null), (stato.RegistrationStatus, stato.HouseId));
+        Assert.IsType<Banner>(Assert.Single(await new EnergyEfficiencyService().GetBannerPelroraAsync()));
     }
 
     // Mario Rossi ha già accettato il contratto del servizio.

@@ -89,15 +89,29 @@ public class EnergyEfficiencyService : ReservedAreaService
 
     /// <summary>
     /// I banner Pelrora della dashboard (obiettivo, attività, efficienza) con le cifre dell'ultimo mese dal server;
-    /// nessuno se il cliente non ha una casa iscritta al servizio. Ogni banner apre la sua pagina Pelrora con
-    /// LinkInterno (una route della Shell).
+    /// se il cliente ha solo forniture luce non iscritte, il banner Enercoach che apre l'attivazione; altrimenti
+    /// nessuno. Ogni banner apre la sua pagina Pelrora con LinkInterno (una route della Shell).
     /// </summary>
     public async Task<List<object>> GetBannerPelroraAsync()
     {
         var banner = new List<object>();
-        var contratto = await GetContrattoIscrittoAsync();
-        if (contratto.Data?.HouseId is not int casa)
+        var stati = await GetContractsRegistrationStatusesAsync();
+        if (stati.Data?.FirstOrDefault(s => s.HouseId is not null)?.HouseId is not int casa)
+        {
+            if (stati.Data?.Count > 0)
+            {
+                banner.Add(new Banner
+                {
+                    Titolo = "Consuma meglio con Enercoach",
+                    Testo = "Attiva il servizio e scopri come risparmiare energia in casa",
+                    LinkInterno = "PelroraAttivazionePage",
+                    ColoreTesto = "BLACK",
+                    IsLilla = true,
+                    LogoVisibile = true
+                });
+            }
             return banner;
+        }
 
         var obiettivo = await GetMonthlyObjectiveAsync(casa);
         var consumi = await GetConsumptionsAsync(new EnergyEfficiencyConsumptionsDTOIn { HouseId = casa, PeriodType = EnergyEfficiencyConsumptionPeriodTypeEnum.Month });
