@@ -5,7 +5,8 @@
 // routes), "//route/registeredRoute", relative "registeredRoute", ".." (pop; "../other" pops then pushes),
 // "?a=b" query strings and a parameter dictionary, applied to the destination page and its BindingContext through
 // [QueryProperty] and IQueryAttributable. Pages are made through the app's service provider, as MAUI does; a
-// ShellContent keeps its page in the non-public ContentCache property until that is cleared. Navigating raises
+// ShellContent keeps its page in the non-public ContentCache property until that is cleared (the page shown stays
+// shown until the shell selects its content again). Navigating raises
 // OnNavigating (cancellable), disappearing of the page left, appearing of the page shown, then OnNavigated.
 // A navigation asked while another is running is queued on the UI context and runs after it.
 //
@@ -126,6 +127,10 @@ namespace Microsoft.Maui.Controls
     {
         internal readonly List<Page> stack = new();
 
+        // The content page shown, kept while the shell stays on this content (as the phone keeps showing it after
+        // its cache is cleared); choosing the content again shows its cached page, or a new one.
+        internal Page shownPage;
+
         public ShellSection() => Items = new ElementList<ShellContent>(this);
         public IList<ShellContent> Items { get; }
         public ShellContent CurrentItem { get; set; }
@@ -149,17 +154,21 @@ namespace Microsoft.Maui.Controls
         public object Content { get; set; }
         public DataTemplate ContentTemplate { get; set; }
 
-        // The page made for this content, kept for the next visits; AppShell clears it by reflection.
-        Page ContentCache { get; set; }
+        Page cache;
 
-        internal Page GetOrCreatePage()
+        // The page made for this content, kept for the next visits; AppShell clears it by reflection.
+        Page ContentCache
         {
-            if (ContentCache != null) return ContentCache;
-            var page = Content as Page ?? ContentTemplate?.CreateContent() as Page;
-            if (page != null) AddLogicalChild(page);
-            ContentCache = page;
-            return page;
+            get => cache;
+            set
+            {
+                if (cache != null && cache != value) RemoveLogicalChild(cache);
+                cache = value;
+                if (value != null) AddLogicalChild(value);
+            }
         }
+
+        internal Page GetOrCreatePage() => ContentCache ??= Content as Page ?? ContentTemplate?.CreateContent() as Page;
     }
 
     [ContentProperty(nameof(Items))]
@@ -192,7 +201,7 @@ namespace Microsoft.Maui.Controls
             {
                 var section = CurrentItem?.CurrentItem;
                 if (section == null) return null;
-                return section.stack.Count > 0 ? section.stack[^1] : section.CurrentItem?.GetOrCreatePage();
+                return section.stack.Count > 0 ? section.stack[^1] : section.shownPage ??= section.CurrentItem?.GetOrCreatePage();
             }
         }
 
@@ -357,7 +366,7 @@ namespace Microsoft.Maui.Controls
             content ??= section?.CurrentItem ?? section?.Items.FirstOrDefault();
             CurrentItem = item;
             item.CurrentItem = section;
-            if (section != null) section.CurrentItem = content;
+            if (section != null) (section.CurrentItem, section.shownPage) = (content, null);
             OnPropertyChanged(nameof(CurrentItem));
         }
 
