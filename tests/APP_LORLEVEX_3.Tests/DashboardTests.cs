@@ -39,12 +39,11 @@ public class DashboardTests : IAsyncLifetime
 
         var carosello = Vista<CarouselView>(pagina);
         Assert.Equal(new[] { typeof(BannerDataTemplate), typeof(BannerDataTemplate), typeof(GreenCardDataTemplate), typeof(NotificationDataTemplate), typeof(NotificationDataTemplate),
-            typeof(BannerPelroraTargetDataTemplate), typeof(BannerPelroraActivityDataTemplate), typeof(BannerPelroraEfficiencyDataTemplate) },
-            carosello.LogicalChildren.Select(x => x.GetType()));
+            typeof(BannerDataTemplate) }, carosello.LogicalChildren.Select(x => x.GetType()));
+        Assert.Equal("PelroraAttivazionePage", ((Banner)vm.TopCards.Last()).LinkInterno);
         var green = vm.TopCards.OfType<GreenCard>().Single();
         Assert.Equal(70, green.PunteggioGreenCard);
         Assert.True(green.FogliaTreAccesa && !green.FogliaQuattroAccesa);
-        Assert.Equal(0.93, vm.TopCards.OfType<BannerPelroraTarget>().Single().ProgressBarValue, 2);
 
         var bollette = Vista<CardBollette>(pagina);
         Assert.Equal(3, bollette.Bollette.Count);
@@ -139,7 +138,6 @@ public class DashboardTests : IAsyncLifetime
         await Shell.Current.GoToAsync("..");
         await MainThread.WaitForIdleAsync();
         await ApreEChiude<ProdottoStandardPage>(Vista<ImageButton>(pagina.GetVisualTreeDescendants().OfType<ProdottoDataTemplate>().Last()));
-        await ApreEChiude<PelroraConsumiPage>(Vista<ImageButton>(Vista<BannerPelroraActivityDataTemplate>(pagina)));
 
         // Servizi modificabili: SMS non attivo si attiva, email attiva si modifica.
         var servizi = Vista<CardServizi>(pagina);

@@ -1,6 +1,6 @@
 // Stand-in for the supplier's reserved-area web API: what the app shows of a supply besides its contract and what
-// the other areas keep (the dashboard's banners, notifications, bank domiciliation, billed consumptions and
-// Pelrora figures), the customers' privacy consents and the requests made on each supply; kept per contract id.
+// the other areas keep (the dashboard's banners, notifications, bank domiciliation and billed consumptions), the
+// customers' privacy consents and the requests made on each supply; kept per contract id.
 namespace ReservedAreaApi.Data;
 
 public class SuppliesData
@@ -9,7 +9,6 @@ public class SuppliesData
     public List<SupplyNotification> Notifications { get; set; } = new();
     public List<SupplyServices> Services { get; set; } = new();
     public List<SupplyConsumption> Consumptions { get; set; } = new();
-    public List<SupplyEnergyFigures> EnergyFigures { get; set; } = new();
     public List<PrivacyConsent> PrivacyConsents { get; set; } = new();
     public List<SupplyRequest> Requests { get; set; } = new();
 }
@@ -58,21 +57,6 @@ public class SupplyConsumption
     public decimal F1 { get; set; }
     public decimal F2 { get; set; }
     public decimal F3 { get; set; }
-}
-
-/// <summary>The month's figures of a supply in the energy assistant (kWh), from which the dashboard's banners are made.</summary>
-public class SupplyEnergyFigures
-{
-    public string ContractId { get; set; }
-    public string Month { get; set; }
-    public decimal CurrentConsumption { get; set; }
-    public decimal TargetConsumption { get; set; }
-    public decimal ExpectedConsumption { get; set; }
-    public decimal SimilarUsersConsumption { get; set; }
-    public decimal VirtuousUsersConsumption { get; set; }
-    public string TopActivityName { get; set; }
-    public string TopActivityDescription { get; set; }
-    public decimal TopActivityConsumption { get; set; }
 }
 
 /// <summary>A customer's privacy answers; null while not given.</summary>

@@ -1,16 +1,14 @@
 // Stand-in for the supplier's reserved-area web API: the endpoints of this area. The customer's supplies, linking
 // a supply by its POD/PDR, a supply's details with the requests made on it (and the documents they await; the
 // deactivation requests are the profile area's), the dashboard's summaries of a supply (services, last bills,
-// billed consumptions, notifications, the energy assistant's figures), the banners and the privacy consent.
+// billed consumptions, notifications), the banners and the privacy consent.
 using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.ERP.Customers;
 using galneRix.Com.Models.DTO.MyGate;
 using galneRix.Com.Models.DTO.ReservedArea.Bills;
 using galneRix.Com.Models.DTO.ReservedArea.Contract;
 using galneRix.Com.Models.DTO.ReservedArea.Deactivation;
-using galneRix.Com.Models.DTO.ReservedArea.EnergyEfficiency;
 using galneRix.Com.Models.DTO.ReservedArea.Notifications;
-using galneRix.Com.Models.Enums.ReservedArea;
 using ReservedAreaApi.Data;
 
 namespace ReservedAreaApi.Endpoints;
@@ -190,82 +188,6 @@ public static class SuppliesEndpoints
             }
         });
 
-        // The month's consumption against the target.
-        secured.MapGet("supplies/{contractId}/energy/objective", (HttpContext http, Store store, string contractId) =>
-        {
-            lock (store.Sync)
-            {
-                if (EnergyFigures(store, http.Customer(), contractId) is not { } f)
-                    return Api.Fail<HouseMonthlyObjectiveDTOOut>("Assistente energetico non attivo");
-                var present = f.TargetConsumption > 0;
-                var percentage = present ? Math.Round(f.CurrentConsumption * 100 / f.TargetConsumption, 1) : 0;
-                return Api.Ok(new HouseMonthlyObjectiveDTOOut
-                {
-                    HeaderTitle = "Obiettivo del mese",
-                    HeaderText = f.Month,
-                    Title = "Il tuo obiettivo",
-                    Text = !present ? "Nessun obiettivo impostato"
-                        : f.CurrentConsumption > f.TargetConsumption ? "Hai superato l'obiettivo del mese"
-                        : $"Ti restano {f.TargetConsumption - f.CurrentConsumption:0.#} kWh per restare nell'obiettivo",
-                    CurrentConsumption = f.CurrentConsumption,
-                    TargetConsumption = f.TargetConsumption,
-                    ExpectedConsumption = f.ExpectedConsumption,
-                    Percentage = percentage,
-                    TargetType = f.TargetConsumption < f.ExpectedConsumption ? ReservedAreaEnums.HouseConsumptionTargetTypeEnum.Diminishing : ReservedAreaEnums.HouseConsumptionTargetTypeEnum.NoChange,
-                    TargetStatus = !present ? ReservedAreaEnums.HouseConsumptionTargetStatusEnum.UnassignedTarget
-                        : percentage > 100 ? ReservedAreaEnums.HouseConsumptionTargetStatusEnum.ConsumptionOverTarget
-                        : percentage >= 90 ? ReservedAreaEnums.HouseConsumptionTargetStatusEnum.ConsumptionReachingTarget
-                        : ReservedAreaEnums.HouseConsumptionTargetStatusEnum.InLineWithTarget,
-                    IsTargetPresent = present
-                });
-            }
-        });
-
-        // The activity that weighs most on the month's consumption.
-        secured.MapGet("supplies/{contractId}/energy/activity", (HttpContext http, Store store, string contractId) =>
-        {
-            lock (store.Sync)
-            {
-                if (EnergyFigures(store, http.Customer(), contractId) is not { } f || f.TopActivityName is null)
-                    return Api.Fail<EnergyEfficiencyActivityDTOOut>("Assistente energetico non attivo");
-                return Api.Ok(new EnergyEfficiencyActivityDTOOut
-                {
-                    Name = f.TopActivityName,
-                    Description = f.TopActivityDescription,
-                    Period = f.Month,
-                    Consumption = f.TopActivityConsumption,
-                    Percentage = f.CurrentConsumption > 0 ? Math.Round(f.TopActivityConsumption * 100 / f.CurrentConsumption) : 0
-                });
-            }
-        });
-
-        // The month's consumption against similar and virtuous houses; level 1 (best) to 4.
-        secured.MapGet("supplies/{contractId}/energy/comparison", (HttpContext http, Store store, string contractId) =>
-        {
-            lock (store.Sync)
-            {
-                if (EnergyFigures(store, http.Customer(), contractId) is not { } f || f.SimilarUsersConsumption <= 0)
-                    return Api.Fail<EnergyEfficiencyUsersComparisonDTOOut>("Assistente energetico non attivo");
-                var ratio = f.CurrentConsumption / f.SimilarUsersConsumption;
-                var level = ratio <= 0.8m ? 1 : ratio <= 1m ? 2 : ratio <= 1.2m ? 3 : 4;
-                return Api.Ok(new EnergyEfficiencyUsersComparisonDTOOut
-                {
-                    LevelIsPresent = true,
-                    Title = f.Month,
-                    UserConsumption = f.CurrentConsumption,
-                    UserText = "Tu",
-                    SimilarUsersConsumption = f.SimilarUsersConsumption,
-                    SimilarUsersText = "Case simili",
-                    VirtuousUsersConsumption = f.VirtuousUsersConsumption,
-                    VituousUsersText = "Case virtuose",
-                    ComparisonTitle = $"Livello {level}",
-                    ComparisonText = ratio <= 1m ? "Consumi meno delle case simili alla tua" : "Consumi più delle case simili alla tua",
-                    ComparisonPercentage = Math.Round((ratio - 1) * 100),
-                    Level = level
-                });
-            }
-        });
-
         // The banners of a supply and those for every customer; without a supply, only the latter.
         secured.MapGet("banners", (Store store, string contractId, string position) =>
         {
@@ -320,9 +242,6 @@ public static class SuppliesEndpoints
             }
         });
     }
-
-    private static SupplyEnergyFigures EnergyFigures(Store store, Customer customer, string contractId) =>
-        store.FindSupply(customer, contractId) is null ? null : store.SuppliesData.EnergyFigures.FirstOrDefault(f => f.ContractId == contractId);
 
     private static ContractBasicInfoDTOOut ToDto(Supply supply) => new()
     {

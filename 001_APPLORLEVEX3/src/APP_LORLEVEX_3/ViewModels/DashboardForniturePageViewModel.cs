@@ -6,8 +6,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using galneRix.Com.Models.DTO.MyGate;
 using galneRix.Com.Models.DTO.ReservedArea.Contract;
-using galneRix.Com.Models.DTO.ReservedArea.EnergyEfficiency;
-using galneRix.Com.Models.Enums.ReservedArea;
 using LORLEVEX.CLIENT_DLL.Periodi;
 using MvvmHelpers;
 using Newtonsoft.Json;
@@ -25,6 +23,7 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
     private readonly ContractService contractService = new();
     private readonly ContractServicesService contractServicesService = new();
     private readonly ProductService productService = new();
+    private readonly EnergyEfficiencyService energyEfficiencyService = new();
     private readonly OfferService offerService = new();
     private readonly CustomerService customerService = new();
 
@@ -287,10 +286,8 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
         var banner = offerService.GetReservedAreaBannersByContractIdAsync(contractId);
         var green = contractServicesService.GetContractGreenScoreInfoAsync(contractId);
         var notifiche = contractService.GetNotificationsAsync(contractId);
-        var obiettivo = contractService.GetMonthlyObjectiveAsync(contractId);
-        var attivita = contractService.GetTopActivityAsync(contractId);
-        var confronto = contractService.GetUsersComparisonAsync(contractId);
-        await Task.WhenAll(banner, green, notifiche, obiettivo, attivita, confronto);
+        var pelrora = energyEfficiencyService.GetBannerPelroraAsync();
+        await Task.WhenAll(banner, green, notifiche, pelrora);
 
         var cards = new List<object>();
         var banners = banner.Result.Success ? banner.Result.Data.ToList() : new List<AdvertisingBannerDTOOut>();
@@ -303,12 +300,7 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
         else
             cards.Add(new Notifica { DatiDisponibili = false });
 
-        if (obiettivo.Result.Success)
-            cards.Add(DaObiettivo(obiettivo.Result.Data));
-        if (attivita.Result.Success)
-            cards.Add(DaAttivita(attivita.Result.Data));
-        if (confronto.Result.Success)
-            cards.Add(DaConfronto(confronto.Result.Data));
+        cards.AddRange(pelrora.Result);
 
         bannerBottom = banners.Where(x => x.Position == "BOTTOM").Select(DaBanner).ToList();
         TopCards = new ObservableRangeCollection<object>(cards);
@@ -403,48 +395,6 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
         FogliaQuattroAccesa = green.Leaves >= 4,
         FogliaCinqueAccesa = green.Leaves >= 5,
         DatiDisponibili = true
-    };
-
-    private static BannerPelroraTarget DaObiettivo(HouseMonthlyObjectiveDTOOut obiettivo) => new()
-    {
-        Titolo = obiettivo.HeaderTitle,
-        LinkInterno = "PelroraDashboardPage",
-        PeriodoConsumi = obiettivo.HeaderText,
-        CurrentConsumption = $"{obiettivo.CurrentConsumption:0.#} kWh",
-        BudgetConsumption = $"{obiettivo.ExpectedConsumption:0.#} kWh",
-        TargetConsumption = $"{obiettivo.TargetConsumption:0.#} kWh",
-        ProgressBarValue = (double)Math.Min(1, obiettivo.Percentage / 100),
-        ProgressBarColor = Color.FromArgb(obiettivo.TargetStatus switch
-        {
-            ReservedAreaEnums.HouseConsumptionTargetStatusEnum.ConsumptionOverTarget => "#FF585D",
-            ReservedAreaEnums.HouseConsumptionTargetStatusEnum.ConsumptionReachingTarget => "#FFB700",
-            _ => "#8CE2D0"
-        }),
-        IsTargetPresent = obiettivo.IsTargetPresent,
-        TextUnderProgressBar = obiettivo.Text
-    };
-
-    private static BannerPelroraActivity DaAttivita(EnergyEfficiencyActivityDTOOut attivita) => new()
-    {
-        Titolo = "Le tue attività",
-        LinkInterno = "PelroraConsumiPage",
-        DataConsumi = attivita.Period,
-        ActivityName = attivita.Name,
-        ActivityDescription = attivita.Description,
-        ActivityConsumption = attivita.Consumption.ToString("0.#", Italiano),
-        ActivityPercentage = (float)attivita.Percentage
-    };
-
-    private static BannerPelroraEfficiency DaConfronto(EnergyEfficiencyUsersComparisonDTOOut confronto) => new()
-    {
-        Titolo = "La tua efficienza",
-        LinkInterno = "PelroraDashboardPage",
-        MeseConsumi = confronto.Title,
-        EfficiencyLevel = confronto.ComparisonTitle,
-        EfficiencyDescription = confronto.ComparisonText,
-        EfficiencyUserConsumption = $"{confronto.UserConsumption:0.#} kWh",
-        EfficiencySimilarConsumption = $"{confronto.SimilarUsersConsumption:0.#} kWh",
-        EfficiencyUserColor = Color.FromArgb(confronto.UserConsumption <= confronto.SimilarUsersConsumption ? "#8CE2D0" : "#FF585D")
     };
 
     #endregion

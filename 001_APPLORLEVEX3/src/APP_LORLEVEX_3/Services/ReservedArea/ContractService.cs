@@ -3,7 +3,6 @@ using galneRix.Com.Models.DTO.ERP;
 using galneRix.Com.Models.DTO.ReservedArea.Bills;
 using galneRix.Com.Models.DTO.ReservedArea.Contract;
 using galneRix.Com.Models.DTO.ReservedArea.Deactivation;
-using galneRix.Com.Models.DTO.ReservedArea.EnergyEfficiency;
 using galneRix.Com.Models.DTO.ReservedArea.Notifications;
 
 namespace APP_LORLEVEX_3.Services.ReservedArea;
@@ -43,16 +42,4 @@ public class ContractService : ReservedAreaService
 
     public Task<ResponseDTOOut<IEnumerable<NotificationBasicInfoDTOOut>>> GetNotificationsAsync(string contractId) =>
         Get<IEnumerable<NotificationBasicInfoDTOOut>>($"supplies/{Uri.EscapeDataString(contractId)}/notifications");
-
-    /// <summary>
-    /// Consumo del mese rispetto all'obiettivo, dall'assistente energetico (fallisce se la fornitura non vi è iscritta).
-    /// </summary>
-    public Task<ResponseDTOOut<HouseMonthlyObjectiveDTOOut>> GetMonthlyObjectiveAsync(string contractId) =>
-        Get<HouseMonthlyObjectiveDTOOut>($"supplies/{Uri.EscapeDataString(contractId)}/energy/objective");
-
-    public Task<ResponseDTOOut<EnergyEfficiencyActivityDTOOut>> GetTopActivityAsync(string contractId) =>
-        Get<EnergyEfficiencyActivityDTOOut>($"supplies/{Uri.EscapeDataString(contractId)}/energy/activity");
-
-    public Task<ResponseDTOOut<EnergyEfficiencyUsersComparisonDTOOut>> GetUsersComparisonAsync(string contractId) =>
-        Get<EnergyEfficiencyUsersComparisonDTOOut>($"supplies/{Uri.EscapeDataString(contractId)}/energy/comparison");
 }

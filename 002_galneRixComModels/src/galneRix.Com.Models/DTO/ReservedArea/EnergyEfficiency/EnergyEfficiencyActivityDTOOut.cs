@@ -2,12 +2,13 @@ namespace galneRix.Com.Models.DTO.ReservedArea.EnergyEfficiency
 {
     public class EnergyEfficiencyActivityDTOOut
     {
-        public string Name { get; set; }
-        public string Description { get; set; }
-        public string Period { get; set; }
-        /// <summary>kWh.</summary>
-        public decimal Consumption { get; set; }
-        /// <summary>Share of the house's consumption, 0-100.</summary>
-        public decimal Percentage { get; set; }
+        public int ActivityId { get; set; }
+
+        public string ActivityName { get; set; }
+
+        public string ActivityDescription { get; set; }
+
+        public IEnumerable<EnergyEfficiencyActivityApplianceDTOOut> HouseholdAppliances { get; set; }
+            = new List<EnergyEfficiencyActivityApplianceDTOOut>();
     }
 }
