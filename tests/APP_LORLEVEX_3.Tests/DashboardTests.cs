@@ -295,6 +295,8 @@ public class DashboardTests : IAsyncLifetime
     [Fact]
     public async Task La_pagina_del_POD_PDR_collega_la_fornitura_come_la_dashboard()
     {
+        var cliente = server.Store.FindCustomer("C002");
+        cliente.ActiveUser = false;
         await AvvioApp.SalvaSessione(server, "C002");
         await AvvioApp.Avvia();
         await Shell.Current.GoToAsync("//LoginPage/PodPdrPage");
@@ -309,6 +311,7 @@ public class DashboardTests : IAsyncLifetime
         await Tocca(riquadro.FindByName<Button>("buttonVediForniture"));
         Assert.IsType<DashboardForniturePage>(Shell.Current.CurrentPage);
         Assert.Equal("C002", server.Store.Supplies.Single(x => x.ContractId == "CTR-EE-002").CustomerCode);
+        Assert.True(cliente.ActiveUser);
     }
 
     [Fact]

@@ -29,7 +29,8 @@ public static class SuppliesEndpoints
                 return Api.Ok<IEnumerable<ContractBasicInfoDTOOut>>(store.SuppliesOf(http.Customer()).Select(ToDto).ToList());
         });
 
-        // Links to the customer the supply with that POD/PDR, unless it is unknown or another customer's.
+        // Links to the customer the supply with that POD/PDR, unless it is unknown or another customer's; the customer
+        // is then an active user of the reserved area.
         secured.MapPost("supplies/link", (HttpContext http, Store store, PodPdrDTOIn request) =>
         {
             var customer = http.Customer();
@@ -42,6 +43,7 @@ public static class SuppliesEndpoints
                 if (supply.CustomerCode is not null && supply.CustomerCode != customer.Code)
                     return Api.Fail<ContractBasicInfoDTOOut>("La fornitura è già associata a un altro cliente.");
                 supply.CustomerCode = customer.Code;
+                customer.ActiveUser = true;
                 return Api.Ok(ToDto(supply));
             }
         });
