@@ -25,17 +25,6 @@ public class BolletteTests : IAsyncLifetime
         // Un nuovo avvio non ha i destinatari dei messaggi delle app avviate dai test precedenti.
         WeakReferenceMessenger.Default.Reset();
         await AvvioApp.Avvia();
-
-        // Le forniture del cliente, come l'app le tiene dopo averle scaricate nella dashboard.
-        var app = (App)Application.Current;
-        if (app.Forniture.Count == 0)
-            app.Forniture.AddRange(server.Store.SuppliesOf(server.Store.FindCustomer("C001")).Select(s => new Fornitura
-            {
-                ContractId = s.ContractId,
-                Nome = s.PodPdr,
-                Indirizzo = s.Address,
-                TipoAsEnum = s.Type == "GAS" ? TipoFornitura.Gas : TipoFornitura.EE
-            }));
     }
 
     public async Task DisposeAsync()

@@ -39,12 +39,6 @@ public static class SupportEndpoints
 
         var secured = api.Secured();
 
-        // The customer's supplies a ticket can be opened on.
-        secured.MapGet("support/contracts", (HttpContext http, Store store) =>
-            Api.Ok(store.SuppliesOf(http.Customer())
-                .Select(s => new ContractVeryBasicInfoDTOOut { ContractId = s.ContractId, ContractType = s.Type, ContractName = Store.SupplyName(s), PodPdr = s.PodPdr })
-                .ToList()));
-
         // The customer's tickets, newest first, optionally of one supply and at most `limit` of them.
         secured.MapGet("support/tickets", (HttpContext http, Store store, string contractId, int? limit) =>
         {

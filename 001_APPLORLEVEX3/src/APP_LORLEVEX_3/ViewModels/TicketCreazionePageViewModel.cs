@@ -97,7 +97,7 @@ public partial class TicketCreazionePageViewModel : BaseViewModel
             SetIsBusy(true);
 
             var servizio = new TicketService();
-            var contratti = await servizio.GetContractsAsync();
+            var contratti = await new ContractService().GetContractsBasicInfoAsync();
             var tipi = await servizio.GetRequestTypeAsync();
             var argomenti = await servizio.GetTicketTopicsAsync();
             if (!contratti.Success || !tipi.Success || !argomenti.Success)
@@ -108,16 +108,8 @@ public partial class TicketCreazionePageViewModel : BaseViewModel
             }
 
             FornitureDisponibili.Clear();
-            foreach (var contratto in contratti.Data ?? new())
-            {
-                FornitureDisponibili.Add(new Fornitura
-                {
-                    ContractId = contratto.ContractId,
-                    Nome = contratto.ContractName,
-                    PodPdr = contratto.PodPdr,
-                    TipoAsEnum = contratto.ContractType == "GAS" ? TipoFornitura.Gas : TipoFornitura.EE
-                });
-            }
+            foreach (var contratto in contratti.Data ?? Enumerable.Empty<ContractBasicInfoDTOOut>())
+                FornitureDisponibili.Add(Fornitura.Da(contratto));
 
             TipiRichiesta.Clear();
             foreach (var tipo in tipi.Data ?? new())

@@ -7,8 +7,7 @@ using galneRix.Com.Models.DTO.ReservedArea.Notifications;
 namespace APP_LORLEVEX_3.Services.ReservedArea;
 
 /// <summary>
-/// Client of the reserved area's tickets and FAQs (ITicketService), and of the customer's supplies a ticket
-/// can be opened on.
+/// Client of the reserved area's tickets and FAQs (ITicketService).
 /// </summary>
 public class TicketService : ReservedAreaService
 {
@@ -23,6 +22,4 @@ public class TicketService : ReservedAreaService
     /// <summary>The FAQs visible in the app, <paramref name="limit"/> of them (0: all).</summary>
     public Task<ResponseDTOOut<List<FaqDTOOut>>> GetReservedAreaFaqsAsync(int limit) =>
         Get<List<FaqDTOOut>>($"support/faqs?visibleInApp=true&visibleInWeb=false&limit={limit}&page=0");
-
-    public Task<ResponseDTOOut<List<ContractVeryBasicInfoDTOOut>>> GetContractsAsync() => Get<List<ContractVeryBasicInfoDTOOut>>("support/contracts");
 }
