@@ -11,8 +11,7 @@ namespace APP_LORLEVEX_3.ViewModels;
 /// Autolettura del contatore della fornitura: le sei cifre prima della virgola, inviate se la finestra
 /// dell'autolettura è aperta.
 /// </summary>
-[QueryProperty(nameof(FornituraSelezionata), "Fornitura")]
-public partial class AutoletturaPageViewModel : BaseViewModel
+public partial class AutoletturaPageViewModel : BaseFornituraViewModel
 {
     private readonly ReadingService readingService = new();
 
@@ -27,9 +26,6 @@ public partial class AutoletturaPageViewModel : BaseViewModel
     public IAsyncRelayCommand InviaAutoletturaCommand { get; }
 
     #region [PROPRIETA']
-
-    [ObservableProperty]
-    private Fornitura fornituraSelezionata;
 
     [ObservableProperty]
     private string g1;
@@ -58,7 +54,7 @@ public partial class AutoletturaPageViewModel : BaseViewModel
 
         await base.Inizializza();
 
-        FornituraSelezionata ??= await FornitureHelper.CercaFornituraDefault(((App)App.Current).Forniture);
+        await FornituraCorrente();
     }
 
     private async Task InviaAutolettura()

@@ -17,8 +17,7 @@ namespace APP_LORLEVEX_3.ViewModels;
 /// Grafico dei consumi di energia elettrica della fornitura: un anno per mese, un mese per giorno o un giorno
 /// per ora, divisi per fascia e con la media del periodo a richiesta.
 /// </summary>
-[QueryProperty(nameof(FornituraSelezionata), "Fornitura")]
-public partial class GraficoConsumiEEPageViewModel : BaseViewModel
+public partial class GraficoConsumiEEPageViewModel : BaseFornituraViewModel
 {
     private static readonly SKColor[] ColoriFasce = { new(129, 148, 221), new(168, 184, 247), new(202, 213, 255) };
 
@@ -52,9 +51,6 @@ public partial class GraficoConsumiEEPageViewModel : BaseViewModel
     public IAsyncRelayCommand SwitchDivisioneFasceToggledCommand { get; }
 
     #region [PROPRIETA']
-
-    [ObservableProperty]
-    private Fornitura fornituraSelezionata;
 
     [ObservableProperty]
     private bool datiDisponibili;
@@ -119,7 +115,7 @@ public partial class GraficoConsumiEEPageViewModel : BaseViewModel
 
         await base.Inizializza();
 
-        FornituraSelezionata ??= await FornitureHelper.CercaFornituraDefault(((App)App.Current).Forniture);
+        await FornituraCorrente();
         if (FornituraSelezionata is null)
             return;
 

@@ -15,8 +15,7 @@ namespace APP_LORLEVEX_3.ViewModels;
 /// Letture e consumi della fornitura selezionata, una pagina alla volta: l'ultimo elemento della lista è
 /// questo view model, che la pagina mostra come riga "carica altre".
 /// </summary>
-[QueryProperty(nameof(FornituraSelezionata), "Fornitura")]
-public partial class LettureConsumiElencoPageViewModel : BaseViewModel
+public partial class LettureConsumiElencoPageViewModel : BaseFornituraViewModel
 {
     private const int ElementiPerPagina = 8;
 
@@ -58,9 +57,6 @@ public partial class LettureConsumiElencoPageViewModel : BaseViewModel
     public IAsyncRelayCommand ResetRicercaCommand { get; }
 
     #region [PROPRIETA']
-
-    [ObservableProperty]
-    private Fornitura fornituraSelezionata;
 
     [ObservableProperty]
     private ObservableRangeCollection<object> lettureConsumi = new();
@@ -114,7 +110,7 @@ public partial class LettureConsumiElencoPageViewModel : BaseViewModel
 
         await base.Inizializza();
 
-        FornituraSelezionata ??= await FornitureHelper.CercaFornituraDefault(((App)App.Current).Forniture);
+        await FornituraCorrente();
 
         await CaricaLetture();
     }
