@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Maui.Controls (.NET MAUI): visual elements, views, layouts, styles, triggers and
 // behaviors, written from the app's calls. Properties hold values and bind; nothing is measured or drawn:
-// styles and triggers are kept as objects and not applied.
+// styles are kept as objects and not applied; data triggers apply their setters while their bindings match.
 using System.Collections.ObjectModel;
 using System.Reflection;
 using Microsoft.Maui.Controls.Internals;
@@ -54,8 +54,9 @@ namespace Microsoft.Maui.Controls
         public static readonly BindableProperty StyleProperty = BP.Of<VisualElement, Style>(nameof(Style));
 
         ResourceDictionary resources;
-        IList<TriggerBase> triggers;
+        TriggerList triggers;
         BehaviorList behaviors;
+        Dictionary<BindableProperty, (bool Set, object Value, BindingBase Binding)> beforeTriggers;
 
         public bool IsVisible { get => (bool)GetValue(IsVisibleProperty); set => SetValue(IsVisibleProperty, value); }
         public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
@@ -91,7 +92,7 @@ namespace Microsoft.Maui.Controls
 
         bool IResourcesProvider.IsResourcesCreated => resources != null;
 
-        public IList<TriggerBase> Triggers => triggers ??= new List<TriggerBase>();
+        public IList<TriggerBase> Triggers => triggers ??= new TriggerList(this);
         public IList<Behavior> Behaviors => behaviors ??= new BehaviorList(this);
 
         internal override IEnumerable<BindableObject> InheritingObjects()
@@ -113,6 +114,35 @@ namespace Microsoft.Maui.Controls
         }
 
         public void InvalidateMeasure() { }
+
+        // The setters of the triggers that match apply, a later trigger's over an earlier one's; a property that
+        // no matching trigger sets gets back the value (or binding) it had before.
+        internal void ApplyTriggers()
+        {
+            var wanted = new Dictionary<BindableProperty, object>();
+            foreach (var trigger in triggers)
+                if (trigger.Matches(this))
+                    foreach (var setter in trigger.Setters.Where(s => s.Property != null)) wanted[setter.Property] = setter.Value;
+            beforeTriggers ??= new();
+            foreach (var (property, before) in beforeTriggers.Where(b => !wanted.ContainsKey(b.Key)).ToList())
+            {
+                beforeTriggers.Remove(property);
+                RemoveBinding(property);
+                if (before.Binding != null) SetBinding(property, before.Binding);
+                else if (before.Set) SetValueCore(property, before.Value, fromBinding: true);
+                else ClearValue(property);
+            }
+            foreach (var (property, value) in wanted)
+            {
+                if (!beforeTriggers.ContainsKey(property))
+                {
+                    beforeTriggers[property] = (IsSet(property), GetValue(property), GetBinding(property));
+                    RemoveBinding(property);
+                }
+                if (value is not BindingBase binding) SetValueCore(property, value, fromBinding: true);
+                else if (GetBinding(property) != binding) SetBinding(property, binding);
+            }
+        }
 
         protected virtual void OnSizeAllocated(double width, double height) { }
 
@@ -296,7 +326,7 @@ namespace Microsoft.Maui.Controls
         public override int GetHashCode() => HashCode.Combine(Alignment, Expands);
     }
 
-    // Styles and triggers are kept as given; nothing applies them here.
+    // Styles are kept as given; nothing applies them here.
     public sealed class Style
     {
         public Style(Type targetType) => TargetType = targetType;
@@ -312,11 +342,33 @@ namespace Microsoft.Maui.Controls
         public string TargetName { get; set; }
     }
 
+    // A trigger follows each of its bindings on the element it is added to, through an attached property of its
+    // own (as MAUI does), so that the binding sees the element's context and ancestors; when one changes, the
+    // element applies its triggers again.
     public abstract class TriggerBase : BindableObject
     {
+        List<BindableProperty> bound;
+
         protected TriggerBase(Type targetType) => TargetType = targetType;
         public Type TargetType { get; }
         public IList<Setter> Setters { get; } = new List<Setter>();
+
+        // The bindings and the values they must all have for the setters to apply.
+        internal abstract IEnumerable<(BindingBase Binding, object Value)> Terms { get; }
+
+        internal void Attach(VisualElement element)
+        {
+            bound ??= Terms.Select(_ => BindableProperty.CreateAttached("Bound", typeof(object), typeof(TriggerBase),
+                propertyChanged: (b, o, n) => ((VisualElement)b).ApplyTriggers())).ToList();
+            foreach (var (property, term) in bound.Zip(Terms))
+                if (term.Binding != null) element.SetBinding(property, term.Binding);
+        }
+
+        internal bool Matches(VisualElement element) => bound != null && bound.Zip(Terms).All(x => Same(element.GetValue(x.First), x.Second.Value));
+
+        // The trigger's value (its XAML text) read as the bound value's type; null equals only null.
+        static bool Same(object bound, object value) =>
+            bound == null || value == null ? bound == value : ValueConversion.TryTo(value, bound.GetType(), out var v) && Equals(bound, v);
     }
 
     [ContentProperty(nameof(Setters))]
@@ -325,12 +377,14 @@ namespace Microsoft.Maui.Controls
         public DataTrigger(Type targetType) : base(targetType) { }
         public BindingBase Binding { get; set; }
         public object Value { get; set; }
+        internal override IEnumerable<(BindingBase Binding, object Value)> Terms => new[] { (Binding, Value) };
     }
 
     public sealed class MultiTrigger : TriggerBase
     {
         public MultiTrigger(Type targetType) : base(targetType) { }
         public IList<Condition> Conditions { get; } = new List<Condition>();
+        internal override IEnumerable<(BindingBase Binding, object Value)> Terms => Conditions.OfType<BindingCondition>().Select(c => (c.Binding, c.Value));
     }
 
     public abstract class Condition { }
@@ -353,6 +407,19 @@ namespace Microsoft.Maui.Controls
         internal override void Detach(BindableObject bindable) => OnDetachingFrom((T)bindable);
         protected virtual void OnAttachedTo(T bindable) { }
         protected virtual void OnDetachingFrom(T bindable) { }
+    }
+
+    sealed class TriggerList : ObservableCollection<TriggerBase>
+    {
+        readonly VisualElement owner;
+        public TriggerList(VisualElement owner) => this.owner = owner;
+
+        protected override void InsertItem(int index, TriggerBase item)
+        {
+            base.InsertItem(index, item);
+            item.Attach(owner);
+            owner.ApplyTriggers();
+        }
     }
 
     sealed class BehaviorList : ObservableCollection<Behavior>

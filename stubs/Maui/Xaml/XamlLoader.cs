@@ -12,8 +12,10 @@
 //   {StaticResource} (a key not held is left unset), {x:Static}, {x:Type}, {x:Reference}, {DataTemplate type};
 // - children onto the [ContentProperty], property elements (<Grid.GestureRecognizers>, <Border.StrokeShape>);
 // - ResourceDictionary Source= merged from the embedded .xaml it names (relative to the naming file's folder;
-//   a leading '/' is relative to src/).
-// Left for the renderer, so not read: the insides of Style, the triggers (X.Triggers) and visual states.
+//   a leading '/' is relative to src/);
+// - data triggers (X.Triggers), added once the tree is built, with their Setters: Property="Prop" of the
+//   trigger's TargetType or "Type.Prop", Value as text, resource or {Binding}.
+// Left for the renderer, so not read: the insides of Style and visual states.
 // A DataTemplate keeps its XAML and makes a fresh copy of its content each time it is asked (CollectionView,
 // BindableLayout, CarouselView items), with its own name scope; `{DataTemplate type}` / `new DataTemplate(type)`
 // make the type through the app's services.
@@ -114,6 +116,12 @@ namespace Microsoft.Maui.Controls.Xaml
             var type = Resolve(el.Name.NamespaceName, el.Name.LocalName);
             if (type == null) return null;
             if (type == typeof(DataTemplate)) return Template(el);
+            if (typeof(TriggerBase).IsAssignableFrom(type))
+            {
+                var trigger = Activator.CreateInstance(type, ResolvePrefixed(el, el.Attribute("TargetType")?.Value) ?? typeof(VisualElement))!;
+                Fill(trigger, el);
+                return trigger;
+            }
             if (type == typeof(Style))
             {
                 var target = el.Attribute("TargetType")?.Value;
@@ -243,10 +251,16 @@ namespace Microsoft.Maui.Controls.Xaml
             }
             var owner = local[..dot];
             var prop = local[(dot + 1)..];
-            if (prop is "Resources" or "Triggers" or "VisualStateGroups" || owner == "VisualStateManager") return;
+            if (prop is "Resources" or "VisualStateGroups" || owner == "VisualStateManager") return;
             var ownerType = Resolve(c.Name.NamespaceName, owner);
             if (ownerType == null) return;
             var values = c.Elements().Select(Create).Where(v => v != null).ToList();
+            // Triggers start once the names their bindings refer to are known.
+            if (prop == "Triggers" && ownerType.IsAssignableFrom(type))
+            {
+                deferred.Add(() => values.ForEach(v => AddOrAssign(obj, type, prop, v)));
+                return;
+            }
             if (ownerType.IsAssignableFrom(type) && FindProperty(type, prop) != null)
             {
                 foreach (var v in values) AddOrAssign(obj, type, prop, v);
@@ -333,15 +347,26 @@ namespace Microsoft.Maui.Controls.Xaml
                 var m = Markup.Parse(raw);
                 if (m.Name == "Binding")
                 {
-                    if (FindProperty(type, name) is { } prop && typeof(BindingBase).IsAssignableFrom(prop.PropertyType))
-                        prop.SetValue(obj, new Binding(m.Get("Path") ?? m.Positional ?? "."));
+                    // A trigger's binding, or a setter's value set as a binding.
+                    if (FindProperty(type, name) is { } prop && (typeof(BindingBase).IsAssignableFrom(prop.PropertyType) || obj is Setter))
+                        WithBinding(m, el, binding => prop.SetValue(obj, binding));
                     else if (obj is BindableObject b && BindableProperty.Find(type, name) is { } bp) Bind(b, bp, m, el);
                     return;
                 }
                 Provide(m, el, value => Assign(obj, type, name, value));
                 return;
             }
-            Assign(obj, type, name, raw.StartsWith("{}") ? raw[2..] : raw);
+            if (obj is Setter setter && name == nameof(Setter.Property)) setter.Property = SetterProperty(el, raw);
+            else Assign(obj, type, name, raw.StartsWith("{}") ? raw[2..] : raw);
+        }
+
+        // "Prop" of the TargetType of the trigger that holds the setter, or "Type.Prop".
+        BindableProperty SetterProperty(XElement el, string raw)
+        {
+            var dot = raw.LastIndexOf('.');
+            var owner = dot > 0 ? ResolvePrefixed(el, raw[..dot])
+                : ResolvePrefixed(el, el.Ancestors().Select(a => a.Attribute("TargetType")?.Value).FirstOrDefault(t => t != null));
+            return owner == null ? null : BindableProperty.Find(owner, raw[(dot + 1)..]);
         }
 
         void SetValue(BindableObject b, BindableProperty bp, string raw, XElement el)
@@ -395,7 +420,10 @@ namespace Microsoft.Maui.Controls.Xaml
 
         // ---- markup extensions ----
 
-        void Bind(BindableObject target, BindableProperty bp, Markup m, XElement el)
+        void Bind(BindableObject target, BindableProperty bp, Markup m, XElement el) => WithBinding(m, el, binding => target.SetBinding(bp, binding));
+
+        // Gives the binding that {Binding} describes to use: at once, or once the tree is built when its source is an x:Reference.
+        void WithBinding(Markup m, XElement el, Action<Binding> use)
         {
             var binding = new Binding(m.Get("Path") ?? m.Positional ?? ".");
             if (m.Get("Mode") is { } mode) binding.Mode = Enum.Parse<BindingMode>(mode);
@@ -415,13 +443,13 @@ namespace Microsoft.Maui.Controls.Xaml
             }
             if (reference == null)
             {
-                target.SetBinding(bp, binding);
+                use(binding);
                 return;
             }
             deferred.Add(() =>
             {
                 binding.Source = ((INameScope)names).FindByName(reference);
-                if (binding.Source != null) target.SetBinding(bp, binding);
+                if (binding.Source != null) use(binding);
             });
         }
 
