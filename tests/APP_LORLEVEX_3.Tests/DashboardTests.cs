@@ -154,12 +154,14 @@ public class DashboardTests : IAsyncLifetime
         Assert.True(vm.GenericModalNotifica.ShowModal);
         Assert.Equal("È disponibile la bolletta di agosto 2025.", vm.GenericModalNotifica.TextMessage);
 
-        // Il banner passa il suo link (quello interno quando manca l'indirizzo, come scelgono i trigger del modello).
-        await vm.LinkBannerCommand.ExecuteAsync("https://www.example.com/offerte/luce-sicura");
-        Assert.Equal("https://www.example.com/offerte/luce-sicura", Assert.Single(Browser.Opened).AbsoluteUri);
-        await vm.LinkBannerCommand.ExecuteAsync("ServizioEmailAttivazionePage");
-        await MainThread.WaitForIdleAsync();
-        Assert.IsType<ServizioEmailAttivazionePage>(Shell.Current.CurrentPage);
+        // La freccia di un banner apre il suo indirizzo, o la sua pagina quando l'indirizzo manca (i trigger del modello).
+        ImageButton Freccia(string titolo) =>
+            Vista<ImageButton>(Vista<BannerDataTemplate>(pagina, x => ((Banner)x.BindingContext).Titolo == titolo));
+        await Tocca(Freccia("Passa a Luce Sicura"));
+        await Tocca(Freccia("Caldaia a rate"));
+        Assert.Equal(new[] { "https://www.example.com/offerte/luce-sicura", "https://www.example.com/offerte/caldaie" }, Browser.Opened.Select(x => x.AbsoluteUri));
+        await ApreEChiude<ServizioEmailAttivazionePage>(Freccia("Bolletta via email"));
+        await ApreEChiude<PelroraAttivazionePage>(Freccia("Consuma meglio con Enercoach"));
     }
 
     [Fact]

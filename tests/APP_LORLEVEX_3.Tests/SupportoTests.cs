@@ -120,6 +120,7 @@ public class SupportoTests : IAsyncLifetime
         Assert.Equal(fornitura.PodPdr, ticket.PODPDRID);
         Assert.Equal(salvato.Date, ticket.DataRichiesta);
         Assert.Equal(StatoTicket.Concluso, ticket.StatoTicketAsEnum);
+        Assert.NotNull(Vista<Label>(pagina, l => l.Text == "Evaso"));
         Assert.Equal("Reclamo", ticket.TipoTicketAsDescription);
         Assert.Equal("Bollette e pagamenti", ticket.Argomento);
         Assert.NotNull(Vista<Label>(pagina, l => l.Text == salvato.Message));

@@ -1,3 +1,5 @@
+using galneRix.Com.Models.DTO.MyGate;
+
 namespace APP_LORLEVEX_3.Models;
 
 /// <summary>
@@ -23,4 +25,20 @@ public class Banner
     public bool IsLilla { get; set; }
 
     public bool LogoVisibile { get; set; }
+
+    /// <summary>
+    /// Il banner di un'offerta del server; un link che manca è vuoto, come si aspettano i trigger del modello.
+    /// </summary>
+    public static Banner Da(AdvertisingBannerDTOOut banner) => new()
+    {
+        Titolo = banner.Title,
+        Testo = banner.Text,
+        SottoTesto = banner.SubText,
+        Link = banner.Link ?? "",
+        LinkInterno = banner.InternalLink ?? "",
+        Immagine = banner.Image,
+        ColoreTesto = banner.TextColor,
+        IsLilla = banner.IsLilac,
+        LogoVisibile = banner.ShowLogo
+    };
 }

@@ -291,9 +291,9 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
 
         var cards = new List<object>();
         var banners = banner.Result.Success ? banner.Result.Data.ToList() : new List<AdvertisingBannerDTOOut>();
-        cards.AddRange(banners.Where(x => x.Position != "BOTTOM").Select(DaBanner));
+        cards.AddRange(banners.Where(x => x.Position != "BOTTOM").Select(Banner.Da));
 
-        cards.Add(green.Result.Success ? DaGreenScore(green.Result.Data) : new GreenCard { DatiDisponibili = false });
+        cards.Add(green.Result.Success ? GreenDetailPageViewModel.CreaGreenCard(green.Result.Data) : new GreenCard { DatiDisponibili = false });
 
         if (notifiche.Result.Success && notifiche.Result.Data.Any())
             cards.AddRange(notifiche.Result.Data.Select(x => new Notifica { Titolo = x.Title, Testo = x.Text, DatiDisponibili = true }));
@@ -302,7 +302,7 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
 
         cards.AddRange(pelrora.Result);
 
-        bannerBottom = banners.Where(x => x.Position == "BOTTOM").Select(DaBanner).ToList();
+        bannerBottom = banners.Where(x => x.Position == "BOTTOM").Select(Banner.Da).ToList();
         TopCards = new ObservableRangeCollection<object>(cards);
         AggiornaWidgetPerFornitura();
         CaricamentoTopCardsVisibile = false;
@@ -370,32 +370,6 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
 
     private static StatoServizio DaStatoServizio(string stato) =>
         Enum.TryParse<StatoServizio>(stato, out var statoServizio) ? statoServizio : StatoServizio.NonAttivo;
-
-    private static Banner DaBanner(AdvertisingBannerDTOOut banner) => new()
-    {
-        Titolo = banner.Title,
-        Testo = banner.Text,
-        SottoTesto = banner.SubText,
-        Link = banner.Link,
-        LinkInterno = banner.InternalLink,
-        Immagine = banner.Image,
-        ColoreTesto = banner.TextColor,
-        IsLilla = banner.IsLilac,
-        LogoVisibile = banner.ShowLogo
-    };
-
-    private static GreenCard DaGreenScore(ContractGreenScoreInfoDTOOut green) => new()
-    {
-        Titolo = green.Title,
-        Testo = green.Text,
-        PunteggioGreenCard = green.Score,
-        FogliaUnoAccesa = green.Leaves >= 1,
-        FogliaDueAccesa = green.Leaves >= 2,
-        FogliaTreAccesa = green.Leaves >= 3,
-        FogliaQuattroAccesa = green.Leaves >= 4,
-        FogliaCinqueAccesa = green.Leaves >= 5,
-        DatiDisponibili = true
-    };
 
     #endregion
 

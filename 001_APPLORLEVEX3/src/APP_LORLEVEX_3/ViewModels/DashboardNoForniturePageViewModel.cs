@@ -54,18 +54,7 @@ public partial class DashboardNoForniturePageViewModel : BaseViewModel
 
         var risposta = await offerService.GetReservedAreaBannersByContractIdAsync();
         if (risposta.Success && risposta.Data.FirstOrDefault() is { } offerta)
-            Banner = new Banner
-            {
-                Titolo = offerta.Title,
-                Testo = offerta.Text,
-                SottoTesto = offerta.SubText,
-                Link = offerta.Link,
-                LinkInterno = offerta.InternalLink,
-                Immagine = offerta.Image,
-                ColoreTesto = offerta.TextColor,
-                IsLilla = offerta.IsLilac,
-                LogoVisibile = offerta.ShowLogo
-            };
+            Banner = Banner.Da(offerta);
     }
 
     /// <summary>

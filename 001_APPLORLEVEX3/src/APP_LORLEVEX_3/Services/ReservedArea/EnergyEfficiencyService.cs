@@ -104,6 +104,7 @@ public class EnergyEfficiencyService : ReservedAreaService
                 {
                     Titolo = "Consuma meglio con Enercoach",
                     Testo = "Attiva il servizio e scopri come risparmiare energia in casa",
+                    Link = "",
                     LinkInterno = "PelroraAttivazionePage",
                     ColoreTesto = "BLACK",
                     IsLilla = true,
