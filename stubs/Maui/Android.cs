@@ -1,6 +1,7 @@
 // Stand-in for the Android bindings the app's Android head names (Android.*, AndroidX.*, Xamarin.Android.Net),
 // written from the app's calls. Plain types: nothing of Android runs here. AndroidMessageHandler is an
-// HttpClientHandler, so the app's HTTP calls go out for real.
+// HttpClientHandler, so the app's HTTP calls go out for real; as over a phone's network, an answer to a call made
+// on the UI thread arrives after the work that thread is doing (it completes through the UI queue).
 namespace Android.Runtime
 {
     public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
@@ -123,5 +124,9 @@ namespace AndroidX.AppCompat.Widget
 
 namespace Xamarin.Android.Net
 {
-    public class AndroidMessageHandler : System.Net.Http.HttpClientHandler { }
+    public class AndroidMessageHandler : System.Net.Http.HttpClientHandler
+    {
+        protected override async Task<System.Net.Http.HttpResponseMessage> SendAsync(System.Net.Http.HttpRequestMessage request, CancellationToken cancellationToken)
+            => await base.SendAsync(request, cancellationToken).ConfigureAwait(ConfigureAwaitOptions.ContinueOnCapturedContext | ConfigureAwaitOptions.ForceYielding);
+    }
 }
