@@ -60,6 +60,7 @@ public static class MauiProgram
 		mauiAppBuilder.Services.AddTransient<ViewModels.ProfiloModificaFotoPageViewModel>();
 		mauiAppBuilder.Services.AddTransient<ViewModels.ProfiloModificaAnagraficaPageViewModel>();
 		mauiAppBuilder.Services.AddTransient<ViewModels.ProfiloModificaCredenzialiPageViewModel>();
+		mauiAppBuilder.Services.AddTransient<ViewModels.GenericModalViewModel>();
 
 		//Servizi Pages
 		mauiAppBuilder.Services.AddTransient<ViewModels.ElencoForniturePageViewModel>();

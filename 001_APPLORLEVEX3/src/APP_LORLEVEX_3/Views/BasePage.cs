@@ -18,6 +18,15 @@ public class BasePage: ContentPage
         
     }
 
+    public BasePage(BaseViewModel viewModel, GenericModalViewModel genericModalVM)
+    {
+        // Il viewmodel è il contesto della pagina; la modale generica la legge il GenericModal della pagina
+        BindingContext = viewModel;
+        GenericModalVM = genericModalVM;
+    }
+
+    public GenericModalViewModel GenericModalVM { get; }
+
     protected override void OnBindingContextChanged()
     {
         base.OnBindingContextChanged();

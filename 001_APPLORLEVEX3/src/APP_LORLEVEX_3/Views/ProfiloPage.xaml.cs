@@ -6,9 +6,9 @@ namespace APP_LORLEVEX_3.Views;
 
 public partial class ProfiloPage : BasePage
 {
-    public ProfiloPage(ProfiloPageViewModel viewModel)
+    public ProfiloPage(ProfiloPageViewModel viewModel, GenericModalViewModel genericModalVM)
+          : base(viewModel, genericModalVM) // Chiama il costruttore corretto di BasePage
     {
         InitializeComponent();
-        BindingContext = viewModel;
     }
 }
