@@ -296,7 +296,6 @@ public class DashboardTests : IAsyncLifetime
     public async Task La_pagina_del_POD_PDR_collega_la_fornitura_come_la_dashboard()
     {
         var cliente = server.Store.FindCustomer("C002");
-        cliente.ActiveUser = false;
         await AvvioApp.SalvaSessione(server, "C002");
         await AvvioApp.Avvia();
         await Shell.Current.GoToAsync("//LoginPage/PodPdrPage");

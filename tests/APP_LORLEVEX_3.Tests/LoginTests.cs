@@ -48,8 +48,8 @@ public class LoginTests : IAsyncLifetime
 
     [Theory]
     [InlineData("mario.rossi@example.com", "Password1!", typeof(DashboardForniturePage))]
-    [InlineData("giulia.bianchi@example.com", "Password2!", typeof(DashboardNoForniturePage))]
-    public async Task Login_con_biometria_gia_scelta_apre_la_dashboard_secondo_le_forniture(string email, string password, Type paginaAttesa)
+    [InlineData("giulia.bianchi@example.com", "Password2!", typeof(PodPdrPage))]
+    public async Task Login_con_biometria_gia_scelta_apre_la_dashboard_o_il_collegamento_di_una_fornitura(string email, string password, Type paginaAttesa)
     {
         await LocalStorage.Set("KEY_SECSTORAGE_IS_BIOMETRIA_EFFETTUATA", "false");
         var login = await ApriLogin();
@@ -230,6 +230,17 @@ public class LoginTests : IAsyncLifetime
 
         Assert.Equal("false", await LocalStorage.Get("KEY_SECSTORAGE_IS_BIOMETRIA_EFFETTUATA"));
         Assert.IsType<DashboardForniturePage>(Shell.Current.CurrentPage);
+    }
+
+    [Fact]
+    public async Task Senza_forniture_non_adesso_non_apre_la_dashboard_delle_forniture()
+    {
+        await Accedi(await ApriLogin(), "giulia.bianchi@example.com", "Password2!");
+        var biometrica = Assert.IsType<BiometricPage>(Shell.Current.CurrentPage);
+
+        await Tocca(Etichetta(biometrica, "Non adesso"));
+
+        Assert.IsType<PodPdrPage>(Shell.Current.CurrentPage);
     }
 
     [Theory]
