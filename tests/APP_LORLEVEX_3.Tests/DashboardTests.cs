@@ -179,6 +179,22 @@ public class DashboardTests : IAsyncLifetime
     }
 
     [Fact]
+    public async Task Attivato_l_SMS_la_card_dei_servizi_lo_mostra_attivo()
+    {
+        var (pagina, _) = await AvviaDashboard("C001");
+        var servizi = Vista<CardServizi>(pagina);
+        Assert.Equal(StatoServizio.NonAttivo, servizi.Servizio.StatoSmsAsEnum);
+
+        await Tocca(Vista<Border>(servizi, x => Contiene(x, "Notifiche SMS") && x.GestureRecognizers.Count > 0));
+        var sms = Assert.IsType<ServizioSmsAttivazionePage>(Shell.Current.CurrentPage);
+        await MainThread.InvokeOnMainThreadAsync(() => Vista<Entry>(sms.FindByName<View>("cellulareEntry")).Text = "3331234567");
+        await Tocca(sms.FindByName<Border>("AttivaButton"));
+
+        Assert.Same(pagina, Shell.Current.CurrentPage);
+        Assert.Equal(StatoServizio.Attivo, servizi.Servizio.StatoSmsAsEnum);
+    }
+
+    [Fact]
     public async Task I_widget_spenti_scompaiono_dalla_dashboard_solo_per_quell_utente()
     {
         // Un altro utente dello stesso telefono ha spento tutto.

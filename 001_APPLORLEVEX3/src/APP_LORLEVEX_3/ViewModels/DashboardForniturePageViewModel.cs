@@ -16,7 +16,7 @@ namespace APP_LORLEVEX_3.ViewModels;
 /// Dashboard del cliente con forniture: la fornitura predefinita e le card dei suoi dati (banner, punteggio green,
 /// notifiche, banner Pelrora, ultime bollette, consumi fatturati, servizi, prodotti), mostrate secondo i widget attivi.
 /// </summary>
-public partial class DashboardForniturePageViewModel : BaseViewModel
+public partial class DashboardForniturePageViewModel : BaseViewModel, IQueryAttributable
 {
     private static readonly CultureInfo Italiano = new("it-IT");
 
@@ -31,6 +31,7 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
     private List<Banner> bannerBottom = new();
     private bool widgetProdottiAttivo = true;
     private bool widgetBannerAttivo = true;
+    private bool ricarica;
 
     public DashboardForniturePageViewModel()
     {
@@ -143,9 +144,16 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
 
     #endregion
 
+    public void ApplyQueryAttributes(IDictionary<string, object> query)
+    {
+        if (query.TryGetValue("ricarica", out var valore) && bool.TryParse(valore?.ToString(), out var richiesta))
+            ricarica = richiesta;
+    }
+
     /// <summary>
-    /// Alla prima comparsa carica forniture e card; alle successive rilegge i widget e, se nel frattempo è stata
-    /// scelta un'altra fornitura predefinita, ricarica le card per quella.
+    /// Alla prima comparsa carica forniture e card; alle successive rilegge i widget, ricarica i servizi al ritorno
+    /// da una loro modifica (parametro "ricarica") e, se nel frattempo è stata scelta un'altra fornitura
+    /// predefinita, ricarica le card per quella.
     /// </summary>
     public override async Task Inizializza()
     {
@@ -156,6 +164,12 @@ public partial class DashboardForniturePageViewModel : BaseViewModel
             inizializzato = true;
             await CaricaForniture();
             return;
+        }
+
+        if (ricarica)
+        {
+            ricarica = false;
+            await CaricaServizi();
         }
 
         var idFornituraDefault = await FornitureHelper.GetFornituraIDPerUtenteLoggato();

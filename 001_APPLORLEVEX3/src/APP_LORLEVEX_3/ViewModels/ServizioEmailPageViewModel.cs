@@ -64,7 +64,7 @@ public partial class ServizioEmailPageViewModel : BaseFornituraViewModel
             }
 
             var modificato = bool.TryParse(modifica?.ToString(), out var valore) && valore;
-            await TornaConEsito("..", modificato ? "Servizio modificato" : "Servizio attivato",
+            await TornaConEsito("..?ricarica=true", modificato ? "Servizio modificato" : "Servizio attivato",
                 $"Riceverai le bollette all'indirizzo {Email}.");
         }
         finally

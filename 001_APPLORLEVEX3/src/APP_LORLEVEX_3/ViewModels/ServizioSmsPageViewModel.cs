@@ -92,7 +92,7 @@ public partial class ServizioSmsPageViewModel : BaseFornituraViewModel
             }
 
             var modificato = bool.TryParse(modifica?.ToString(), out var valore) && valore;
-            await TornaConEsito("..", modificato ? "Servizio modificato" : "Servizio attivato",
+            await TornaConEsito("..?ricarica=true", modificato ? "Servizio modificato" : "Servizio attivato",
                 $"Riceverai le notifiche SMS al numero {PrefixeSelected.Value} {Cellulare}.");
         }
         finally
