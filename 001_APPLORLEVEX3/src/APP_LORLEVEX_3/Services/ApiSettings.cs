@@ -1,8 +1,8 @@
 namespace APP_LORLEVEX_3.Services;
 
 /// <summary>
-/// Where the supplier's reserved-area API stands. The setting LORLEVEX_API_URL (an environment variable)
-/// points the app at another address, e.g. the API stand-in on this machine.
+/// Indirizzo dell'API dell'area riservata del fornitore. L'impostazione LORLEVEX_API_URL (una variabile d'ambiente)
+/// punta l'app a un altro indirizzo, ad esempio il sostituto dell'API su questa macchina.
 /// </summary>
 public static class ApiSettings
 {

@@ -4,7 +4,7 @@ using galneRix.Com.Models.DTO.ERP;
 namespace APP_LORLEVEX_3.Services.ReservedArea;
 
 /// <summary>
-/// Client of the customer care's hours and phone numbers (the customer-care part of IShopService).
+/// Orari e numeri di telefono del servizio clienti (la parte del servizio clienti di IShopService).
 /// </summary>
 public class CustomerCareService : ReservedAreaService
 {

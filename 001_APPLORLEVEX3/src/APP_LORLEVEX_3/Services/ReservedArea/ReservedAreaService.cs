@@ -8,8 +8,8 @@ using Newtonsoft.Json;
 namespace APP_LORLEVEX_3.Services.ReservedArea;
 
 /// <summary>
-/// Base of the services that call the reserved-area API: sends the stored token with each call and,
-/// when the server refuses it, gets a new one with the stored refresh token and calls again once.
+/// Base dei servizi che chiamano l'API dell'area riservata: invia a ogni chiamata il token salvato e,
+/// se il server lo rifiuta, ne ottiene uno nuovo con il refresh token salvato e ripete la chiamata una volta.
 /// </summary>
 public abstract class ReservedAreaService
 {

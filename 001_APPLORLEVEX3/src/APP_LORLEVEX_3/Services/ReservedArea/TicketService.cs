@@ -7,7 +7,7 @@ using galneRix.Com.Models.DTO.ReservedArea.Notifications;
 namespace APP_LORLEVEX_3.Services.ReservedArea;
 
 /// <summary>
-/// Client of the reserved area's tickets and FAQs (ITicketService).
+/// Ticket e FAQ dell'area riservata (ITicketService).
 /// </summary>
 public class TicketService : ReservedAreaService
 {
@@ -19,7 +19,7 @@ public class TicketService : ReservedAreaService
 
     public Task<ResponseDTOOut<List<SelectOptionResponseDTOOut>>> GetRequestTypeAsync() => Get<List<SelectOptionResponseDTOOut>>("support/request-types");
 
-    /// <summary>The FAQs visible in the app, <paramref name="limit"/> of them (0: all).</summary>
+    /// <summary>Le FAQ visibili nell'app, <paramref name="limit"/> al massimo (0: tutte).</summary>
     public Task<ResponseDTOOut<List<FaqDTOOut>>> GetReservedAreaFaqsAsync(int limit) =>
         Get<List<FaqDTOOut>>($"support/faqs?visibleInApp=true&visibleInWeb=false&limit={limit}&page=0");
 }
