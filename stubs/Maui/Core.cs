@@ -79,13 +79,8 @@ namespace Microsoft.Maui
         readonly string name;
         Keyboard(string name) => this.name = name;
         public static Keyboard Default { get; } = new("Default");
-        public static Keyboard Plain { get; } = new("Plain");
-        public static Keyboard Chat { get; } = new("Chat");
         public static Keyboard Email { get; } = new("Email");
         public static Keyboard Numeric { get; } = new("Numeric");
-        public static Keyboard Telephone { get; } = new("Telephone");
-        public static Keyboard Text { get; } = new("Text");
-        public static Keyboard Url { get; } = new("Url");
         public override string ToString() => name;
     }
 
@@ -94,11 +89,7 @@ namespace Microsoft.Maui
         readonly Func<double, double> f;
         public Easing(Func<double, double> easingFunc) => f = easingFunc;
         public double Ease(double v) => f(v);
-        public static readonly Easing Linear = new(x => x);
-        public static readonly Easing CubicIn = new(x => x * x * x);
-        public static readonly Easing CubicOut = new(x => Math.Pow(x - 1, 3) + 1);
         public static readonly Easing CubicInOut = new(x => x < 0.5 ? 4 * x * x * x : Math.Pow(2 * x - 2, 3) / 2 + 1);
-        public static readonly Easing SinInOut = new(x => -Math.Cos(Math.PI * x) / 2 + 0.5);
     }
 }
 

@@ -9,9 +9,9 @@
 //
 // WaitForIdleAsync runs the queue on the calling thread until the queue is empty and no async void handler
 // started in the context is still running (HTTP calls it awaits complete on their own threads and queue their
-// continuation). MainThread.BeginInvokeOnMainThread and Dispatcher.Dispatch queue the action when called on the
-// UI context and run it at once from any other thread. An exception thrown in an async void handler would crash
-// the app on a phone; here it is recorded and rethrown by WaitForIdleAsync to the test that waits.
+// continuation). MainThread.BeginInvokeOnMainThread queues the action when called on the UI context and runs it
+// at once from any other thread. An exception thrown in an async void handler would crash the app on a phone;
+// here it is recorded and rethrown by WaitForIdleAsync to the test that waits.
 // Timers (Device.StartTimer) are not run: the app uses them only to animate.
 using System.Runtime.ExceptionServices;
 
@@ -99,46 +99,14 @@ namespace Microsoft.Maui.Dispatching
         }
     }
 
-    public interface IDispatcher
-    {
-        bool IsDispatchRequired { get; }
-        bool Dispatch(Action action);
-        bool DispatchDelayed(TimeSpan delay, Action action);
-    }
+    // The dispatcher every bindable object names (BindableObject.Dispatcher).
+    public interface IDispatcher { }
 
     public sealed class Dispatcher : IDispatcher
     {
         static readonly Dispatcher Ui = new();
 
         public static IDispatcher GetForCurrentThread() => Ui;
-
-        public bool IsDispatchRequired => !UiContext.IsCurrent;
-
-        public bool Dispatch(Action action)
-        {
-            ApplicationModel.MainThread.BeginInvokeOnMainThread(action);
-            return true;
-        }
-
-        public bool DispatchDelayed(TimeSpan delay, Action action)
-        {
-            UiContext.Instance.OperationStarted();
-            Task.Delay(delay).ContinueWith(_ => UiContext.Instance.Post(__ =>
-            {
-                try { action(); }
-                finally { UiContext.Instance.OperationCompleted(); }
-            }, null));
-            return true;
-        }
-    }
-
-    public static class DispatcherExtensions
-    {
-        public static Task DispatchAsync(this IDispatcher dispatcher, Action action)
-            => ApplicationModel.MainThread.InvokeOnMainThreadAsync(action);
-
-        public static Task DispatchAsync(this IDispatcher dispatcher, Func<Task> func)
-            => ApplicationModel.MainThread.InvokeOnMainThreadAsync(func);
     }
 }
 

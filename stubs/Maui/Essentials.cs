@@ -126,19 +126,6 @@ namespace Microsoft.Maui.Storage
         }
     }
 
-    public static class FileSystem
-    {
-        public static string AppDataDirectory => Dir("files");
-        public static string CacheDirectory => Dir("cache");
-
-        static string Dir(string name)
-        {
-            var d = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "maui-device", name);
-            Directory.CreateDirectory(d);
-            return d;
-        }
-    }
-
     public class FileBase
     {
         public FileBase(string fullPath)
@@ -202,7 +189,6 @@ namespace Microsoft.Maui.Media
     {
         bool IsCaptureSupported { get; }
         Task<FileResult> PickPhotoAsync(MediaPickerOptions options = null);
-        Task<FileResult> CapturePhotoAsync(MediaPickerOptions options = null);
     }
 
     public static class MediaPicker
@@ -211,13 +197,11 @@ namespace Microsoft.Maui.Media
         public static FileResult Answer { get; set; }
         public static IMediaPicker Default { get; } = new Picker();
         public static Task<FileResult> PickPhotoAsync(MediaPickerOptions options = null) => Default.PickPhotoAsync(options);
-        public static Task<FileResult> CapturePhotoAsync(MediaPickerOptions options = null) => Default.CapturePhotoAsync(options);
 
         sealed class Picker : IMediaPicker
         {
             public bool IsCaptureSupported => true;
             public Task<FileResult> PickPhotoAsync(MediaPickerOptions options = null) => Task.FromResult(Answer);
-            public Task<FileResult> CapturePhotoAsync(MediaPickerOptions options = null) => Task.FromResult(Answer);
         }
     }
 }
@@ -230,18 +214,12 @@ namespace Microsoft.Maui.Devices
         DevicePlatform(string name) => this.name = name;
         public static DevicePlatform Android { get; } = new("Android");
         public static DevicePlatform iOS { get; } = new("iOS");
-        public static DevicePlatform MacCatalyst { get; } = new("MacCatalyst");
-        public static DevicePlatform WinUI { get; } = new("WinUI");
-        public static DevicePlatform Unknown { get; } = new("Unknown");
         public bool Equals(DevicePlatform other) => name == other.name;
         public override bool Equals(object obj) => obj is DevicePlatform p && Equals(p);
         public override int GetHashCode() => name?.GetHashCode() ?? 0;
-        public override string ToString() => name;
         public static bool operator ==(DevicePlatform a, DevicePlatform b) => a.Equals(b);
         public static bool operator !=(DevicePlatform a, DevicePlatform b) => !a.Equals(b);
     }
-
-    public enum DeviceType { Unknown, Physical, Virtual }
 
     public static class DeviceInfo
     {
@@ -249,9 +227,7 @@ namespace Microsoft.Maui.Devices
         public static Version Version => new(14, 0);
         public static string VersionString => "14";
         public static string Model => "Phone";
-        public static string Manufacturer => "Generic";
         public static string Name => "Phone";
-        public static DeviceType DeviceType => DeviceType.Virtual;
     }
 
     public enum DisplayOrientation { Unknown, Portrait, Landscape }
@@ -552,122 +528,9 @@ namespace Microsoft.Maui.Authentication
 
 namespace Microsoft.Maui.ApplicationModel
 {
-    public static class AppInfo
-    {
-        public static string Name => "APP_LORLEVEX_3";
-        public static string PackageName => "it.lorlevex.app";
-        public static string VersionString => VersionTracking.CurrentVersion;
-        public static string BuildString => VersionTracking.CurrentBuild;
-    }
-
     // The Android side of the app: its context.
     public static class Platform
     {
         public static Android.Content.Context AppContext { get; } = new();
-    }
-
-    public enum PermissionStatus { Unknown, Denied, Disabled, Granted, Restricted, Limited }
-
-    // The phone's user has granted every permission the app asks for.
-    public static class Permissions
-    {
-        public abstract class BasePermission { }
-        public class LocationWhenInUse : BasePermission { }
-        public class LocationAlways : BasePermission { }
-        public class Camera : BasePermission { }
-        public class Photos : BasePermission { }
-        public class StorageRead : BasePermission { }
-        public class StorageWrite : BasePermission { }
-        public class PostNotifications : BasePermission { }
-
-        public static Task<PermissionStatus> CheckStatusAsync<TPermission>() where TPermission : BasePermission => Task.FromResult(PermissionStatus.Granted);
-        public static Task<PermissionStatus> RequestAsync<TPermission>() where TPermission : BasePermission => Task.FromResult(PermissionStatus.Granted);
-    }
-}
-
-namespace Microsoft.Maui.ApplicationModel.Communication
-{
-    // Calls and e-mails are recorded in Launcher.Opened as tel: and mailto: addresses.
-    public interface IPhoneDialer
-    {
-        bool IsSupported { get; }
-        void Open(string number);
-    }
-
-    public static class PhoneDialer
-    {
-        public static IPhoneDialer Default { get; } = new Dialer();
-        public static void Open(string number) => Default.Open(number);
-
-        sealed class Dialer : IPhoneDialer
-        {
-            public bool IsSupported => true;
-            public void Open(string number) => Launcher.Opened.Add("tel:" + number);
-        }
-    }
-
-    public class EmailMessage
-    {
-        public EmailMessage() { }
-        public EmailMessage(string subject, string body, params string[] to)
-        {
-            Subject = subject;
-            Body = body;
-            To = to.ToList();
-        }
-        public string Subject { get; set; }
-        public string Body { get; set; }
-        public List<string> To { get; set; } = new();
-    }
-
-    public interface IEmail
-    {
-        bool IsComposeSupported { get; }
-        Task ComposeAsync(EmailMessage message);
-    }
-
-    public static class Email
-    {
-        public static IEmail Default { get; } = new Mail();
-        public static Task ComposeAsync(EmailMessage message) => Default.ComposeAsync(message);
-
-        sealed class Mail : IEmail
-        {
-            public bool IsComposeSupported => true;
-            public Task ComposeAsync(EmailMessage message)
-            {
-                Launcher.Opened.Add($"mailto:{string.Join(",", message.To)}?subject={Uri.EscapeDataString(message.Subject ?? "")}");
-                return Task.CompletedTask;
-            }
-        }
-    }
-}
-
-namespace Microsoft.Maui.ApplicationModel.DataTransfer
-{
-    public interface IClipboard
-    {
-        bool HasText { get; }
-        Task SetTextAsync(string text);
-        Task<string> GetTextAsync();
-    }
-
-    public static class Clipboard
-    {
-        public static IClipboard Default { get; } = new Board();
-        public static Task SetTextAsync(string text) => Default.SetTextAsync(text);
-        public static Task<string> GetTextAsync() => Default.GetTextAsync();
-
-        sealed class Board : IClipboard
-        {
-            string text;
-            public bool HasText => !string.IsNullOrEmpty(text);
-            public Task SetTextAsync(string value)
-            {
-                text = value;
-                return Task.CompletedTask;
-            }
-            public Task<string> GetTextAsync() => Task.FromResult(text);
-        }
     }
 }

@@ -163,8 +163,6 @@ namespace Microsoft.Maui.Handlers
     {
         public Dictionary<string, Action<TViewHandler, TVirtualView>> Mappings { get; } = new();
         public void AppendToMapping(string key, Action<TViewHandler, TVirtualView> method) => Mappings[key] = method;
-        public void ModifyMapping(string key, Action<TViewHandler, TVirtualView, Action<TViewHandler, TVirtualView>> method)
-            => Mappings[key] = (h, v) => method(h, v, null);
     }
 
     public interface IEntryHandler

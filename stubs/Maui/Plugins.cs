@@ -1,7 +1,7 @@
 // Stand-in for the app's plug-in packages: Plugin.Fingerprint, Plugin.LocalNotification, Microsoft.AppCenter
 // (Analytics, Crashes) and PureWeen.Maui.FixesAndWorkarounds, written from the app's calls. No sensor, service or
 // notification is reached: the fingerprint reader answers "not available" unless a test sets
-// CrossFingerprint.Status; notifications and AppCenter record what they were given.
+// CrossFingerprint.Status; AppCenter records what it was given.
 using Microsoft.Maui.Hosting;
 using Plugin.Fingerprint.Abstractions;
 
@@ -65,50 +65,6 @@ namespace Plugin.Fingerprint
 
 namespace Plugin.LocalNotification
 {
-    public class NotificationRequestSchedule
-    {
-        public DateTime? NotifyTime { get; set; }
-    }
-
-    public class NotificationRequest
-    {
-        public int NotificationId { get; set; }
-        public string Title { get; set; }
-        public string Subtitle { get; set; }
-        public string Description { get; set; }
-        public string ReturningData { get; set; }
-        public NotificationRequestSchedule Schedule { get; set; } = new();
-    }
-
-    public interface INotificationService
-    {
-        Task<bool> Show(NotificationRequest request);
-        Task<bool> AreNotificationsEnabled();
-        Task<bool> RequestNotificationPermission();
-        bool Cancel(params int[] notificationIdList);
-    }
-
-    public static class LocalNotificationCenter
-    {
-        // Test hook: every notification the app asked to show.
-        public static List<NotificationRequest> Shown { get; } = new();
-
-        public static INotificationService Current { get; } = new Service();
-
-        sealed class Service : INotificationService
-        {
-            public Task<bool> Show(NotificationRequest request)
-            {
-                Shown.Add(request);
-                return Task.FromResult(true);
-            }
-
-            public Task<bool> AreNotificationsEnabled() => Task.FromResult(true);
-            public Task<bool> RequestNotificationPermission() => Task.FromResult(true);
-            public bool Cancel(params int[] notificationIdList) => Shown.RemoveAll(r => notificationIdList.Contains(r.NotificationId)) > 0;
-        }
-    }
-
     public static class MauiAppBuilderExtensions
     {
         public static MauiAppBuilder UseLocalNotification(this MauiAppBuilder builder) => builder.Record(nameof(UseLocalNotification));
@@ -117,24 +73,18 @@ namespace Plugin.LocalNotification
 
 namespace Microsoft.AppCenter
 {
-    // Test hooks: the user id and what was started.
+    // Test hook: the user id.
     public static class AppCenter
     {
         public static string UserId { get; private set; }
-        public static string AppSecret { get; private set; }
         public static void SetUserId(string userId) => UserId = userId;
-        public static void Start(string appSecret, params Type[] services) => AppSecret = appSecret;
     }
 }
 
 namespace Microsoft.AppCenter.Analytics
 {
-    public static class Analytics
-    {
-        // Test hook: every event tracked, with its properties.
-        public static List<(string Name, IDictionary<string, string> Properties)> Events { get; } = new();
-        public static void TrackEvent(string name, IDictionary<string, string> properties = null) => Events.Add((name, properties));
-    }
+    // The app imports this namespace; it calls none of its members.
+    public static class Analytics { }
 }
 
 namespace Microsoft.AppCenter.Crashes

@@ -1,7 +1,6 @@
 namespace APP_LORLEVEX_3.Views;
 using APP_LORLEVEX_3.Models; 
 using APP_LORLEVEX_3.ViewModels;
-using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Behaviors;
 using CommunityToolkit.Maui.Converters;
 using System.Diagnostics;

@@ -1,5 +1,4 @@
 using APP_LORLEVEX_3.ViewModels;
-using CommunityToolkit.Maui.Alerts;
 
 namespace APP_LORLEVEX_3.Views
 {

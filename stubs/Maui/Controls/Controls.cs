@@ -95,16 +95,9 @@ namespace Microsoft.Maui.Controls
         public object CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
 
         public event EventHandler Clicked;
-        public event EventHandler Pressed;
-        public event EventHandler Released;
 
         // A touch on the button: nothing when it or a parent is hidden or disabled.
-        public void SendClicked() => Touch.Click(this, () =>
-        {
-            Pressed?.Invoke(this, EventArgs.Empty);
-            Released?.Invoke(this, EventArgs.Empty);
-            Clicked?.Invoke(this, EventArgs.Empty);
-        }, Command, CommandParameter);
+        public void SendClicked() => Touch.Click(this, () => Clicked?.Invoke(this, EventArgs.Empty), Command, CommandParameter);
     }
 
     public class ImageButton : View
@@ -348,24 +341,6 @@ namespace Microsoft.Maui.Controls
         public event EventHandler<ToggledEventArgs> Toggled;
     }
 
-    public class CheckedChangedEventArgs : EventArgs
-    {
-        public CheckedChangedEventArgs(bool value) => Value = value;
-        public bool Value { get; }
-    }
-
-    public class CheckBox : View
-    {
-        public static readonly BindableProperty IsCheckedProperty = BP.Of<CheckBox, bool>(nameof(IsChecked), false, BindingMode.TwoWay,
-            (b, o, n) => Touch.Raise(() => ((CheckBox)b).CheckedChanged?.Invoke(b, new CheckedChangedEventArgs((bool)n))));
-        public static readonly BindableProperty ColorProperty = BP.Of<CheckBox, Color>(nameof(Color));
-
-        public bool IsChecked { get => (bool)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
-        public Color Color { get => (Color)GetValue(ColorProperty); set => SetValue(ColorProperty, value); }
-
-        public event EventHandler<CheckedChangedEventArgs> CheckedChanged;
-    }
-
     public class BoxView : View
     {
         public static readonly BindableProperty ColorProperty = BP.Of<BoxView, Color>(nameof(Color));
@@ -380,14 +355,6 @@ namespace Microsoft.Maui.Controls
         public static readonly BindableProperty ProgressColorProperty = BP.Of<ProgressBar, Color>(nameof(ProgressColor));
         public double Progress { get => (double)GetValue(ProgressProperty); set => SetValue(ProgressProperty, value); }
         public Color ProgressColor { get => (Color)GetValue(ProgressColorProperty); set => SetValue(ProgressColorProperty, value); }
-    }
-
-    public class ActivityIndicator : View
-    {
-        public static readonly BindableProperty IsRunningProperty = BP.Of<ActivityIndicator, bool>(nameof(IsRunning));
-        public static readonly BindableProperty ColorProperty = BP.Of<ActivityIndicator, Color>(nameof(Color));
-        public bool IsRunning { get => (bool)GetValue(IsRunningProperty); set => SetValue(IsRunningProperty, value); }
-        public Color Color { get => (Color)GetValue(ColorProperty); set => SetValue(ColorProperty, value); }
     }
 
     [ContentProperty(nameof(Content))]
@@ -432,9 +399,6 @@ namespace Microsoft.Maui.Controls
         public ScrollBarVisibility HorizontalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(HorizontalScrollBarVisibilityProperty); set => SetValue(HorizontalScrollBarVisibilityProperty, value); }
         public ScrollBarVisibility VerticalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(VerticalScrollBarVisibilityProperty); set => SetValue(VerticalScrollBarVisibilityProperty, value); }
         public bool IsClippedToBounds { get => (bool)GetValue(IsClippedToBoundsProperty); set => SetValue(IsClippedToBoundsProperty, value); }
-
-        public Task ScrollToAsync(double x, double y, bool animated) => Task.CompletedTask;
-        public Task ScrollToAsync(Element element, ScrollToPosition position, bool animated) => Task.CompletedTask;
     }
 
     public enum ScrollToPosition { MakeVisible, Start, Center, End }
@@ -543,12 +507,6 @@ namespace Microsoft.Maui.Controls
         public string Url { get; set; }
     }
 
-    public class HtmlWebViewSource : WebViewSource
-    {
-        public string Html { get; set; }
-        public string BaseUrl { get; set; }
-    }
-
     public class WebNavigationEventArgs : EventArgs
     {
         protected WebNavigationEventArgs(WebNavigationEvent navigationEvent, WebViewSource source, string url)
@@ -600,9 +558,6 @@ namespace Microsoft.Maui.Controls
             });
             return !cancelled;
         }
-
-        public void Reload() { }
-        public void GoBack() { }
     }
 }
 

@@ -1,7 +1,6 @@
 // Stand-in for Microsoft.Maui.Controls (.NET MAUI): Application and pages, written from the app's calls.
 // Appearing/disappearing are raised by the Shell as it navigates, or by a test with SendAppearing();
-// DisplayAlert/DisplayActionSheet answer what a test set in Page.AlertAnswer / Page.ActionSheetAnswer and
-// record what they showed in Page.Alerts.
+// DisplayAlert records what it showed in Page.Alerts.
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Dispatching;
 
@@ -95,31 +94,13 @@ namespace Microsoft.Maui.Controls
             return handled;
         }
 
-        // Test hooks: the answer of the next alerts (true = accept) and action sheets (null = cancel), and
-        // every alert and action sheet shown, as "title: message".
-        public static bool AlertAnswer { get; set; } = true;
-        public static string ActionSheetAnswer { get; set; }
+        // Test hook: every alert shown, as "title: message".
         public static List<string> Alerts { get; } = new();
 
         public Task DisplayAlert(string title, string message, string cancel)
         {
             Alerts.Add($"{title}: {message}");
             return Task.CompletedTask;
-        }
-
-        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel)
-        {
-            Alerts.Add($"{title}: {message}");
-            return Task.FromResult(AlertAnswer);
-        }
-
-        public Task DisplayAlertAsync(string title, string message, string cancel) => DisplayAlert(title, message, cancel);
-        public Task<bool> DisplayAlertAsync(string title, string message, string accept, string cancel) => DisplayAlert(title, message, accept, cancel);
-
-        public Task<string> DisplayActionSheet(string title, string cancel, string destruction, params string[] buttons)
-        {
-            Alerts.Add($"{title}: {string.Join(", ", buttons)}");
-            return Task.FromResult(ActionSheetAnswer ?? cancel);
         }
     }
 

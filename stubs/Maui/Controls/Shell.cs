@@ -6,8 +6,8 @@
 // "?a=b" query strings and a parameter dictionary, applied to the destination page and its BindingContext through
 // [QueryProperty] and IQueryAttributable. Pages are made through the app's service provider, as MAUI does; a
 // ShellContent keeps its page in the non-public ContentCache property until that is cleared (the page shown stays
-// shown until the shell selects its content again). Navigating raises
-// OnNavigating (cancellable), disappearing of the page left, appearing of the page shown, then OnNavigated.
+// shown until the shell selects its content again). Navigating raises disappearing of the page left, appearing
+// of the page shown, then OnNavigated.
 // A navigation asked while another is running is queued on the UI context and runs after it.
 //
 // Start and wait (see Dispatching.cs):
@@ -32,28 +32,6 @@ namespace Microsoft.Maui.Controls
         public override string ToString() => Location.OriginalString;
         public static implicit operator ShellNavigationState(string location) => new(location);
         public static implicit operator ShellNavigationState(Uri uri) => new(uri.OriginalString);
-    }
-
-    public class ShellNavigatingEventArgs : EventArgs
-    {
-        public ShellNavigatingEventArgs(ShellNavigationState current, ShellNavigationState target, ShellNavigationSource source, bool canCancel)
-        {
-            Current = current;
-            Target = target;
-            Source = source;
-            CanCancel = canCancel;
-        }
-        public ShellNavigationState Current { get; }
-        public ShellNavigationState Target { get; }
-        public ShellNavigationSource Source { get; }
-        public bool CanCancel { get; }
-        public bool Cancelled { get; private set; }
-        public bool Cancel()
-        {
-            if (!CanCancel) return false;
-            Cancelled = true;
-            return true;
-        }
     }
 
     public class ShellNavigatedEventArgs : EventArgs
@@ -119,8 +97,6 @@ namespace Microsoft.Maui.Controls
     }
 
     public class TabBar : ShellItem { }
-
-    public class FlyoutItem : ShellItem { }
 
     [ContentProperty(nameof(Items))]
     public class ShellSection : BaseShellItem
@@ -205,10 +181,8 @@ namespace Microsoft.Maui.Controls
             }
         }
 
-        public event EventHandler<ShellNavigatingEventArgs> Navigating;
         public event EventHandler<ShellNavigatedEventArgs> Navigated;
 
-        protected virtual void OnNavigating(ShellNavigatingEventArgs args) { }
         protected virtual void OnNavigated(ShellNavigatedEventArgs args) { }
 
         public static bool GetNavBarIsVisible(BindableObject obj) => (bool)obj.GetValue(NavBarIsVisibleProperty);
@@ -300,11 +274,6 @@ namespace Microsoft.Maui.Controls
             var absolute = path.StartsWith("//");
             var segments = path.Trim('/').Split('/', StringSplitOptions.RemoveEmptyEntries);
             var source = absolute ? ShellNavigationSource.ShellItemChanged : segments.FirstOrDefault() == ".." ? ShellNavigationSource.Pop : ShellNavigationSource.Push;
-            var target = new ShellNavigationState(location);
-            var navigatingArgs = new ShellNavigatingEventArgs(currentState, target, source, true);
-            OnNavigating(navigatingArgs);
-            Navigating?.Invoke(this, navigatingArgs);
-            if (navigatingArgs.Cancelled) return;
 
             navigating = true;
             var left = CurrentPage;

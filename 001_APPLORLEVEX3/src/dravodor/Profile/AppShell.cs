@@ -1,6 +1,5 @@
 using APP_LORLEVEX_3.Helpers;
 
-using CommunityToolkit.Maui.Alerts;
 
 using System.Linq.Expressions;
 using System.Reflection;

@@ -1,7 +1,6 @@
 using APP_LORLEVEX_3.Helpers;
 using APP_LORLEVEX_3.Models;
 using APP_LORLEVEX_3.ViewModels;
-using CommunityToolkit.Maui.Alerts;
 
 namespace APP_LORLEVEX_3.Views;
 public partial class AppuntamentoStep2Page : BasePage
