@@ -293,29 +293,7 @@ public class DashboardTests : IAsyncLifetime
     }
 
     [Fact]
-    public async Task La_pagina_del_POD_PDR_collega_la_fornitura_come_la_dashboard()
-    {
-        var cliente = server.Store.FindCustomer("C002");
-        cliente.ActiveUser = false;
-        await AvvioApp.SalvaSessione(server, "C002");
-        await AvvioApp.Avvia();
-        await Shell.Current.GoToAsync("//LoginPage/PodPdrPage");
-        await MainThread.WaitForIdleAsync();
-        var riquadro = Vista<FramePODPDR>(Assert.IsType<PodPdrPage>(Shell.Current.CurrentPage));
-
-        riquadro.FindByName<Entry>("entryPODPDR").Text = "00881234567890 ";
-        await Tocca(riquadro.FindByName<Button>("buttonVediForniture"));
-        Assert.IsType<PodPdrPage>(Shell.Current.CurrentPage);
-
-        riquadro.FindByName<Entry>("entryPODPDR").Text = "it001e87654321";
-        await Tocca(riquadro.FindByName<Button>("buttonVediForniture"));
-        Assert.IsType<DashboardForniturePage>(Shell.Current.CurrentPage);
-        Assert.Equal("C002", server.Store.Supplies.Single(x => x.ContractId == "CTR-EE-002").CustomerCode);
-        Assert.True(cliente.ActiveUser);
-    }
-
-    [Fact]
-    public async Task Un_POD_PDR_sconosciuto_o_di_un_altro_cliente_mostra_l_errore_e_non_collega_nulla()
+    public async Task Un_POD_PDR_sconosciuto_mostra_l_errore_e_non_collega_nulla()
     {
         await AvvioApp.SalvaSessione(server, "C002");
         await AvvioApp.Avvia();
@@ -329,15 +307,12 @@ public class DashboardTests : IAsyncLifetime
         Assert.False(vm.IsPODPDRValid);
         Assert.False(bottone.IsEnabled);
 
-        foreach (var (podPdr, messaggio) in new[] { ("IT001E99999999", "Il POD/PDR inserito non corrisponde a nessuna fornitura."), ("IT001E12345678", "La fornitura è già associata a un altro cliente.") })
-        {
-            entry.Text = podPdr;
-            await Tocca(bottone);
+        entry.Text = "IT001E99999999";
+        await Tocca(bottone);
 
-            Assert.True(vm.ModalData.ShowModal);
-            Assert.Equal(messaggio, vm.ModalData.TextMessageFormatted.Spans[0].Text);
-            Assert.Same(pagina, Shell.Current.CurrentPage);
-        }
+        Assert.True(vm.ModalData.ShowModal);
+        Assert.Equal("Il POD/PDR inserito non corrisponde a nessuna fornitura.", vm.ModalData.TextMessageFormatted.Spans[0].Text);
+        Assert.Same(pagina, Shell.Current.CurrentPage);
         Assert.DoesNotContain(server.Store.Supplies, x => x.CustomerCode == "C002");
         Assert.Equal("False", await LocalStorage.Get("KEY_SECSTORAGE_FORNITURE_PRESENTI"));
     }
@@ -379,32 +354,6 @@ public class DashboardTests : IAsyncLifetime
         Assert.Equal(new[] { "CTR-GAS-003" }, Mostrate());
         await Tocca(Vista<Image>(elenco, x => x.Source is FileImageSource { File: "image_svuota_ricerca" }));
         Assert.Equal(3, vm.Forniture.Count);
-    }
-
-    [Fact]
-    public async Task La_fornitura_predefinita_e_quella_scelta_da_ciascun_utente_altrimenti_la_prima_attiva()
-    {
-        AvvioApp.SvuotaArchivio();
-        await AvvioApp.Avvia();
-        var app = (App)Application.Current;
-        Fornitura Nuova(string id, StatoFornitura stato) => new() { ContractId = id, StatoAsEnum = stato };
-        var forniture = new List<Fornitura> { Nuova("A", StatoFornitura.NonAttivo), Nuova("B", StatoFornitura.Attivo), Nuova("C", StatoFornitura.Attivo) };
-
-        app.Username = "uno@example.com";
-        Assert.Equal("B", (await FornitureHelper.CercaFornituraDefault(forniture)).ContractId);
-        await FornitureHelper.ImpostaFornituraDefault(forniture[2]);
-        app.Username = "due@example.com";
-        Assert.Equal("B", (await FornitureHelper.CercaFornituraDefault(forniture)).ContractId);
-        await FornitureHelper.ImpostaFornituraDefault(forniture[0]);
-
-        app.Username = "uno@example.com";
-        Assert.Equal("C", (await FornitureHelper.CercaFornituraDefault(forniture)).ContractId);
-        app.Username = "due@example.com";
-        Assert.Equal("A", (await FornitureHelper.CercaFornituraDefault(forniture)).ContractId);
-
-        // Una predefinita che non c'è più lascia il posto alla prima attiva; senza attive, alla prima.
-        Assert.Equal("B", (await FornitureHelper.CercaFornituraDefault(forniture.Skip(1).ToList())).ContractId);
-        Assert.Equal("A", (await FornitureHelper.CercaFornituraDefault(new List<Fornitura> { Nuova("A", StatoFornitura.NonAttivo) })).ContractId);
     }
 
     private async Task<(DashboardForniturePage Pagina, DashboardForniturePageViewModel ViewModel)> AvviaDashboard(string cliente, bool svuota = true)

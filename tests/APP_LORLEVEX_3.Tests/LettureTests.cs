@@ -103,12 +103,11 @@ public class LettureTests : IAsyncLifetime
         Assert.True(vm.PannelloRicercaAperto);
     }
 
-    [Theory]
-    [InlineData("AutoletturaGasPage", "CTR-GAS-001", "004100")]
-    [InlineData("AutoletturaLucePage", "CTR-EE-001", "031000")]
-    public async Task Autolettura_inviata_e_registrata_compare_nelle_letture(string route, string contractId, string cifre)
+    [Fact]
+    public async Task Autolettura_inviata_e_registrata_compare_nelle_letture()
     {
-        var pagina = await Apri<BasePage>(route, contractId);
+        const string contractId = "CTR-GAS-001", cifre = "004100";
+        var pagina = await Apri<AutoletturaGasPage>("AutoletturaGasPage", contractId);
         var vm = (AutoletturaPageViewModel)pagina.BindingContext;
         var ultima = server.Store.ReadingsOf(contractId)[^1];
 

@@ -44,6 +44,9 @@ public class LoginTests : IAsyncLifetime
         Assert.Equal("True", await LocalStorage.Get("KEY_SECSTORAGE_FORNITURE_PRESENTI"));
         Assert.False(string.IsNullOrEmpty(await LocalStorage.Get("KEY_SECSTORAGE_URL_AREA_RISERVATA")));
         Assert.Equal("Mario Rossi", ((App)Application.Current).NomeCompleto);
+        // Il telefono conserva i dati della sessione cifrati.
+        Assert.Equal("mario.rossi@example.com", await LocalStorage.Get("KEY_SECSTORAGE_USERNAME"));
+        Assert.DoesNotContain("mario.rossi", await SecureStorage.Default.GetAsync("KEY_SECSTORAGE_USERNAME"));
     }
 
     [Theory]

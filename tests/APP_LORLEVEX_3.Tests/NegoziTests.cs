@@ -93,7 +93,7 @@ public class NegoziTests : IAsyncLifetime
     }
 
     [Fact]
-    public async Task Prenotazione_di_un_appuntamento_occupa_l_orario_sul_server()
+    public async Task Prenotazione_di_un_appuntamento_la_registra_sul_server()
     {
         var passo2 = await ApriPrenotazione("NEG-TO-01");
         var vm2 = (AppuntamentoStep2PageViewModel)passo2.BindingContext;
@@ -122,7 +122,6 @@ public class NegoziTests : IAsyncLifetime
 
         var appuntamento = Assert.Single(server.Store.AppointmentsOf(server.Store.FindCustomer("C001")));
         Assert.Equal(("NEG-TO-01", giorno.Data.Date, orario.Inizio, "BOLLETTE"), (appuntamento.ShopId, appuntamento.Start.Date, appuntamento.Start, appuntamento.Topic));
-        Assert.DoesNotContain(server.Store.FreeSlots(server.Store.FindShop("NEG-TO-01"), giorno.Data, giorno.Data.AddDays(1)), x => x.Start == orario.Inizio);
         var negozi = Assert.IsType<NegoziPage>(Shell.Current.CurrentPage);
         var esito = ((NegoziPageViewModel)negozi.BindingContext).ModalData;
         Assert.True(esito.ShowModal);

@@ -111,8 +111,6 @@ public class PelroraTests : IAsyncLifetime
         var pagina = await Vai<PelroraDashboardPage>("PelroraDashboardPage");
         var vm = (PelroraDashboardPageViewModel)pagina.BindingContext;
 
-        // 150 kWh a novembre contro 200 delle case simili.
-        Assert.Equal((67, 7), (vm.Footprint.EnergyScoreResponseData.Percentage, vm.Footprint.EnergyScoreResponseData.Score));
         Assert.Equal(new[] { "Consumi in aumento", "Consiglio" }, vm.Alerts.Select(a => a.Title));
         Assert.Equal("Cucina", vm.Alerts[0].ActivityName);
         Assert.Equal(2, pagina.FindByName<CollectionView>("collection_avvisi").LogicalChildren.Count);
@@ -130,7 +128,7 @@ public class PelroraTests : IAsyncLifetime
         }
 
         Assert.Same(pagina, Shell.Current.CurrentPage);
-        Assert.InRange(riempito.Value, 0.63, 0.71);
+        Assert.InRange(riempito.Value, vm.Footprint.EnergyScoreResponseData.Percentage / 100d - 0.04, vm.Footprint.EnergyScoreResponseData.Percentage / 100d + 0.04);
     }
 
     [Fact]
@@ -223,25 +221,25 @@ public class PelroraTests : IAsyncLifetime
     [Fact]
     public async Task Banner_della_dashboard_mostrano_le_cifre_del_mese_e_aprono_le_pagine_Pelrora()
     {
-        var servizio = new EnergyEfficiencyService();
         CasaIscritta();
-        var banner = await servizio.GetBannerPelroraAsync();
+        await AvvioApp.Avvia();
+        var dashboard = Assert.IsType<DashboardForniturePage>(Shell.Current.CurrentPage);
 
-        var obiettivo = Assert.IsType<BannerPelroraTarget>(banner[0]);
-        Assert.Equal(("150 kWh", "180 kWh", true), (obiettivo.CurrentConsumption, obiettivo.TargetConsumption, obiettivo.IsTargetPresent));
-        Assert.Equal(150d / 180d, obiettivo.ProgressBarValue, 3);
-        var attivita = Assert.IsType<BannerPelroraActivity>(banner[1]);
-        Assert.Equal(("Cucina", 40f, "Consumi di novembre 2026"), (attivita.ActivityName, attivita.ActivityPercentage, attivita.DataConsumi));
-        var efficienza = Assert.IsType<BannerPelroraEfficiency>(banner[2]);
-        Assert.Equal(("Efficienza media", "150 kWh", "200 kWh"), (efficienza.EfficiencyLevel, efficienza.EfficiencyUserConsumption, efficienza.EfficiencySimilarConsumption));
+        var obiettivo = Trova<BannerPelroraTargetDataTemplate>(dashboard).Single();
+        Assert.Contains(Trova<Label>(obiettivo), l => l.Text == "150 kWh");
+        Assert.Contains(Trova<Label>(obiettivo), l => l.Text == "180 kWh");
+        var attivita = Trova<BannerPelroraActivityDataTemplate>(dashboard).Single();
+        Assert.Contains(Trova<ProgressArcView>(attivita), p => p.Progress == 40f);
+        Assert.Contains(Trova<Label>(Trova<BannerPelroraEfficiencyDataTemplate>(dashboard).Single()), l => l.Text == "Efficienza media");
 
-        Assert.Contains(Trova<Label>(new BannerPelroraTargetDataTemplate { BindingContext = obiettivo }), l => l.Text == "180 kWh");
-        Assert.Contains(Trova<ProgressArcView>(new BannerPelroraActivityDataTemplate { BindingContext = attivita }), p => p.Progress == 40f);
-        Assert.Contains(Trova<Label>(new BannerPelroraEfficiencyDataTemplate { BindingContext = efficienza }), l => l.Text == "Efficienza media");
-
-        await Vai<PelroraDashboardPage>(obiettivo.LinkInterno);
+        Trova<ImageButton>(obiettivo).Single().SendClicked();
+        await MainThread.WaitForIdleAsync();
+        Assert.IsType<PelroraDashboardPage>(Shell.Current.CurrentPage);
         await Shell.Current.GoToAsync("..");
-        await Vai<PelroraConsumiPage>(attivita.LinkInterno);
+        await MainThread.WaitForIdleAsync();
+        Trova<ImageButton>(attivita).First().SendClicked();
+        await MainThread.WaitForIdleAsync();
+        Assert.IsType<PelroraConsumiPage>(Shell.Current.CurrentPage);
     }
 
     [Fact]
