@@ -9,8 +9,8 @@
 //
 // WaitForIdleAsync runs the queue on the calling thread until the queue is empty and no async void handler
 // started in the context is still running (HTTP calls it awaits complete on their own threads and queue their
-// continuation). MainThread.BeginInvokeOnMainThread queues the action when called on the UI context and runs it
-// at once from any other thread. An exception thrown in an async void handler would crash the app on a phone;
+// continuation). MainThread.BeginInvokeOnMainThread and Dispatcher.Dispatch queue the action when called on the
+// UI context and run it at once from any other thread. An exception thrown in an async void handler would crash the app on a phone;
 // here it is recorded and rethrown by WaitForIdleAsync to the test that waits.
 // Timers (Device.StartTimer) are not run: the app uses them only to animate.
 using System.Runtime.ExceptionServices;
@@ -100,13 +100,22 @@ namespace Microsoft.Maui.Dispatching
     }
 
     // The dispatcher every bindable object names (BindableObject.Dispatcher).
-    public interface IDispatcher { }
+    public interface IDispatcher
+    {
+        bool Dispatch(Action action);
+    }
 
     public sealed class Dispatcher : IDispatcher
     {
         static readonly Dispatcher Ui = new();
 
         public static IDispatcher GetForCurrentThread() => Ui;
+
+        public bool Dispatch(Action action)
+        {
+            ApplicationModel.MainThread.BeginInvokeOnMainThread(action);
+            return true;
+        }
     }
 }
 

@@ -455,32 +455,33 @@ namespace Microsoft.Maui.Controls
         public static void SetDescription(BindableObject bindable, string value) => bindable.SetValue(DescriptionProperty, value);
     }
 
-    // Animations end at once on their final value: nothing is drawn over time here.
+    // Animations end at once on their final value: nothing is drawn over time here. Each task answers false, as
+    // an animation that ran to its end (true would mean that it was cancelled).
     public static class ViewExtensions
     {
         public static Task<bool> FadeTo(this VisualElement view, double opacity, uint length = 250, Easing easing = null)
         {
             view.Opacity = opacity;
-            return Task.FromResult(true);
+            return Task.FromResult(false);
         }
 
         public static Task<bool> ScaleTo(this VisualElement view, double scale, uint length = 250, Easing easing = null)
         {
             view.Scale = scale;
-            return Task.FromResult(true);
+            return Task.FromResult(false);
         }
 
         public static Task<bool> RotateTo(this VisualElement view, double rotation, uint length = 250, Easing easing = null)
         {
             view.Rotation = rotation;
-            return Task.FromResult(true);
+            return Task.FromResult(false);
         }
 
         public static Task<bool> TranslateTo(this VisualElement view, double x, double y, uint length = 250, Easing easing = null)
         {
             view.TranslationX = x;
             view.TranslationY = y;
-            return Task.FromResult(true);
+            return Task.FromResult(false);
         }
     }
 

@@ -39,7 +39,13 @@ public partial class EntryWithBorderAndValidationWithVM : ContentView
 
                     if (vm.IsValid)
                     {
-                        passwordValidationBox.FadeTo(0, 3000).ContinueWith(p => passwordValidationBox.IsVisible = false);
+                        passwordValidationBox.FadeTo(0, 3000).ContinueWith(p => Dispatcher.Dispatch(() =>
+                        {
+                            if (!p.Result && vm != null && vm.IsValid)
+                            {
+                                passwordValidationBox.IsVisible = false;
+                            }
+                        }));
                     }
                     else
                     {
