@@ -50,7 +50,19 @@ public partial class FornituraPageViewModel : BaseViewModel
     public void RegistraPerInvioDocumentiStoricoRichiesta()
     {
         if (!WeakReferenceMessenger.Default.IsRegistered<InvioDocumentiStoricoRichiestaMessage>(this))
-            WeakReferenceMessenger.Default.Register<InvioDocumentiStoricoRichiestaMessage>(this, async (r, m) => await InviaDocumenti(m.Value));
+            WeakReferenceMessenger.Default.Register<InvioDocumentiStoricoRichiestaMessage>(this, async (r, m) =>
+            {
+                try
+                {
+                    await InviaDocumenti(m.Value);
+                }
+                catch (Exception ex)
+                {
+                    SetIsBusy(false);
+                    AnalyticsHelper.SegnalaEccezioneGestita(ex);
+                    MessagesHelper.SendMessageShowStandardError(ReservedAreaService.ErroreGenerico);
+                }
+            });
     }
 
     public void DeregistraPerInvioDocumentiStoricoRichiesta()
