@@ -31,6 +31,6 @@ public partial class GraficoConsumiEEPage : BasePage
     
     private void ProblematicStackLayout_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
-        scrollViewBody?.InvalidateMeasure();
+        (scrollViewBody as IView)?.InvalidateMeasure();
     }
 }
