@@ -46,7 +46,12 @@ public partial class PelroraDettaglioImpostazioniPage : BasePage
             typedSender.TextEntry = "0";
         }
 
-        ((PelroraDettaglioImpostazioniPageViewModel)BindingContext).RisposteUtente[keyValueViewModel.VariableName] = Convert.ToInt32(typedSender.TextEntry);
+        if (!int.TryParse(typedSender.TextEntry, out var valore))
+        {
+            typedSender.TextEntry = "0";
+        }
+
+        ((PelroraDettaglioImpostazioniPageViewModel)BindingContext).RisposteUtente[keyValueViewModel.VariableName] = valore;
     }
 
     private void ProblematicStackLayout_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
