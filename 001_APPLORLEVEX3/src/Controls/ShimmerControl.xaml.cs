@@ -71,10 +71,28 @@ public partial class ShimmerControl : ContentView
 
 public class ShimmerView : Border
 {
+	private bool _timerRunning;
+
 	public ShimmerView()
 	{
+		Loaded += (s, e) => StartShimmer();
+		StartShimmer();
+	}
+
+	private void StartShimmer()
+	{
+		if (_timerRunning)
+			return;
+		_timerRunning = true;
+
 		Device.StartTimer(TimeSpan.FromSeconds(1.5), () =>
 		{
+			if (!IsLoaded)
+			{
+				_timerRunning = false;
+				return false;
+			}
+
 			//  FadeTo as an extension method on VisualElement.
 			this.FadeTo(0.5, 750U, Easing.CubicInOut).ContinueWith(x =>
 			{

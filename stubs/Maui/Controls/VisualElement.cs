@@ -84,6 +84,10 @@ namespace Microsoft.Maui.Controls
         public event EventHandler<FocusEventArgs> Focused;
         public event EventHandler<FocusEventArgs> Unfocused;
 
+        // Nothing is drawn: no element is attached to a window, so none is loaded and Loaded is not raised.
+        public bool IsLoaded => false;
+        public event EventHandler Loaded { add { } remove { } }
+
         public ResourceDictionary Resources
         {
             get => resources ??= new ResourceDictionary();
