@@ -40,7 +40,12 @@ public partial class PelroraOnboardingPage : BasePage
             entry.TextEntry = "0";
         }
 
-        ((PelroraOnboardingPageViewModel)BindingContext).RisposteUtente[riga.VariableName] = Convert.ToInt32(entry.TextEntry);
+        if (!int.TryParse(entry.TextEntry, out int valore))
+        {
+            entry.TextEntry = "0";
+        }
+
+        ((PelroraOnboardingPageViewModel)BindingContext).RisposteUtente[riga.VariableName] = valore;
     }
 
     private void ProblematicStackLayout_PropertyChanged(object sender, PropertyChangedEventArgs e)
