@@ -62,7 +62,7 @@ namespace galneRix.Com.Models.DataAnnotation
                     return new ValidationResult(FormatErrorMessageEE(validationContext.DisplayName), new[] { validationContext.MemberName });
                 }
 
-                Match match = Regex.Match(toValidate);
+                Match match = System.Text.RegularExpressions.Regex.Match(toValidate, PatternEE, RegexOptions.None, this.MatchTimeoutInMilliseconds == -1 ? System.Text.RegularExpressions.Regex.InfiniteMatchTimeout : TimeSpan.FromMilliseconds(this.MatchTimeoutInMilliseconds));
                 if (match.Success && match.Index == 0 && match.Length == toValidate.Length)
                 {
                     return ValidationResult.Success;
@@ -83,7 +83,7 @@ namespace galneRix.Com.Models.DataAnnotation
                     return new ValidationResult(FormatErrorMessageGas(validationContext.DisplayName), new[] { validationContext.MemberName });
                 }
 
-                Match match = Regex.Match(toValidate);
+                Match match = System.Text.RegularExpressions.Regex.Match(toValidate, PatternGas, RegexOptions.None, this.MatchTimeoutInMilliseconds == -1 ? System.Text.RegularExpressions.Regex.InfiniteMatchTimeout : TimeSpan.FromMilliseconds(this.MatchTimeoutInMilliseconds));
                 if (match.Success && match.Index == 0 && match.Length == toValidate.Length)
                 {
                     return ValidationResult.Success;
@@ -246,8 +246,8 @@ namespace galneRix.Com.Models.DataAnnotation
 
             Select2DTO otherPropertyValue = (Select2DTO)otherPropertyInfo.GetValue(validationContext.ObjectInstance, null);
 
-            if ((!IsInverted && Equals(otherPropertyValue.Id, OtherPropertyValue.ToString()))
-                || (IsInverted && !Equals(otherPropertyValue.Id, OtherPropertyValue.ToString()))
+            if ((!IsInverted && Equals(otherPropertyValue?.Id, OtherPropertyValue.ToString()))
+                || (IsInverted && !Equals(otherPropertyValue?.Id, OtherPropertyValue.ToString()))
             )
             {
                 return base.IsValid(value, validationContext);
@@ -315,25 +315,25 @@ namespace galneRix.Com.Models.DataAnnotation
                 ( // 1
                     !IsInverted
                     && IsSelectInverted
-                    && Equals(selectPropertyValue.Id, SelectValue.ToString())
+                    && !Equals(selectPropertyValue?.Id, SelectValue.ToString())
                     && otherPropertiesValue.SequenceEqual(OtherPropertiesValue)
                 )
                 || ( // 2
                     !IsInverted
                     && !IsSelectInverted
-                    && Equals(selectPropertyValue.Id, SelectValue.ToString())
+                    && Equals(selectPropertyValue?.Id, SelectValue.ToString())
                     && otherPropertiesValue.SequenceEqual(OtherPropertiesValue)
                 )
                 || ( // 3
                     IsInverted
                     && IsSelectInverted
-                    && !Equals(selectPropertyValue.Id, SelectValue.ToString())
+                    && Equals(selectPropertyValue?.Id, SelectValue.ToString())
                     && !otherPropertiesValue.SequenceEqual(OtherPropertiesValue)
                 )
                 || ( // 4
                     IsInverted
                     && !IsSelectInverted
-                    && !Equals(selectPropertyValue.Id, SelectValue.ToString())
+                    && !Equals(selectPropertyValue?.Id, SelectValue.ToString())
                     && !otherPropertiesValue.SequenceEqual(OtherPropertiesValue)
                 )
             )
@@ -447,7 +447,7 @@ namespace galneRix.Com.Models.DataAnnotation
                         break;
                     }
                 }
-                else if (otherPropertyValue.ToString() != OtherPropertiesValue.ElementAt(i).ToString())
+                else if (otherPropertyValue?.ToString() != OtherPropertiesValue.ElementAt(i)?.ToString())
                 {
                     othersAreTrue = false;
                     break;
