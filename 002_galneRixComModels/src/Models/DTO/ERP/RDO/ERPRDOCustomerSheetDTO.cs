@@ -173,7 +173,7 @@ public class ERPRDOCustomerSheetDTO
     public int AddressNumber { get; set; }
 
     [PhoneValidation("InternationalPrefixSelect", "CellphoneNumber", "ValidationRequired", ErrorMessage = "Campo telefono fisso o cellulare con prefisso obbligatorio")]
-    [RegularExpression("^(?!.*([0-9])\\1{4})[0]{1}([0-9]{6,})+$", ErrorMessage = "Campo contiene valori non validi")]
+    [RegularExpression("^(?!.*([0-9])\\1{4})[0]{1}[0-9]{6,}$", ErrorMessage = "Campo contiene valori non validi")]
     public string ResidentialPhoneNumber { get; set; }
 
     [PhoneValidation("InternationalPrefixSelect", "ResidentialPhoneNumber", "ValidationRequired", ErrorMessage = "Campo telefono fisso o cellulare con prefisso obbligatorio")]
