@@ -26,7 +26,7 @@ namespace galneRix.Com.Models.DataAnnotation
                     return false;
                 return true;
             }
-            return false;
+            return true;
         }
     }
 }
