@@ -87,7 +87,7 @@ namespace galneRix.Com.Models.DataAnnotation
                 }
                 else
                 {
-                    Match m = Regex.Match(stringValue);
+                    Match m = CreateRegex(PatternEE).Match(stringValue);
                     // We are looking for an exact match, not just a search hit. This matches what
                     // POSIX does
                     if ((m.Success) && (m.Index == 0) && (m.Length == stringValue.Length))
@@ -114,7 +114,7 @@ namespace galneRix.Com.Models.DataAnnotation
                 }
                 else
                 {
-                    Match m = Regex.Match(stringValue);
+                    Match m = CreateRegex(PatternGas).Match(stringValue);
                     // We are looking for an exact match, not just a search hit. This matches what
                     // POSIX does
                     if ((m.Success) && (m.Index == 0) && (m.Length == stringValue.Length))
@@ -167,6 +167,11 @@ namespace galneRix.Com.Models.DataAnnotation
                 throw new InvalidOperationException("Nessuna RegularExpression indicata");
 
             Regex = MatchTimeoutInMilliseconds == -1 ? new Regex(PatternGas) : new Regex(PatternGas, RegexOptions.None, TimeSpan.FromMilliseconds(MatchTimeoutInMilliseconds));
+        }
+
+        private Regex CreateRegex(string pattern)
+        {
+            return MatchTimeoutInMilliseconds == -1 ? new Regex(pattern) : new Regex(pattern, RegexOptions.None, TimeSpan.FromMilliseconds(MatchTimeoutInMilliseconds));
         }
        
     }
