@@ -53,12 +53,12 @@ namespace galneRix.Com.Models.DataAnnotation
                 if ((startingDate.Day != 1) || (startingDate.Date < DateTime.Today.Date))
                     isValid = new ValidationResult(FormatErrorMessage(validationContext.DisplayName), new[] { validationContext.MemberName });
             }
-            else if (string.IsNullOrEmpty(marketIdSelect.Id))
+            else if (marketIdSelect == null || string.IsNullOrEmpty(marketIdSelect.Id))
                 isValid = new ValidationResult(FormatErrorMessage(validationContext.DisplayName), new[] { validationContext.MemberName });
             else
             {
                 DateTime startingDate = (DateTime)value;
-                if (marketIdSelect.Id.ToLower() == marketId.ToLower())
+                if (marketId != null && marketIdSelect.Id.ToLower() == marketId.ToLower())
                 {
                     if (startingDate.Date < DateTime.Today.Date)
                         isValid = new ValidationResult(FormatErrorMessage(validationContext.DisplayName), new[] { validationContext.MemberName });
