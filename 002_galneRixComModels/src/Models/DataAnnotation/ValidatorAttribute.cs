@@ -181,7 +181,7 @@ namespace galneRix.Com.Models.DataAnnotation
 			var otherPropertyValue = (Select2DTO)otherPropertyInfo.GetValue(validationContext.ObjectInstance, null);
 
 			ValidationResult result = ValidationResult.Success;
-			if ((!IsInverted && Equals(otherPropertyValue.Id, OtherPropertyValue.ToString())) || (IsInverted && !Equals(otherPropertyValue.Id, OtherPropertyValue.ToString())))
+			if ((!IsInverted && Equals(otherPropertyValue?.Id, OtherPropertyValue.ToString())) || (IsInverted && !Equals(otherPropertyValue?.Id, OtherPropertyValue.ToString())))
 			{
 				if ((DateTime)value <= new DateTime(1753, 1, 1))
 				{
@@ -249,10 +249,10 @@ namespace galneRix.Com.Models.DataAnnotation
             }
 
             ValidationResult result = ValidationResult.Success;
-            if ((!IsInverted && IsSelectInverted && Equals(selectPropertyValue.Id, SelectValue.ToString()) && otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
-				(!IsInverted && !IsSelectInverted && Equals(selectPropertyValue.Id, SelectValue.ToString()) && otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
-                (IsInverted && IsSelectInverted && !Equals(selectPropertyValue.Id, SelectValue.ToString()) && !otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
-				(IsInverted && !IsSelectInverted && !Equals(selectPropertyValue.Id, SelectValue.ToString()) && !otherPropertyValueList.SequenceEqual(OtherPropertiesValue)))
+            if ((!IsInverted && IsSelectInverted && !Equals(selectPropertyValue?.Id, SelectValue.ToString()) && otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
+				(!IsInverted && !IsSelectInverted && Equals(selectPropertyValue?.Id, SelectValue.ToString()) && otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
+                (IsInverted && IsSelectInverted && Equals(selectPropertyValue?.Id, SelectValue.ToString()) && !otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
+				(IsInverted && !IsSelectInverted && !Equals(selectPropertyValue?.Id, SelectValue.ToString()) && !otherPropertyValueList.SequenceEqual(OtherPropertiesValue)))
             {
                 if ((DateTime)value <= new DateTime(1753, 1, 1))
                 {
@@ -367,10 +367,10 @@ namespace galneRix.Com.Models.DataAnnotation
             }
 
             ValidationResult result = ValidationResult.Success;
-            if ((!IsInverted && IsSelectInverted && Equals(selectPropertyValue.Id, SelectValue.ToString()) && otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
-                (!IsInverted && !IsSelectInverted && Equals(selectPropertyValue.Id, SelectValue.ToString()) && otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
-                (IsInverted && IsSelectInverted && !Equals(selectPropertyValue.Id, SelectValue.ToString()) && !otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
-                (IsInverted && !IsSelectInverted && !Equals(selectPropertyValue.Id, SelectValue.ToString()) && !otherPropertyValueList.SequenceEqual(OtherPropertiesValue)))
+            if ((!IsInverted && IsSelectInverted && !Equals(selectPropertyValue?.Id, SelectValue.ToString()) && otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
+                (!IsInverted && !IsSelectInverted && Equals(selectPropertyValue?.Id, SelectValue.ToString()) && otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
+                (IsInverted && IsSelectInverted && Equals(selectPropertyValue?.Id, SelectValue.ToString()) && !otherPropertyValueList.SequenceEqual(OtherPropertiesValue)) ||
+                (IsInverted && !IsSelectInverted && !Equals(selectPropertyValue?.Id, SelectValue.ToString()) && !otherPropertyValueList.SequenceEqual(OtherPropertiesValue)))
             {
                 var tmpDate = (DateTime)value;
                 var minDate = DateTime.Today.AddYears(-YearToSubtract);
