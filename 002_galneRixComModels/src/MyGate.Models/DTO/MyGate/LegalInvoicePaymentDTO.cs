@@ -24,7 +24,7 @@ namespace galneRix.Com.Models.DTO.MyGate
 
         public LegalInvoicePaymentDTO Clone()
         {
-            return new LegalInvoicePaymentDTO() {InvoiceNetPrice=this.InvoiceNetPrice, VatPercentage=this.VatPercentage, VatAmount=this.VatAmount, InvoiceAmount=this.InvoiceAmount, InvoiceCode=this.InvoiceCode };
+            return new LegalInvoicePaymentDTO() {InvoiceNetPrice=this.InvoiceNetPrice, VatPercentage=this.VatPercentage, VatAmount=this.VatAmount, InvoiceAmount=this.InvoiceAmount, InvoiceDate=this.InvoiceDate, InvoiceCode=this.InvoiceCode, InvoiceFileName=this.InvoiceFileName };
         }
 
 
