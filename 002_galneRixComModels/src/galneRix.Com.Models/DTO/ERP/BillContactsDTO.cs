@@ -31,7 +31,7 @@ namespace galneRix.Com.Models.DTO.ERP
 
         [galneRix.Com.Models.DataAnnotation.PhoneValidation("InternationalPrefixSelect", "Cellphone",
             "ValidationRequired", ErrorMessage = "Campo telefono fisso o cellulare con prefisso obbligatorio")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("^(?!.*([0-9])\\1{4})[0]{1}([0-9]{6,})+$",
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?!.*([0-9])\\1{4})[0]{1}[0-9]{6,}$",
             ErrorMessage = "Campo contiene valori non validi")]
         public string Telephone { get; set; }
 
@@ -79,7 +79,7 @@ namespace galneRix.Com.Models.DTO.ERP
 
         [galneRix.Com.Models.DataAnnotation.PhoneValidation("InternationalPrefixSelect", "Cellphone",
             "ValidationRequired", ErrorMessage = "Campo telefono fisso o cellulare con prefisso obbligatorio")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("^(?!.*([0-9])\\1{4})[0]{1}([0-9]{6,})+$",
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?!.*([0-9])\\1{4})[0]{1}[0-9]{6,}$",
             ErrorMessage = "Campo contiene valori non validi")]
         public string Telephone { get; set; }
 
