@@ -190,7 +190,7 @@ namespace galneRix.Com.Models.DTO.MyGate
         /// Necessarie - EE: Se Voltage_Type_Cod = 1 compilare, se no consentire valore 0
         /// <para>Se Voltage_Type_Cod = 1 allora typed field_Power sarà 55 altrimenti lasciare ad una apposita function la gestione in base al motivo "NEC" o codice_potenza</para>
         /// </summary>
-        [RequiredIf(nameof(ServiceType), ServiceTypeEnum.GAS, ErrorMessage = "Campo obbligatorio")]
+        [RequiredIf(nameof(ServiceType), ServiceTypeEnum.EE, ErrorMessage = "Campo obbligatorio")]
         public int? RequestedKw { get; set; }
         /// <summary>
         /// Distributor_Note(ERP) = Segnalazioni richieste ad E-distribuzione
