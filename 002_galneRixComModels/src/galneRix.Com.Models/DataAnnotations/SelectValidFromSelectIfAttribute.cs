@@ -48,12 +48,12 @@ namespace galneRix.Com.Models.DataAnnotation
 
             var result = ValidationResult.Success;
 
-            if ((!IsInverted && Equals(otherPropertyValue.Id, this.OtherPropertyValue.ToString()))
-                || (IsInverted && !Equals(otherPropertyValue.Id, this.OtherPropertyValue.ToString())))
+            if ((!IsInverted && Equals(otherPropertyValue?.Id, this.OtherPropertyValue.ToString()))
+                || (IsInverted && !Equals(otherPropertyValue?.Id, this.OtherPropertyValue.ToString())))
             {
                 var select2 = (Select2DTO)value;
 
-                if (string.IsNullOrWhiteSpace(select2.Id))
+                if (select2 == null || string.IsNullOrWhiteSpace(select2.Id))
                 {
                     return new ValidationResult(this.FormatErrorMessage(validationContext.DisplayName), new[] { validationContext.MemberName });
                 }
