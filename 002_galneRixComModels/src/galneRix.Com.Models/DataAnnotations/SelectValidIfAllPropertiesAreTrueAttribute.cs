@@ -70,7 +70,7 @@ namespace galneRix.Com.Models.DataAnnotation
                     }
                 }
 
-                if (otherPropertyValue.ToString() != OtherPropertiesValue.ElementAt(i).ToString())
+                if (otherPropertyValue?.ToString() != OtherPropertiesValue.ElementAt(i)?.ToString())
                 {
                     areEquals = false;
                     break;
