@@ -80,14 +80,14 @@ namespace galneRix.Com.Models.DataAnnotation
 
             var result = ValidationResult.Success;
 
-            if ((!IsInverted && IsSelectInverted && Equals(selectPropertyValue.Id, this.SelectValue.ToString()) && otherPropertiesValues.Select(s => s) == this.OtherPropertiesValue.Select(s => s))
-                || (!IsInverted && !IsSelectInverted && Equals(selectPropertyValue.Id, this.SelectValue.ToString()) && otherPropertiesValues.Select(s => s) == this.OtherPropertiesValue.Select(s => s)) 
-                || (IsInverted && IsSelectInverted && !Equals(selectPropertyValue.Id, this.SelectValue.ToString()) && otherPropertiesValues.Select(s => s) != this.OtherPropertiesValue.Select(s => s)) 
-                || (IsInverted && !IsSelectInverted && !Equals(selectPropertyValue.Id, this.SelectValue.ToString()) && otherPropertiesValues.Select(s => s) != this.OtherPropertiesValue.Select(s => s)))
+            if ((!IsInverted && IsSelectInverted && !Equals(selectPropertyValue?.Id, this.SelectValue.ToString()) && otherPropertiesValues.SequenceEqual(this.OtherPropertiesValue))
+                || (!IsInverted && !IsSelectInverted && Equals(selectPropertyValue?.Id, this.SelectValue.ToString()) && otherPropertiesValues.SequenceEqual(this.OtherPropertiesValue)) 
+                || (IsInverted && IsSelectInverted && Equals(selectPropertyValue?.Id, this.SelectValue.ToString()) && !otherPropertiesValues.SequenceEqual(this.OtherPropertiesValue)) 
+                || (IsInverted && !IsSelectInverted && !Equals(selectPropertyValue?.Id, this.SelectValue.ToString()) && !otherPropertiesValues.SequenceEqual(this.OtherPropertiesValue)))
             {
                 var select2 = (Select2DTO)value;
 
-                if (string.IsNullOrWhiteSpace(select2.Id))
+                if (select2 == null || string.IsNullOrWhiteSpace(select2.Id))
                 {
                     return new ValidationResult(this.FormatErrorMessage(validationContext.DisplayName), new[] { validationContext.MemberName });                    
                 }
