@@ -7,7 +7,7 @@ namespace galneRix.Com.Models.DTO.MyGate
     public class EditLastInvoiceDataDTOOut
     {
         [PhoneValidation("InternationalPrefixSelect", "Cellphone", "ValidationRequired", ErrorMessage = "Campo telefono fisso o cellulare con prefisso obbligatorio")]
-        [RegularExpression(@"^(?!.*([0-9])\1{4})[0]{1}([0-9]{6,})+$", ErrorMessage = "Campo contiene valori non validi")]
+        [RegularExpression(@"^(?!.*([0-9])\1{4})[0]{1}[0-9]{6,}$", ErrorMessage = "Campo contiene valori non validi")]
         public string Telephone { get; set; }
         [PhoneValidation("InternationalPrefixSelect", "Telephone", "ValidationRequired", ErrorMessage = "Campo telefono fisso o cellulare con prefisso obbligatorio")]
         [RegularExpression(@"^(?!([0-9])\1+$)[1-9][0-9]*$", ErrorMessage = "Campo contiene valori non validi")]
