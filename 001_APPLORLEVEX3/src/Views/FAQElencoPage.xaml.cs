@@ -16,6 +16,6 @@ public partial class FAQElencoPage : BasePage
 
     private void ProblematicStackLayout_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
-        scrollViewBody?.InvalidateMeasure();
+        (scrollViewBody as IView)?.InvalidateMeasure();
     }
 }

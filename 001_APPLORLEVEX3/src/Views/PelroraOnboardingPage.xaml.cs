@@ -51,6 +51,6 @@ public partial class PelroraOnboardingPage : BasePage
     private void ProblematicStackLayout_PropertyChanged(object sender, PropertyChangedEventArgs e)
 	{
         // This triggers a recalculation of the content size
-        scrollViewBody?.InvalidateMeasure();
+        (scrollViewBody as IView)?.InvalidateMeasure();
     }
 }

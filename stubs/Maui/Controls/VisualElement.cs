@@ -117,7 +117,10 @@ namespace Microsoft.Maui.Controls
             UiContext.Run(() => Unfocused?.Invoke(this, new FocusEventArgs(this, false)));
         }
 
-        public void InvalidateMeasure() { }
+        // Only the view's own code calls it; others reach it through IView.
+        protected virtual void InvalidateMeasure() { }
+
+        void IView.InvalidateMeasure() => InvalidateMeasure();
 
         // The setters of the triggers that match apply, a later trigger's over an earlier one's; a property that
         // no matching trigger sets gets back the value (or binding) it had before.

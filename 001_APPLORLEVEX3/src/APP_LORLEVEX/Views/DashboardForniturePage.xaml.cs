@@ -61,7 +61,7 @@ public partial class DashboardForniturePage : BasePage
 
     void ProblematicStackLayout_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
-       scrollViewBody?.InvalidateMeasure();
+       (scrollViewBody as IView)?.InvalidateMeasure();
     }
 
     #endregion

@@ -32,7 +32,7 @@ public partial class PelroraImpostazioniPage : BasePage
 
     private void ProblematicStackLayout_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
-        scrollViewBody?.InvalidateMeasure();
+        (scrollViewBody as IView)?.InvalidateMeasure();
     }
 
     #endregion

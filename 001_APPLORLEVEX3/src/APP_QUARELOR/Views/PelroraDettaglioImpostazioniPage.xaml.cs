@@ -56,6 +56,6 @@ public partial class PelroraDettaglioImpostazioniPage : BasePage
 
     private void ProblematicStackLayout_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
-        scrollViewBody?.InvalidateMeasure();
+        (scrollViewBody as IView)?.InvalidateMeasure();
     }
 }

@@ -29,6 +29,6 @@ public partial class TicketPage : BasePage
     private void ProblematicStackLayout_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
         // Workaround: https://github.com/dotnet/maui/issues/21442
-        scrollViewBody?.InvalidateMeasure();
+        (scrollViewBody as IView)?.InvalidateMeasure();
     }
 }

@@ -53,7 +53,7 @@ public partial class SupportoPage : BasePage
 
     private void ProblematicStackLayout_PropertyChanged(object sender,System.ComponentModel.PropertyChangedEventArgs e)
     {
-      scrollViewBody?.InvalidateMeasure();
+      (scrollViewBody as IView)?.InvalidateMeasure();
     }
 
   
