@@ -1,4 +1,5 @@
 using galneRix.Com.Models.DTO.Mailer;
+using galneRix.Com.Models.Enums.MyGate;
 using Xunit;
 
 namespace galneRix.Com.Models.Tests;
@@ -18,5 +19,13 @@ public class DtoLogicTests
         request.ReceiptHostSettingsCode = " ";
         request.UseDefaultHostSettings = true;
         Assert.False(request.UseHostsCustomSettings);
+    }
+
+    [Fact]
+    public void AuthorizationPolicies_ListsEveryDeclaredPolicy()
+    {
+        var declared = typeof(MyGateEnums.AuthorizationPolicies).GetFields().Where(f => f.IsLiteral).Select(f => (string)f.GetValue(null));
+
+        Assert.Equal(declared.OrderBy(p => p), MyGateEnums.AuthorizationPolicies.GetAllPolicies().OrderBy(p => p));
     }
 }

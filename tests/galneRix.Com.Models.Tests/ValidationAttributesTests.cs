@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using galneRix.Com.Models.DataAnnotation;
 using galneRix.Com.Models.DTO.Com;
 using galneRix.Com.Models.DTO.ERP.RDO;
+using galneRix.Com.Models.DTO.MyGate;
 using galneRix.Com.Models.Enums.Com;
 using Xunit;
 
@@ -70,6 +71,15 @@ public class ValidationAttributesTests
     }
 
     [Fact]
+    public void CustomerSheet_WithoutSubjectType_AsksForItInsteadOfThrowing()
+    {
+        var dto = PhysicalPerson();
+        dto.SubjectTypeSelect = null;
+
+        Assert.Equal("Campo obbligatorio", Errors(dto)["SubjectTypeSelect"]);
+    }
+
+    [Fact]
     public void CustomerSheet_DateRules_RejectMinorsAndDocumentsExpiringBeforeRelease()
     {
         var dto = PhysicalPerson();
@@ -101,15 +111,20 @@ public class ValidationAttributesTests
         [DateValidListFromSelectIf(nameof(MarketSelect), "Free", new[] { nameof(IsDual) }, new object[] { true }, ErrorMessage = "Data non valida")]
         public DateTime StartDate { get; set; }
 
+        [SelectValidListFromSelectIf(nameof(MarketSelect), "Free", new[] { nameof(IsDual) }, new object[] { true }, ErrorMessage = "Campo obbligatorio")]
+        public Select2DTO OfferSelect { get; set; }
+
         [SelectValid(ErrorMessage = "Campo obbligatorio")]
         public Select2DTO PaymentSelect { get; set; } = new() { Id = "Cash" };
     }
 
     [Fact]
-    public void DateListRule_AppliesOnlyWhenSelectAndOtherValuesMatch()
+    public void ListRules_ApplyOnlyWhenSelectAndOtherValuesMatch()
     {
         var offer = new Offer { MarketSelect = new Select2DTO { Id = "Free" }, IsDual = true, StartDate = new DateTime(1700, 1, 1) };
-        Assert.Equal("Data non valida", Errors(offer)["StartDate"]);
+        var errors = Errors(offer);
+        Assert.Equal("Data non valida", errors["StartDate"]);
+        Assert.Equal("Campo obbligatorio", errors["OfferSelect"]);
 
         offer.IsDual = false;
         Assert.Empty(Errors(offer));
@@ -185,6 +200,17 @@ public class ValidationAttributesTests
         supply.PodNumber = "00881234567890";
         supply.SeasonStart = supply.SeasonEnd = null;
         Assert.Empty(Errors(supply));
+    }
+
+    [Fact]
+    public void ContractualChanges_RequestedPowerIsRequiredForElectricityOnly()
+    {
+        var terms = new ContractualChangesTermsDataDTO { ServiceType = ERPEnums.ServiceTypeEnum.EE };
+        var context = new ValidationContext(terms) { MemberName = nameof(terms.RequestedKw) };
+        Assert.False(Validator.TryValidateProperty(terms.RequestedKw, context, new List<ValidationResult>()));
+
+        terms.ServiceType = ERPEnums.ServiceTypeEnum.GAS;
+        Assert.True(Validator.TryValidateProperty(terms.RequestedKw, context, new List<ValidationResult>()));
     }
 
     private class IndexPanel
