@@ -257,6 +257,12 @@ public class DashboardTests : IAsyncLifetime
         FilePicker.Answer = new FileResult(FileDiProva("modulo.jpg"));
         await Tocca(Vista<Button>(voltura, x => x.Text == "Modulo firmato"));
         Assert.Null(richiesta.ErroreCaricamentoDocumentoIdentita);
+
+        // Un modulo tolto dal telefono prima dell'invio dà un errore e lascia riprovare.
+        File.Delete(FileDiProva("modulo.jpg"));
+        await Tocca(Vista<Border>(voltura, x => Contiene(x, "Invia")));
+        Assert.False(vm.IsBusy);
+        FileDiProva("modulo.jpg");
         await Tocca(Vista<Border>(voltura, x => Contiene(x, "Invia")));
 
         var salvata = server.Store.SuppliesData.Requests.Single(x => x.RequestId == "RIC-101");

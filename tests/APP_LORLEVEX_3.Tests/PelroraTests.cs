@@ -191,6 +191,8 @@ public class PelroraTests : IAsyncLifetime
         Assert.Equal("Abitanti", sezione.StepCorrente.StepTitle);
         Assert.Equal(new[] { "2", "0", "0" }, sezione.KeyValues.Select(k => k.ValoreCorrente));
 
+        Scrivi(dettaglio, "HouseKidsAmount", "due");
+        Assert.Equal("0", Trova<EntryWithBorderAndValidation>(dettaglio).First(e => Campo(e)?.VariableName == "HouseKidsAmount").TextEntry);
         Scrivi(dettaglio, "HouseKidsAmount", "2");
         await Premi(dettaglio, "Continua");
 
@@ -264,6 +266,8 @@ public class PelroraTests : IAsyncLifetime
         var vm = (PelroraOnboardingPageViewModel)pagina.BindingContext;
 
         Scegli(pagina, "HouseType", "Appartamento");
+        Scrivi(pagina, "HouseSquareMeters", "90,5");
+        Assert.Equal(0, vm.RisposteUtente["HouseSquareMeters"]);
         Scrivi(pagina, "HouseSquareMeters", "5000");
         await Premi(pagina, "Continua");
 
