@@ -84,6 +84,10 @@ namespace Microsoft.Maui.Controls
         public event EventHandler<FocusEventArgs> Focused;
         public event EventHandler<FocusEventArgs> Unfocused;
 
+        // Nothing is drawn: no element is attached to a window, so none is loaded and Loaded is not raised.
+        public bool IsLoaded => false;
+        public event EventHandler Loaded { add { } remove { } }
+
         public ResourceDictionary Resources
         {
             get => resources ??= new ResourceDictionary();
@@ -113,7 +117,10 @@ namespace Microsoft.Maui.Controls
             UiContext.Run(() => Unfocused?.Invoke(this, new FocusEventArgs(this, false)));
         }
 
-        public void InvalidateMeasure() { }
+        // Only the view's own code calls it; others reach it through IView.
+        protected virtual void InvalidateMeasure() { }
+
+        void IView.InvalidateMeasure() => InvalidateMeasure();
 
         // The setters of the triggers that match apply, a later trigger's over an earlier one's; a property that
         // no matching trigger sets gets back the value (or binding) it had before.
@@ -455,32 +462,33 @@ namespace Microsoft.Maui.Controls
         public static void SetDescription(BindableObject bindable, string value) => bindable.SetValue(DescriptionProperty, value);
     }
 
-    // Animations end at once on their final value: nothing is drawn over time here.
+    // Animations end at once on their final value: nothing is drawn over time here. Each task answers false, as
+    // an animation that ran to its end (true would mean that it was cancelled).
     public static class ViewExtensions
     {
         public static Task<bool> FadeTo(this VisualElement view, double opacity, uint length = 250, Easing easing = null)
         {
             view.Opacity = opacity;
-            return Task.FromResult(true);
+            return Task.FromResult(false);
         }
 
         public static Task<bool> ScaleTo(this VisualElement view, double scale, uint length = 250, Easing easing = null)
         {
             view.Scale = scale;
-            return Task.FromResult(true);
+            return Task.FromResult(false);
         }
 
         public static Task<bool> RotateTo(this VisualElement view, double rotation, uint length = 250, Easing easing = null)
         {
             view.Rotation = rotation;
-            return Task.FromResult(true);
+            return Task.FromResult(false);
         }
 
         public static Task<bool> TranslateTo(this VisualElement view, double x, double y, uint length = 250, Easing easing = null)
         {
             view.TranslationX = x;
             view.TranslationY = y;
-            return Task.FromResult(true);
+            return Task.FromResult(false);
         }
     }
 
