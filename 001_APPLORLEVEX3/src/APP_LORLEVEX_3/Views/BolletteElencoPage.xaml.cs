@@ -1,151 +1,91 @@
+using APP_LORLEVEX_3.Messages;
 using APP_LORLEVEX_3.ViewModels;
-using CommunityToolkit.Maui.Converters;
+using APP_LORLEVEX_3.Services.PartialMethods;
+using CommunityToolkit.Mvvm.Messaging;
+using Microsoft.Maui.Devices;
 
 namespace APP_LORLEVEX_3.Views;
 
-
 public partial class BolletteElencoPage : BasePage
 {
-	private CollectionView listaBollette;
+    #region CAMPI PRIVATI
+    private BolletteElencoPageViewModel viewModel;
+    #endregion
 
-	public BolletteElencoPage(BolletteElencoPageViewModel viewModel) : base(viewModel)
+    public BolletteElencoPage(BolletteElencoPageViewModel vm) 
 	{
-		Content = CreaContenuto();
-		BindingContext = viewModel;
-	}
+		InitializeComponent();
+        BindingContext = vm;
+        viewModel = vm;
+    }
 
-	private View CreaContenuto()
-	{
-		var invertiBool = new InvertedBoolConverter();
-		var testoNonVuoto = new IsStringNotNullOrEmptyConverter();
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
 
-		// Intestazione
-		var pulsanteIndietro = new Button { Text = "<" };
-		pulsanteIndietro.SetBinding(Button.CommandProperty, "BackCommand");
+        viewModel.RegistraPerCambioFornitura();
 
-		// Elenco bollette con aggiornamento
-		listaBollette = new CollectionView();
-		listaBollette.SetBinding(CollectionView.IsVisibleProperty, "DatiDisponibili");
-		listaBollette.SetBinding(CollectionView.ItemsSourceProperty, "Bollette");
+        viewModel.RegistraPerChipAttivato();
 
-		var aggiornamento = new RefreshView { Content = listaBollette };
-		aggiornamento.SetBinding(RefreshView.IsRefreshingProperty, "IsRefreshingBollette");
-		aggiornamento.SetBinding(RefreshView.CommandProperty, "RefreshCommand");
+        viewModel.RegistraPerChipDisattivato();
 
-		var nessunDato = new Label { HorizontalOptions = LayoutOptions.Center };
-		nessunDato.SetBinding(Label.IsVisibleProperty, new Binding("DatiDisponibili", converter: invertiBool));
+        RegistraPerFiltraggioEseguito();
 
-		// Filtri attivi
-		var filtriSelezionati = new HorizontalStackLayout { Spacing = 6 };
-		filtriSelezionati.SetBinding(BindableLayout.ItemsSourceProperty, "FiltriSelezionati");
+        ImpostaAltezzeRows();
+    }
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
 
-		// Ricerca per testo
-		var testoRicerca = new Entry();
-		testoRicerca.SetBinding(Entry.ReturnCommandProperty, "EseguiRicercaPerTestoDigitatoCommand");
-		testoRicerca.SetBinding(Entry.TextProperty, "TestoRicerca");
+        viewModel.DeregistraPerCambioFornitura();
 
-		var svuotaRicerca = new Button { Text = "X" };
-		svuotaRicerca.SetBinding(Button.IsVisibleProperty, new Binding("TestoRicerca", converter: testoNonVuoto));
-		svuotaRicerca.SetBinding(Button.CommandProperty, "SvuotaRicercaCommand");
+        viewModel.DeregistraPerChipAttivato();
 
-		var apriPannello = new Button { Text = "..." };
-		apriPannello.SetBinding(Button.CommandProperty, "ApriPannelloRicercaCommand");
+        viewModel.DeregistraPerChipDisattivato();
 
-		var barraRicerca = new Grid
-		{
-			ColumnDefinitions =
-			{
-				new ColumnDefinition(GridLength.Star),
-				new ColumnDefinition(GridLength.Auto),
-				new ColumnDefinition(GridLength.Auto)
-			}
-		};
-		barraRicerca.Add(testoRicerca, 0, 0);
-		barraRicerca.Add(svuotaRicerca, 1, 0);
-		barraRicerca.Add(apriPannello, 2, 0);
+        DeregistraPerFiltraggioEseguito();
+    }
 
-		// Fornitura selezionata
-		var statoFornitura = new Label();
-		statoFornitura.SetBinding(Label.TextProperty, "FornituraSelezionata.StatoAsEnum");
-		var tipoFornitura = new Label();
-		tipoFornitura.SetBinding(Label.TextProperty, "FornituraSelezionata.TipoAsEnum");
-		var nomeFornitura = new Label { FontAttributes = FontAttributes.Bold };
-		nomeFornitura.SetBinding(Label.TextProperty, "FornituraSelezionata.Nome");
-		var indirizzoFornitura = new Label();
-		indirizzoFornitura.SetBinding(Label.TextProperty, "FornituraSelezionata.Indirizzo");
+    private void ImpostaAltezzeRows()
+    {
+        double altezzaChipContainer = viewModel.FiltriSelezionati.Count > 0 ? 50 : 0;
 
-		var apriForniture = new TapGestureRecognizer();
-		apriForniture.SetBinding(TapGestureRecognizer.CommandProperty, "FornituraSelezionata.OnApriPaginaFornitureCommand");
+        if (DeviceInfo.Platform == DevicePlatform.iOS)
+        {
+            var tabBarHeigthService = new TabBarHeigthService();
 
-		var schedaFornitura = new VerticalStackLayout
-		{
-			Padding = 8,
-			Children = { statoFornitura, tipoFornitura, nomeFornitura, indirizzoFornitura }
-		};
-		schedaFornitura.GestureRecognizers.Add(apriForniture);
+            var tabBarHeigth = tabBarHeigthService.GetTabBarHeigth(false);
 
-		// Pannello di ricerca
-		var chiudiPannello = new Button { Text = "X", HorizontalOptions = LayoutOptions.End };
-		chiudiPannello.SetBinding(Button.CommandProperty, "ChiudiPannelloRicercaCommand");
+            var displayHeigth = DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density;
 
-		var opzioniStato = new HorizontalStackLayout { Spacing = 6 };
-		opzioniStato.SetBinding(BindableLayout.ItemsSourceProperty, "StatoOptions");
+            grid_container.RowDefinitions[1] = new RowDefinition { Height = new GridLength(displayHeigth - 230 - tabBarHeigth - altezzaChipContainer) };
+        }
 
-		var scadenzaDa = new DatePicker();
-		scadenzaDa.SetBinding(DatePicker.MaximumDateProperty, "DataMassimaPerRicerca");
-		scadenzaDa.SetBinding(DatePicker.MinimumDateProperty, "DataMinimaPerRicerca");
-		scadenzaDa.SetBinding(DatePicker.DateProperty, "ScadenzaBollettaDa");
-		var scadenzaDaVuota = new Label { Text = "--/--/----" };
-		scadenzaDaVuota.SetBinding(Label.IsVisibleProperty, new Binding("ScadenzaBollettaDaSelezionataDaUI", converter: invertiBool));
+        grid_container.RowDefinitions[2] = new RowDefinition { Height = new GridLength(140 + altezzaChipContainer) };
+    }
 
-		var scadenzaA = new DatePicker();
-		scadenzaA.SetBinding(DatePicker.MaximumDateProperty, "DataMassimaPerRicerca");
-		scadenzaA.SetBinding(DatePicker.MinimumDateProperty, "DataMinimaPerRicerca");
-		scadenzaA.SetBinding(DatePicker.DateProperty, "ScadenzaBollettaA");
-		var scadenzaAVuota = new Label { Text = "--/--/----" };
-		scadenzaAVuota.SetBinding(Label.IsVisibleProperty, new Binding("ScadenzaBollettaASelezionataDaUI", converter: invertiBool));
+    #region AREA MESSENGER
 
-		var dateNonCoerenti = new Label { Text = "Intervallo di date non valido", TextColor = Colors.Red };
-		dateNonCoerenti.SetBinding(Label.IsVisibleProperty, new Binding("FiltroDateScadenzaBollettaCoerente", converter: invertiBool));
+    public void RegistraPerFiltraggioEseguito()
+    {
+        if (WeakReferenceMessenger.Default.IsRegistered<BolletteFiltraggioEseguitoMessage>(this))
+        {
+            return;
+        }
 
-		var pannelloRicerca = new VerticalStackLayout
-		{
-			Padding = 12,
-			Spacing = 8,
-			BackgroundColor = Colors.White,
-			Children =
-			{
-				chiudiPannello,
-				opzioniStato,
-				new HorizontalStackLayout { Spacing = 6, Children = { scadenzaDa, scadenzaDaVuota } },
-				new HorizontalStackLayout { Spacing = 6, Children = { scadenzaA, scadenzaAVuota } },
-				dateNonCoerenti
-			}
-		};
-		pannelloRicerca.SetBinding(VerticalStackLayout.IsVisibleProperty, "PannelloRicercaAperto");
+        WeakReferenceMessenger.Default.Register<BolletteFiltraggioEseguitoMessage>(this, (d, m) =>
+        {
+            ImpostaAltezzeRows();
+        });
+    }
 
-		// Composizione della pagina
-		var contenuto = new Grid
-		{
-			RowDefinitions =
-			{
-				new RowDefinition(GridLength.Auto),
-				new RowDefinition(GridLength.Auto),
-				new RowDefinition(GridLength.Auto),
-				new RowDefinition(GridLength.Auto),
-				new RowDefinition(GridLength.Star)
-			}
-		};
-		contenuto.Add(pulsanteIndietro, 0, 0);
-		contenuto.Add(barraRicerca, 0, 1);
-		contenuto.Add(filtriSelezionati, 0, 2);
-		contenuto.Add(schedaFornitura, 0, 3);
-		contenuto.Add(aggiornamento, 0, 4);
-		contenuto.Add(nessunDato, 0, 4);
+    public void DeregistraPerFiltraggioEseguito()
+    {
+        if (WeakReferenceMessenger.Default.IsRegistered<BolletteFiltraggioEseguitoMessage>(this))
+        {
+            WeakReferenceMessenger.Default.Unregister<BolletteFiltraggioEseguitoMessage>(this);
+        }
+    }
 
-		var pagina = new Grid();
-		pagina.Add(contenuto);
-		pagina.Add(pannelloRicerca);
-		return pagina;
-	}
+    #endregion
 }
