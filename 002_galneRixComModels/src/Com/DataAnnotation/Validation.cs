@@ -53,7 +53,7 @@ namespace galneRix.Com.Models.DataAnnotation
                 )               
             )
             {
-                SetupRegexEE();
+                Regex regex = SetupRegexEE();
 
                 string toValidate = Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
 
@@ -62,7 +62,7 @@ namespace galneRix.Com.Models.DataAnnotation
                     return new ValidationResult(FormatErrorMessageEE(validationContext.DisplayName), new[] { validationContext.MemberName });
                 }
 
-                Match match = System.Text.RegularExpressions.Regex.Match(toValidate, PatternEE, RegexOptions.None, this.MatchTimeoutInMilliseconds == -1 ? System.Text.RegularExpressions.Regex.InfiniteMatchTimeout : TimeSpan.FromMilliseconds(this.MatchTimeoutInMilliseconds));
+                Match match = regex.Match(toValidate);
                 if (match.Success && match.Index == 0 && match.Length == toValidate.Length)
                 {
                     return ValidationResult.Success;
@@ -74,7 +74,7 @@ namespace galneRix.Com.Models.DataAnnotation
             }
             else
             {
-                SetupRegexGas();
+                Regex regex = SetupRegexGas();
 
                 string toValidate = Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
 
@@ -83,7 +83,7 @@ namespace galneRix.Com.Models.DataAnnotation
                     return new ValidationResult(FormatErrorMessageGas(validationContext.DisplayName), new[] { validationContext.MemberName });
                 }
 
-                Match match = System.Text.RegularExpressions.Regex.Match(toValidate, PatternGas, RegexOptions.None, this.MatchTimeoutInMilliseconds == -1 ? System.Text.RegularExpressions.Regex.InfiniteMatchTimeout : TimeSpan.FromMilliseconds(this.MatchTimeoutInMilliseconds));
+                Match match = regex.Match(toValidate);
                 if (match.Success && match.Index == 0 && match.Length == toValidate.Length)
                 {
                     return ValidationResult.Success;
@@ -102,14 +102,14 @@ namespace galneRix.Com.Models.DataAnnotation
             return string.Format(System.Globalization.CultureInfo.CurrentCulture, this.ErrorMessageString, name, PatternEE);
         }
 
-        private void SetupRegexEE()
+        private Regex SetupRegexEE()
         {
             if (string.IsNullOrEmpty(PatternEE))
             {
                 throw new InvalidOperationException("Nessuna RegularExpression indicata");
             }
 
-            this.Regex = this.MatchTimeoutInMilliseconds == -1 ?
+            return this.Regex = this.MatchTimeoutInMilliseconds == -1 ?
                 new Regex(PatternEE)
                 : new Regex(PatternEE, RegexOptions.None, TimeSpan.FromMilliseconds(this.MatchTimeoutInMilliseconds));
         }
@@ -121,14 +121,14 @@ namespace galneRix.Com.Models.DataAnnotation
             return string.Format(System.Globalization.CultureInfo.CurrentCulture, this.ErrorMessageString, name, PatternGas);
         }
 
-        private void SetupRegexGas()
+        private Regex SetupRegexGas()
         {
             if (string.IsNullOrEmpty(PatternGas))
             {
                 throw new InvalidOperationException("Nessuna RegularExpression indicata");
             }
 
-            this.Regex = this.MatchTimeoutInMilliseconds == -1 ?
+            return this.Regex = this.MatchTimeoutInMilliseconds == -1 ?
                 new Regex(PatternGas)
                 : new Regex(PatternGas, RegexOptions.None, TimeSpan.FromMilliseconds(this.MatchTimeoutInMilliseconds));
         }

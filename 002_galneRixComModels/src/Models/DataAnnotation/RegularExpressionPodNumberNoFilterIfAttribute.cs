@@ -75,7 +75,7 @@ namespace galneRix.Com.Models.DataAnnotation
             }
             if (object.Equals(ERPEnums.ServiceTypeEnum.EE, otherValue))
             {
-                SetupRegexEE();
+                Regex regex = SetupRegexEE();
 
                 // convert the value to a string, but be sure to use the correct culture
                 string stringValue = Convert.ToString(value, CultureInfo.CurrentCulture);
@@ -87,7 +87,7 @@ namespace galneRix.Com.Models.DataAnnotation
                 }
                 else
                 {
-                    Match m = CreateRegex(PatternEE).Match(stringValue);
+                    Match m = regex.Match(stringValue);
                     // We are looking for an exact match, not just a search hit. This matches what
                     // POSIX does
                     if ((m.Success) && (m.Index == 0) && (m.Length == stringValue.Length))
@@ -102,7 +102,7 @@ namespace galneRix.Com.Models.DataAnnotation
             }
             else
             {
-                SetupRegexGas();
+                Regex regex = SetupRegexGas();
 
                 // convert the value to a string, but be sure to use the correct culture
                 string stringValue = Convert.ToString(value, CultureInfo.CurrentCulture);
@@ -114,7 +114,7 @@ namespace galneRix.Com.Models.DataAnnotation
                 }
                 else
                 {
-                    Match m = CreateRegex(PatternGas).Match(stringValue);
+                    Match m = regex.Match(stringValue);
                     // We are looking for an exact match, not just a search hit. This matches what
                     // POSIX does
                     if ((m.Success) && (m.Index == 0) && (m.Length == stringValue.Length))
@@ -142,12 +142,12 @@ namespace galneRix.Com.Models.DataAnnotation
         /// <summary>
         /// setupRegex
         /// </summary>
-        private void SetupRegexEE()
+        private Regex SetupRegexEE()
         {
             if (string.IsNullOrEmpty(PatternEE))
                 throw new InvalidOperationException("Nessuna RegularExpression indicata");
 
-            Regex = MatchTimeoutInMilliseconds == -1 ? new Regex(PatternEE) : new Regex(PatternEE, RegexOptions.None, TimeSpan.FromMilliseconds(MatchTimeoutInMilliseconds));
+            return Regex = MatchTimeoutInMilliseconds == -1 ? new Regex(PatternEE) : new Regex(PatternEE, RegexOptions.None, TimeSpan.FromMilliseconds(MatchTimeoutInMilliseconds));
         }
         /// <summary>
         /// FormatErrorMessageGas
@@ -161,17 +161,12 @@ namespace galneRix.Com.Models.DataAnnotation
         /// <summary>
         /// setupRegex
         /// </summary>
-        private void SetupRegexGas()
+        private Regex SetupRegexGas()
         {
             if (string.IsNullOrEmpty(PatternGas))
                 throw new InvalidOperationException("Nessuna RegularExpression indicata");
 
-            Regex = MatchTimeoutInMilliseconds == -1 ? new Regex(PatternGas) : new Regex(PatternGas, RegexOptions.None, TimeSpan.FromMilliseconds(MatchTimeoutInMilliseconds));
-        }
-
-        private Regex CreateRegex(string pattern)
-        {
-            return MatchTimeoutInMilliseconds == -1 ? new Regex(pattern) : new Regex(pattern, RegexOptions.None, TimeSpan.FromMilliseconds(MatchTimeoutInMilliseconds));
+            return Regex = MatchTimeoutInMilliseconds == -1 ? new Regex(PatternGas) : new Regex(PatternGas, RegexOptions.None, TimeSpan.FromMilliseconds(MatchTimeoutInMilliseconds));
         }
        
     }
