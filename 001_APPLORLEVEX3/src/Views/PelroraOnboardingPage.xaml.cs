@@ -35,11 +35,6 @@ public partial class PelroraOnboardingPage : BasePage
         var entry = sender as EntryWithBorderAndValidation;
         KeyValueViewModel riga = (KeyValueViewModel)entry.BindingContext;
 
-        if (string.IsNullOrWhiteSpace(entry.TextEntry))
-        {
-            entry.TextEntry = "0";
-        }
-
         if (!int.TryParse(entry.TextEntry, out int valore))
         {
             entry.TextEntry = "0";

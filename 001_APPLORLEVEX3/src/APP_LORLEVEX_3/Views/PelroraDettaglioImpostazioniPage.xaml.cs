@@ -41,11 +41,6 @@ public partial class PelroraDettaglioImpostazioniPage : BasePage
 
         var keyValueViewModel = (KeyValueViewModel)typedSender.BindingContext;
 
-        if(string.IsNullOrWhiteSpace(typedSender.TextEntry))
-        {
-            typedSender.TextEntry = "0";
-        }
-
         if (!int.TryParse(typedSender.TextEntry, out var valore))
         {
             typedSender.TextEntry = "0";
