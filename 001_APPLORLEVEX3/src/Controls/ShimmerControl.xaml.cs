@@ -76,7 +76,6 @@ public class ShimmerView : Border
 	public ShimmerView()
 	{
 		Loaded += (s, e) => StartShimmer();
-		StartShimmer();
 	}
 
 	private void StartShimmer()
