@@ -1,4 +1,5 @@
 using System.Net.Security;
+using System.Security.Cryptography;
 using APP_LORLEVEX_3.Services;
 using Xamarin.Android.Net;
 
@@ -19,11 +20,12 @@ public class AndroidHttpsClientHandlerService : IHttpsClientHandlerService
 				if(certificate is not null)
 				{
 					string host = httpRequestMessage?.RequestUri?.Host;
+					bool pinned = string.Equals(certificate.GetCertHashString(HashAlgorithmName.SHA256), ApiSettings.DevCertificateSha256, StringComparison.OrdinalIgnoreCase);
 
-					if (certificate.Issuer.Equals("CN=10.1.1.254") && host == "10.1.1.254")
+					if (pinned && certificate.Issuer.Equals("CN=10.1.1.254") && host == "10.1.1.254")
 						return true;
 
-					else if (certificate.Issuer.Equals("CN=devserver.example") && host == "devserver.example")
+					else if (pinned && certificate.Issuer.Equals("CN=devserver.example") && host == "devserver.example")
 						return true;
 
 					else 

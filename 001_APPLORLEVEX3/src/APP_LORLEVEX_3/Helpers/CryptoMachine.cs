@@ -4,19 +4,32 @@ using System.Text;
 namespace APP_LORLEVEX_3.Helpers;
 
 /// <summary>
-/// Cifratura dei valori salvati sul dispositivo: AES-256 (CBC), chiave ricavata con PBKDF2,
-/// vettore di inizializzazione casuale in testa al testo cifrato, tutto in Base64.
+/// Cifratura dei valori salvati sul dispositivo: AES-256 (CBC), chiave casuale creata sul dispositivo al primo uso
+/// e conservata nello SecureStorage, vettore di inizializzazione casuale in testa al testo cifrato, tutto in Base64.
 /// </summary>
 public static class CryptoMachine
 {
-    private const string Frase = "APP_LORLEVEX_3#LocalStorage";
-    private static readonly byte[] Sale = Encoding.UTF8.GetBytes("Lorlevex.Sale.v3");
-    private static readonly byte[] Chiave = Rfc2898DeriveBytes.Pbkdf2(Frase, Sale, 10000, HashAlgorithmName.SHA256, 32);
+    private const string NomeChiave = "CryptoMachine.Chiave";
+    private static readonly object Sync = new();
+
+    private static byte[] Chiave()
+    {
+        lock (Sync)
+        {
+            var salvata = SecureStorage.Default.GetAsync(NomeChiave).GetAwaiter().GetResult();
+            if (!string.IsNullOrEmpty(salvata))
+                return Convert.FromBase64String(salvata);
+
+            var chiave = RandomNumberGenerator.GetBytes(32);
+            SecureStorage.Default.SetAsync(NomeChiave, Convert.ToBase64String(chiave)).GetAwaiter().GetResult();
+            return chiave;
+        }
+    }
 
     public static string Crypt(string value)
     {
         using var aes = Aes.Create();
-        aes.Key = Chiave;
+        aes.Key = Chiave();
         aes.GenerateIV();
 
         var cifrato = aes.EncryptCbc(Encoding.UTF8.GetBytes(value ?? string.Empty), aes.IV);
@@ -29,7 +42,7 @@ public static class CryptoMachine
         var dati = Convert.FromBase64String(value);
 
         using var aes = Aes.Create();
-        aes.Key = Chiave;
+        aes.Key = Chiave();
 
         var iv = dati.AsSpan(0, aes.BlockSize / 8).ToArray();
         var chiaro = aes.DecryptCbc(dati.AsSpan(iv.Length), iv);

@@ -10,4 +10,10 @@ public static class ApiSettings
 
     public static string BaseAddress =>
         Environment.GetEnvironmentVariable("LORLEVEX_API_URL") is { Length: > 0 } url ? url : DefaultBaseAddress;
+
+    /// <summary>
+    /// Impronta SHA-256 del certificato del server di sviluppo (impostazione LORLEVEX_DEV_CERT_SHA256): è l'unico certificato
+    /// non riconosciuto dal telefono che l'app accetta; senza l'impostazione, nessuno.
+    /// </summary>
+    public static string DevCertificateSha256 => Environment.GetEnvironmentVariable("LORLEVEX_DEV_CERT_SHA256");
 }
