@@ -792,7 +792,7 @@ public static class ReservedAreaEnums
     {
         NotRegistered = 1,
         OnboardingToBeCompleted,
-        ActiveButWaiting,
+        ActiveButWaiting = 4,
         Active = 3
     }
     public enum EnergyEfficiencyServicePrivacyTypeEnum

@@ -1187,7 +1187,7 @@ namespace galneRix.Com.Models.Enums.MyGate
             PreciseInvoiceCode = 4,
             IncompleteBillCode = 5,
             InaccurateBillCode = 6,
-            InaccurateInvoiceCode = 6
+            InaccurateInvoiceCode = 7
         }
         public enum IndexPanelGasNamesEnum
         {

@@ -110,11 +110,11 @@ namespace galneRix.Com.Models.Enums.ERP.Lorlevex
             [Description("")]
             _blank_ = 0,
             [Description("Persona Fisica")]
-            PersonaFisica = 0,
+            PersonaFisica = 1,
             [Description("Soggetto Giuridico")]
-            SoggettoGiuridico = 1,
+            SoggettoGiuridico = 2,
             [Description("Soggetto Giuridico Non Commerciale")]
-            SoggettoGiuridicoNonCommerciale = 2
+            SoggettoGiuridicoNonCommerciale = 3
         }
 
         [DefaultValue(MubiTipoInvioFattura._blank_)]
