@@ -1,3 +1,6 @@
+using System.Net.Security;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using APP_LORLEVEX_3.Controls;
 using APP_LORLEVEX_3.Helpers;
 using APP_LORLEVEX_3.ViewModels;
@@ -47,6 +50,27 @@ public class LoginTests : IAsyncLifetime
         // Il telefono conserva i dati della sessione cifrati.
         Assert.Equal("mario.rossi@example.com", await LocalStorage.Get("KEY_SECSTORAGE_USERNAME"));
         Assert.DoesNotContain("mario.rossi", await SecureStorage.Default.GetAsync("KEY_SECSTORAGE_USERNAME"));
+        // La chiave nasce su ogni installazione: un valore cifrato copiato in un'altra non si legge.
+        var cifrato = await SecureStorage.Default.GetAsync("KEY_SECSTORAGE_USERNAME");
+        LocalStorage.DeleteAll();
+        await SecureStorage.Default.SetAsync("KEY_SECSTORAGE_USERNAME", cifrato);
+        Assert.Equal("", await LocalStorage.Get("KEY_SECSTORAGE_USERNAME"));
+    }
+
+    [Fact]
+    public void Un_certificato_non_riconosciuto_e_accettato_solo_se_e_quello_impostato_del_server_di_sviluppo()
+    {
+        using var rsa = RSA.Create(2048);
+        using var certificato = new CertificateRequest("CN=devserver.example", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+            .CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
+        var handler = (HttpClientHandler)new AndroidHttpsClientHandlerService().GetPlatformMessageHandler();
+        using var richiesta = new HttpRequestMessage(HttpMethod.Get, "https://devserver.example/api/");
+        bool Accettato() => handler.ServerCertificateCustomValidationCallback(richiesta, certificato, null, SslPolicyErrors.RemoteCertificateChainErrors);
+
+        Assert.False(Accettato());
+        Environment.SetEnvironmentVariable("LORLEVEX_DEV_CERT_SHA256", certificato.GetCertHashString(HashAlgorithmName.SHA256));
+        try { Assert.True(Accettato()); }
+        finally { Environment.SetEnvironmentVariable("LORLEVEX_DEV_CERT_SHA256", null); }
     }
 
     [Theory]

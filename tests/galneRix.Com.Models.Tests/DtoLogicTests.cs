@@ -1,5 +1,7 @@
 using galneRix.Com.Models.DTO.Mailer;
+using galneRix.Com.Models.Enums.ERP.Lorlevex;
 using galneRix.Com.Models.Enums.MyGate;
+using galneRix.Com.Models.Enums.ReservedArea;
 using Xunit;
 
 namespace galneRix.Com.Models.Tests;
@@ -27,5 +29,13 @@ public class DtoLogicTests
         var declared = typeof(MyGateEnums.AuthorizationPolicies).GetFields().Where(f => f.IsLiteral).Select(f => (string)f.GetValue(null));
 
         Assert.Equal(declared.OrderBy(p => p), MyGateEnums.AuthorizationPolicies.GetAllPolicies().OrderBy(p => p));
+    }
+
+    [Fact]
+    public void EnumMembers_ThatNameDifferentStates_HaveDifferentValues()
+    {
+        Assert.NotEqual(default, ERPLorlevexEnums.MubiSubjectType.PersonaFisica);
+        Assert.NotEqual(ReservedAreaEnums.EnergyEfficiencyRegistrationStatusEnum.Active, ReservedAreaEnums.EnergyEfficiencyRegistrationStatusEnum.ActiveButWaiting);
+        Assert.NotEqual(MyGateEnums.ImportRegexTypeEnum.InaccurateBillCode, MyGateEnums.ImportRegexTypeEnum.InaccurateInvoiceCode);
     }
 }
